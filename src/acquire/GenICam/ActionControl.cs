@@ -1,0 +1,85 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Threading;
+
+namespace obdaLio.acquire.GenICam
+{
+	public partial class ActionControl : IDisposable
+	{
+		/// <summary>
+		/// Atomic dispose flag. It guarantees the four handles are released at most once.
+		/// </summary>
+		private int disposed_ = 0;
+		private PropertyI64 pActionDeviceKey_;
+		private PropertyI64 pActionSelector_;
+		private PropertyI64 pActionGroupMask_;
+		private PropertyI64 pActionGroupKey_;
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool boDisposing)
+		{
+			// Only the first Dispose call passes this check; any later call returns here.
+			if (Interlocked.Exchange(ref this.disposed_, 1) != 0)
+			{
+				return;
+			}
+			if (boDisposing)
+			{
+				this.pActionDeviceKey_.Dispose();
+				this.pActionSelector_.Dispose();
+				this.pActionGroupMask_.Dispose();
+				this.pActionGroupKey_.Dispose();
+			}
+		}
+
+		/// <summary>
+		/// The handles are created empty and then bound by init, which must run after all four
+		/// assignments.
+		/// </summary>
+		public ActionControl(obdaLio.acquire.Device pDev, String settingName)
+		{
+			this.pActionDeviceKey_ = new PropertyI64();
+			this.pActionSelector_ = new PropertyI64();
+			this.pActionGroupMask_ = new PropertyI64();
+			this.pActionGroupKey_ = new PropertyI64();
+			init(pDev, settingName);
+		}
+
+		public PropertyI64 ActionDeviceKey
+		{
+			get
+			{ 
+				var instance = this.pActionDeviceKey_;
+				return instance;
+			}
+		}
+		public PropertyI64 ActionSelector
+		{
+			get
+			{ 
+				var instance = this.pActionSelector_;
+				return instance;
+			}
+		}
+		public PropertyI64 ActionGroupMask
+		{
+			get
+			{ 
+				var instance = this.pActionGroupMask_;
+				return instance;
+			}
+		}
+		public PropertyI64 ActionGroupKey
+		{
+			get
+			{ 
+				var instance = this.pActionGroupKey_;
+				return instance;
+			}
+		}
+	}
+}

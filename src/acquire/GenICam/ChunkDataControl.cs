@@ -1,0 +1,362 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Threading;
+
+namespace obdaLio.acquire.GenICam
+{
+	public partial class ChunkDataControl : IDisposable
+	{
+		/// <summary>
+		/// Set to 1 by the first Dispose call; the atomic exchange on it makes later or concurrent
+		/// calls return without disposing the handles twice.
+		/// </summary>
+		private int disposed_ = 0;
+		private PropertyIBoolean pChunkModeActive_;
+		private PropertyI64 pChunkSelector_;
+		private PropertyIBoolean pChunkEnable_;
+		private PropertyS pChunkImage_;
+		private PropertyI64 pChunkOffsetX_;
+		private PropertyI64 pChunkOffsetY_;
+		private PropertyI64 pChunkWidth_;
+		private PropertyI64 pChunkHeight_;
+		private PropertyI64 pChunkPixelFormat_;
+		private PropertyI64 pChunkPixelDynamicRangeMin_;
+		private PropertyI64 pChunkPixelDynamicRangeMax_;
+		private PropertyI64 pChunkDynamicRangeMin_;
+		private PropertyI64 pChunkDynamicRangeMax_;
+		private PropertyI64 pChunkTimestamp_;
+		private PropertyI64 pChunkLineStatusAll_;
+		private PropertyI64 pChunkCounterSelector_;
+		private PropertyI64 pChunkCounterValue_;
+		private PropertyI64 pChunkCounter_;
+		private PropertyI64 pChunkTimerSelector_;
+		private PropertyF pChunkTimerValue_;
+		private PropertyF pChunkTimer_;
+		private PropertyF pChunkExposureTime_;
+		private PropertyI64 pChunkGainSelector_;
+		private PropertyF pChunkGain_;
+		private PropertyI64 pChunkBlackLevelSelector_;
+		private PropertyF pChunkBlackLevel_;
+		private PropertyI64 pChunkLinePitch_;
+		private PropertyI64 pChunkFrameID_;
+		public void Dispose()
+		{
+			// Disposes all property handles, then suppresses finalization, because the handles are
+			// already released.
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool boDisposing)
+		{
+			// Interlocked.Exchange reads the old flag and sets it in one step, so exactly one
+			// caller sees 0 and goes on to release the handles.
+			if (Interlocked.Exchange(ref this.disposed_, 1) != 0)
+			{
+				return;
+			}
+			// The handles are managed objects, so they are released only on an explicit Dispose; a
+			// finalizer run must not touch them, since they may already be finalized.
+			if (boDisposing)
+			{
+				this.pChunkModeActive_.Dispose();
+				this.pChunkSelector_.Dispose();
+				this.pChunkEnable_.Dispose();
+				this.pChunkImage_.Dispose();
+				this.pChunkOffsetX_.Dispose();
+				this.pChunkOffsetY_.Dispose();
+				this.pChunkWidth_.Dispose();
+				this.pChunkHeight_.Dispose();
+				this.pChunkPixelFormat_.Dispose();
+				this.pChunkPixelDynamicRangeMin_.Dispose();
+				this.pChunkPixelDynamicRangeMax_.Dispose();
+				this.pChunkDynamicRangeMin_.Dispose();
+				this.pChunkDynamicRangeMax_.Dispose();
+				this.pChunkTimestamp_.Dispose();
+				this.pChunkLineStatusAll_.Dispose();
+				this.pChunkCounterSelector_.Dispose();
+				this.pChunkCounterValue_.Dispose();
+				this.pChunkCounter_.Dispose();
+				this.pChunkTimerSelector_.Dispose();
+				this.pChunkTimerValue_.Dispose();
+				this.pChunkTimer_.Dispose();
+				this.pChunkExposureTime_.Dispose();
+				this.pChunkGainSelector_.Dispose();
+				this.pChunkGain_.Dispose();
+				this.pChunkBlackLevelSelector_.Dispose();
+				this.pChunkBlackLevel_.Dispose();
+				this.pChunkLinePitch_.Dispose();
+				this.pChunkFrameID_.Dispose();
+			}
+		}
+
+		/// <summary>
+		/// Every handle is created empty before init runs, so init can bind each one to the device
+		/// setting named by settingName. The fields are therefore never null once the constructor
+		/// returns.
+		/// </summary>
+		public ChunkDataControl(obdaLio.acquire.Device pDev, String settingName)
+		{
+			this.pChunkModeActive_ = new PropertyIBoolean();
+			this.pChunkSelector_ = new PropertyI64();
+			this.pChunkEnable_ = new PropertyIBoolean();
+			this.pChunkImage_ = new PropertyS();
+			this.pChunkOffsetX_ = new PropertyI64();
+			this.pChunkOffsetY_ = new PropertyI64();
+			this.pChunkWidth_ = new PropertyI64();
+			this.pChunkHeight_ = new PropertyI64();
+			this.pChunkPixelFormat_ = new PropertyI64();
+			this.pChunkPixelDynamicRangeMin_ = new PropertyI64();
+			this.pChunkPixelDynamicRangeMax_ = new PropertyI64();
+			this.pChunkDynamicRangeMin_ = new PropertyI64();
+			this.pChunkDynamicRangeMax_ = new PropertyI64();
+			this.pChunkTimestamp_ = new PropertyI64();
+			this.pChunkLineStatusAll_ = new PropertyI64();
+			this.pChunkCounterSelector_ = new PropertyI64();
+			this.pChunkCounterValue_ = new PropertyI64();
+			this.pChunkCounter_ = new PropertyI64();
+			this.pChunkTimerSelector_ = new PropertyI64();
+			this.pChunkTimerValue_ = new PropertyF();
+			this.pChunkTimer_ = new PropertyF();
+			this.pChunkExposureTime_ = new PropertyF();
+			this.pChunkGainSelector_ = new PropertyI64();
+			this.pChunkGain_ = new PropertyF();
+			this.pChunkBlackLevelSelector_ = new PropertyI64();
+			this.pChunkBlackLevel_ = new PropertyF();
+			this.pChunkLinePitch_ = new PropertyI64();
+			this.pChunkFrameID_ = new PropertyI64();
+			// init runs last, after all fields exist; moving it earlier would let it bind to
+			// handles that are still null.
+			init(pDev, settingName);
+		}
+
+		/// <summary>
+		/// Each getter returns the shared handle, not a copy. A caller that disposes the returned
+		/// property also disposes it for this object.
+		/// </summary>
+		public PropertyIBoolean ChunkModeActive
+		{
+			get
+			{ 
+				var instance = this.pChunkModeActive_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkSelector
+		{
+			get
+			{ 
+				var instance = this.pChunkSelector_;
+				return instance;
+			}
+		}
+		public PropertyIBoolean ChunkEnable
+		{
+			get
+			{ 
+				var instance = this.pChunkEnable_;
+				return instance;
+			}
+		}
+		public PropertyS ChunkImage
+		{
+			get
+			{ 
+				var instance = this.pChunkImage_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkOffsetX
+		{
+			get
+			{ 
+				var instance = this.pChunkOffsetX_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkOffsetY
+		{
+			get
+			{ 
+				var instance = this.pChunkOffsetY_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkWidth
+		{
+			get
+			{ 
+				var instance = this.pChunkWidth_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkHeight
+		{
+			get
+			{ 
+				var instance = this.pChunkHeight_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkPixelFormat
+		{
+			get
+			{ 
+				var instance = this.pChunkPixelFormat_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkPixelDynamicRangeMin
+		{
+			get
+			{ 
+				var instance = this.pChunkPixelDynamicRangeMin_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkPixelDynamicRangeMax
+		{
+			get
+			{ 
+				var instance = this.pChunkPixelDynamicRangeMax_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkDynamicRangeMin
+		{
+			get
+			{ 
+				var instance = this.pChunkDynamicRangeMin_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkDynamicRangeMax
+		{
+			get
+			{ 
+				var instance = this.pChunkDynamicRangeMax_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkTimestamp
+		{
+			get
+			{ 
+				var instance = this.pChunkTimestamp_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkLineStatusAll
+		{
+			get
+			{ 
+				var instance = this.pChunkLineStatusAll_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkCounterSelector
+		{
+			get
+			{ 
+				var instance = this.pChunkCounterSelector_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkCounterValue
+		{
+			get
+			{ 
+				var instance = this.pChunkCounterValue_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkCounter
+		{
+			get
+			{ 
+				var instance = this.pChunkCounter_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkTimerSelector
+		{
+			get
+			{ 
+				var instance = this.pChunkTimerSelector_;
+				return instance;
+			}
+		}
+		public PropertyF ChunkTimerValue
+		{
+			get
+			{ 
+				var instance = this.pChunkTimerValue_;
+				return instance;
+			}
+		}
+		public PropertyF ChunkTimer
+		{
+			get
+			{ 
+				var instance = this.pChunkTimer_;
+				return instance;
+			}
+		}
+		public PropertyF ChunkExposureTime
+		{
+			get
+			{ 
+				var instance = this.pChunkExposureTime_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkGainSelector
+		{
+			get
+			{ 
+				var instance = this.pChunkGainSelector_;
+				return instance;
+			}
+		}
+		public PropertyF ChunkGain
+		{
+			get
+			{ 
+				var instance = this.pChunkGain_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkBlackLevelSelector
+		{
+			get
+			{ 
+				var instance = this.pChunkBlackLevelSelector_;
+				return instance;
+			}
+		}
+		public PropertyF ChunkBlackLevel
+		{
+			get
+			{ 
+				var instance = this.pChunkBlackLevel_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkLinePitch
+		{
+			get
+			{ 
+				var instance = this.pChunkLinePitch_;
+				return instance;
+			}
+		}
+		public PropertyI64 ChunkFrameID
+		{
+			get
+			{ 
+				var instance = this.pChunkFrameID_;
+				return instance;
+			}
+		}
+	}
+}

@@ -1,0 +1,85 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Threading;
+
+namespace obdaLio.acquire.GenICam
+{
+	public partial class ColorTransformationControl : IDisposable
+	{
+		/// <summary>
+		/// Dispose flag. The first Dispose sets it to 1 atomically, and later calls return at once.
+		/// </summary>
+		private int disposed_ = 0;
+		private PropertyI64 pColorTransformationSelector_;
+		private PropertyIBoolean pColorTransformationEnable_;
+		private PropertyI64 pColorTransformationValueSelector_;
+		private PropertyF pColorTransformationValue_;
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool boDisposing)
+		{
+			// The exchange sets the flag and returns its old value in one step, so repeated or
+			// racing Dispose calls release nothing twice.
+			if (Interlocked.Exchange(ref this.disposed_, 1) != 0)
+			{
+				return;
+			}
+			if (boDisposing)
+			{
+				this.pColorTransformationSelector_.Dispose();
+				this.pColorTransformationEnable_.Dispose();
+				this.pColorTransformationValueSelector_.Dispose();
+				this.pColorTransformationValue_.Dispose();
+			}
+		}
+
+		/// <summary>
+		/// The handles must exist before init binds them to the named setting of pDev.
+		/// </summary>
+		public ColorTransformationControl(obdaLio.acquire.Device pDev, String settingName)
+		{
+			this.pColorTransformationSelector_ = new PropertyI64();
+			this.pColorTransformationEnable_ = new PropertyIBoolean();
+			this.pColorTransformationValueSelector_ = new PropertyI64();
+			this.pColorTransformationValue_ = new PropertyF();
+			init(pDev, settingName);
+		}
+
+		public PropertyI64 ColorTransformationSelector
+		{
+			get
+			{ 
+				var instance = this.pColorTransformationSelector_;
+				return instance;
+			}
+		}
+		public PropertyIBoolean ColorTransformationEnable
+		{
+			get
+			{ 
+				var instance = this.pColorTransformationEnable_;
+				return instance;
+			}
+		}
+		public PropertyI64 ColorTransformationValueSelector
+		{
+			get
+			{ 
+				var instance = this.pColorTransformationValueSelector_;
+				return instance;
+			}
+		}
+		public PropertyF ColorTransformationValue
+		{
+			get
+			{ 
+				var instance = this.pColorTransformationValue_;
+				return instance;
+			}
+		}
+	}
+}

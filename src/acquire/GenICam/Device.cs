@@ -1,0 +1,174 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Threading;
+
+namespace obdaLio.acquire.GenICam
+{
+	public partial class Device : IDisposable
+	{
+		/// <summary>
+		/// Atomic dispose flag for this wrapper. It guards only its own property handles, not the
+		/// pDev it was built from.
+		/// </summary>
+		private int disposed_ = 0;
+		private PropertyS pDeviceID_;
+		private PropertyS pDeviceVendorName_;
+		private PropertyS pDeviceModelName_;
+		private PropertyI64 pDeviceType_;
+		private PropertyI64 pGevDeviceIPAddress_;
+		private PropertyI64 pGevDeviceSubnetMask_;
+		private PropertyI64 pGevDeviceMACAddress_;
+		private PropertyI64 pGevDeviceGateway_;
+		private PropertyI64 pDeviceEndianessMechanism_;
+		private PropertyI64 pStreamSelector_;
+		private PropertyS pStreamID_;
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Dispose releases only the eleven handles created in the constructor. The
+		/// obdaLio.acquire.Device passed in is not disposed here.
+		/// </summary>
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool boDisposing)
+		{
+			// The first caller changes the flag from 0 to 1 and continues; any later or concurrent
+			// call returns at once.
+			if (Interlocked.Exchange(ref this.disposed_, 1) != 0)
+			{
+				return;
+			}
+			// The handles are released only on an explicit Dispose and never from a finalizer.
+			if (boDisposing)
+			{
+				this.pDeviceID_.Dispose();
+				this.pDeviceVendorName_.Dispose();
+				this.pDeviceModelName_.Dispose();
+				this.pDeviceType_.Dispose();
+				this.pGevDeviceIPAddress_.Dispose();
+				this.pGevDeviceSubnetMask_.Dispose();
+				this.pGevDeviceMACAddress_.Dispose();
+				this.pGevDeviceGateway_.Dispose();
+				this.pDeviceEndianessMechanism_.Dispose();
+				this.pStreamSelector_.Dispose();
+				this.pStreamID_.Dispose();
+			}
+		}
+
+		/// <summary>
+		/// This type shares the name Device with the pDev parameter's type, so the parameter is
+		/// written fully qualified. All handles are created before init binds them to the named
+		/// setting.
+		/// </summary>
+		public Device(obdaLio.acquire.Device pDev, String settingName)
+		{
+			this.pDeviceID_ = new PropertyS();
+			this.pDeviceVendorName_ = new PropertyS();
+			this.pDeviceModelName_ = new PropertyS();
+			this.pDeviceType_ = new PropertyI64();
+			this.pGevDeviceIPAddress_ = new PropertyI64();
+			this.pGevDeviceSubnetMask_ = new PropertyI64();
+			this.pGevDeviceMACAddress_ = new PropertyI64();
+			this.pGevDeviceGateway_ = new PropertyI64();
+			this.pDeviceEndianessMechanism_ = new PropertyI64();
+			this.pStreamSelector_ = new PropertyI64();
+			this.pStreamID_ = new PropertyS();
+			init(pDev, settingName);
+		}
+
+		/// <summary>
+		/// Each getter returns the shared handle, which is no longer usable after this object has
+		/// been disposed.
+		/// </summary>
+		public PropertyS DeviceID
+		{
+			get
+			{ 
+				var instance = this.pDeviceID_;
+				return instance;
+			}
+		}
+		public PropertyS DeviceVendorName
+		{
+			get
+			{ 
+				var instance = this.pDeviceVendorName_;
+				return instance;
+			}
+		}
+		public PropertyS DeviceModelName
+		{
+			get
+			{ 
+				var instance = this.pDeviceModelName_;
+				return instance;
+			}
+		}
+		public PropertyI64 DeviceType
+		{
+			get
+			{ 
+				var instance = this.pDeviceType_;
+				return instance;
+			}
+		}
+		public PropertyI64 GevDeviceIPAddress
+		{
+			get
+			{ 
+				var instance = this.pGevDeviceIPAddress_;
+				return instance;
+			}
+		}
+		public PropertyI64 GevDeviceSubnetMask
+		{
+			get
+			{ 
+				var instance = this.pGevDeviceSubnetMask_;
+				return instance;
+			}
+		}
+		public PropertyI64 GevDeviceMACAddress
+		{
+			get
+			{ 
+				var instance = this.pGevDeviceMACAddress_;
+				return instance;
+			}
+		}
+		public PropertyI64 GevDeviceGateway
+		{
+			get
+			{ 
+				var instance = this.pGevDeviceGateway_;
+				return instance;
+			}
+		}
+		public PropertyI64 DeviceEndianessMechanism
+		{
+			get
+			{ 
+				var instance = this.pDeviceEndianessMechanism_;
+				return instance;
+			}
+		}
+		public PropertyI64 StreamSelector
+		{
+			get
+			{ 
+				var instance = this.pStreamSelector_;
+				return instance;
+			}
+		}
+		public PropertyS StreamID
+		{
+			get
+			{ 
+				var instance = this.pStreamID_;
+				return instance;
+			}
+		}
+	}
+}

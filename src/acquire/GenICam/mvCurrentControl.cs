@@ -1,0 +1,63 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Threading;
+
+namespace obdaLio.acquire.GenICam
+{
+	public partial class mvCurrentControl : IDisposable
+	{
+		/// <summary>
+		/// Atomic dispose flag, 0 until the first Dispose call.
+		/// </summary>
+		private int disposed_ = 0;
+		private PropertyI64 pmvCurrentSelector_;
+		private PropertyI64 pmvCurrent_;
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool boDisposing)
+		{
+			// The old value is returned and the flag set in one step, so only one caller disposes
+			// the handles.
+			if (Interlocked.Exchange(ref this.disposed_, 1) != 0)
+			{
+				return;
+			}
+			if (boDisposing)
+			{
+				this.pmvCurrentSelector_.Dispose();
+				this.pmvCurrent_.Dispose();
+			}
+		}
+
+		/// <summary>
+		/// Both handles are created before init binds them to the named setting.
+		/// </summary>
+		public mvCurrentControl(obdaLio.acquire.Device pDev, String settingName)
+		{
+			this.pmvCurrentSelector_ = new PropertyI64();
+			this.pmvCurrent_ = new PropertyI64();
+			init(pDev, settingName);
+		}
+
+		public PropertyI64 mvCurrentSelector
+		{
+			get
+			{ 
+				var instance = this.pmvCurrentSelector_;
+				return instance;
+			}
+		}
+		public PropertyI64 mvCurrent
+		{
+			get
+			{ 
+				var instance = this.pmvCurrent_;
+				return instance;
+			}
+		}
+	}
+}

@@ -1,0 +1,75 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Threading;
+
+namespace obdaLio.acquire.GenICam
+{
+	public partial class mvFFCControl : IDisposable
+	{
+		/// <summary>
+		/// Dispose flag. The first Dispose sets it to 1 so the handles and the Method are released
+		/// once.
+		/// </summary>
+		private int disposed_ = 0;
+		private PropertyIBoolean pmvFFCEnable_;
+		private PropertyI64 pmvFFCCalibrationImageCount_;
+		private Method pmvFFCCalibrate_;
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool boDisposing)
+		{
+			// Repeated or concurrent Dispose calls return here after the first one.
+			if (Interlocked.Exchange(ref this.disposed_, 1) != 0)
+			{
+				return;
+			}
+			if (boDisposing)
+			{
+				this.pmvFFCEnable_.Dispose();
+				this.pmvFFCCalibrationImageCount_.Dispose();
+				this.pmvFFCCalibrate_.Dispose();
+			}
+		}
+
+		/// <summary>
+		/// init must run after the Method handle and both properties are created, since it binds
+		/// all of them.
+		/// </summary>
+		public mvFFCControl(obdaLio.acquire.Device pDev, String settingName)
+		{
+			this.pmvFFCEnable_ = new PropertyIBoolean();
+			this.pmvFFCCalibrationImageCount_ = new PropertyI64();
+			this.pmvFFCCalibrate_ = new Method();
+			init(pDev, settingName);
+		}
+
+		public PropertyIBoolean mvFFCEnable
+		{
+			get
+			{ 
+				var instance = this.pmvFFCEnable_;
+				return instance;
+			}
+		}
+		public PropertyI64 mvFFCCalibrationImageCount
+		{
+			get
+			{ 
+				var instance = this.pmvFFCCalibrationImageCount_;
+				return instance;
+			}
+		}
+		public Method mvFFCCalibrate
+		{
+			get
+			{ 
+				var instance = this.pmvFFCCalibrate_;
+				return instance;
+			}
+		}
+	}
+}

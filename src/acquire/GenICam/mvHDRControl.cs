@@ -1,0 +1,119 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Threading;
+
+namespace obdaLio.acquire.GenICam
+{
+	public partial class mvHDRControl : IDisposable
+	{
+		/// <summary>
+		/// Set once by the first Dispose. It guards the seven handles against a second release.
+		/// </summary>
+		private int disposed_ = 0;
+		private PropertyIBoolean pmvHDREnable_;
+		private PropertyI64 pmvHDRPreset_;
+		private PropertyI64 pmvHDRSelector_;
+		private PropertyI64 pmvHDRVoltage1_;
+		private PropertyI64 pmvHDRVoltage2_;
+		private PropertyI64 pmvHDRExposure1_;
+		private PropertyI64 pmvHDRExposure2_;
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool boDisposing)
+		{
+			// The atomic exchange lets exactly one Dispose call through, even when calls race.
+			if (Interlocked.Exchange(ref this.disposed_, 1) != 0)
+			{
+				return;
+			}
+			// The handles are managed objects, so they are released only on an explicit Dispose
+			// and not from a finalizer.
+			if (boDisposing)
+			{
+				this.pmvHDREnable_.Dispose();
+				this.pmvHDRPreset_.Dispose();
+				this.pmvHDRSelector_.Dispose();
+				this.pmvHDRVoltage1_.Dispose();
+				this.pmvHDRVoltage2_.Dispose();
+				this.pmvHDRExposure1_.Dispose();
+				this.pmvHDRExposure2_.Dispose();
+			}
+		}
+
+		/// <summary>
+		/// All seven handles are assigned before init binds them; init must stay the last step.
+		/// </summary>
+		public mvHDRControl(obdaLio.acquire.Device pDev, String settingName)
+		{
+			this.pmvHDREnable_ = new PropertyIBoolean();
+			this.pmvHDRPreset_ = new PropertyI64();
+			this.pmvHDRSelector_ = new PropertyI64();
+			this.pmvHDRVoltage1_ = new PropertyI64();
+			this.pmvHDRVoltage2_ = new PropertyI64();
+			this.pmvHDRExposure1_ = new PropertyI64();
+			this.pmvHDRExposure2_ = new PropertyI64();
+			init(pDev, settingName);
+		}
+
+		public PropertyIBoolean mvHDREnable
+		{
+			get
+			{ 
+				var instance = this.pmvHDREnable_;
+				return instance;
+			}
+		}
+		public PropertyI64 mvHDRPreset
+		{
+			get
+			{ 
+				var instance = this.pmvHDRPreset_;
+				return instance;
+			}
+		}
+		public PropertyI64 mvHDRSelector
+		{
+			get
+			{ 
+				var instance = this.pmvHDRSelector_;
+				return instance;
+			}
+		}
+		public PropertyI64 mvHDRVoltage1
+		{
+			get
+			{ 
+				var instance = this.pmvHDRVoltage1_;
+				return instance;
+			}
+		}
+		public PropertyI64 mvHDRVoltage2
+		{
+			get
+			{ 
+				var instance = this.pmvHDRVoltage2_;
+				return instance;
+			}
+		}
+		public PropertyI64 mvHDRExposure1
+		{
+			get
+			{ 
+				var instance = this.pmvHDRExposure1_;
+				return instance;
+			}
+		}
+		public PropertyI64 mvHDRExposure2
+		{
+			get
+			{ 
+				var instance = this.pmvHDRExposure2_;
+				return instance;
+			}
+		}
+	}
+}

@@ -1,0 +1,132 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Threading;
+
+namespace obdaLio.acquire.GenICam
+{
+	public partial class mvLogicGateControl : IDisposable
+	{
+		/// <summary>
+		/// Set to 1 by the first Dispose through an atomic exchange, so the eight handles are
+		/// released only once.
+		/// </summary>
+		private int disposed_ = 0;
+		private PropertyI64 pmvLogicGateANDSelector_;
+		private PropertyI64 pmvLogicGateANDSource1_;
+		private PropertyI64 pmvLogicGateANDSource2_;
+		private PropertyI64 pmvLogicGateORSelector_;
+		private PropertyI64 pmvLogicGateORSource1_;
+		private PropertyI64 pmvLogicGateORSource2_;
+		private PropertyI64 pmvLogicGateORSource3_;
+		private PropertyI64 pmvLogicGateORSource4_;
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool boDisposing)
+		{
+			// A second or concurrent Dispose sees 1 here and returns without touching the handles.
+			if (Interlocked.Exchange(ref this.disposed_, 1) != 0)
+			{
+				return;
+			}
+			// The handles are released only when Dispose is called explicitly, not from a
+			// finalizer.
+			if (boDisposing)
+			{
+				this.pmvLogicGateANDSelector_.Dispose();
+				this.pmvLogicGateANDSource1_.Dispose();
+				this.pmvLogicGateANDSource2_.Dispose();
+				this.pmvLogicGateORSelector_.Dispose();
+				this.pmvLogicGateORSource1_.Dispose();
+				this.pmvLogicGateORSource2_.Dispose();
+				this.pmvLogicGateORSource3_.Dispose();
+				this.pmvLogicGateORSource4_.Dispose();
+			}
+		}
+
+		/// <summary>
+		/// All eight handles exist before init binds them to the named setting, so init never finds
+		/// a null field.
+		/// </summary>
+		public mvLogicGateControl(obdaLio.acquire.Device pDev, String settingName)
+		{
+			this.pmvLogicGateANDSelector_ = new PropertyI64();
+			this.pmvLogicGateANDSource1_ = new PropertyI64();
+			this.pmvLogicGateANDSource2_ = new PropertyI64();
+			this.pmvLogicGateORSelector_ = new PropertyI64();
+			this.pmvLogicGateORSource1_ = new PropertyI64();
+			this.pmvLogicGateORSource2_ = new PropertyI64();
+			this.pmvLogicGateORSource3_ = new PropertyI64();
+			this.pmvLogicGateORSource4_ = new PropertyI64();
+			init(pDev, settingName);
+		}
+
+		public PropertyI64 mvLogicGateANDSelector
+		{
+			get
+			{ 
+				var instance = this.pmvLogicGateANDSelector_;
+				return instance;
+			}
+		}
+		public PropertyI64 mvLogicGateANDSource1
+		{
+			get
+			{ 
+				var instance = this.pmvLogicGateANDSource1_;
+				return instance;
+			}
+		}
+		public PropertyI64 mvLogicGateANDSource2
+		{
+			get
+			{ 
+				var instance = this.pmvLogicGateANDSource2_;
+				return instance;
+			}
+		}
+		public PropertyI64 mvLogicGateORSelector
+		{
+			get
+			{ 
+				var instance = this.pmvLogicGateORSelector_;
+				return instance;
+			}
+		}
+		public PropertyI64 mvLogicGateORSource1
+		{
+			get
+			{ 
+				var instance = this.pmvLogicGateORSource1_;
+				return instance;
+			}
+		}
+		public PropertyI64 mvLogicGateORSource2
+		{
+			get
+			{ 
+				var instance = this.pmvLogicGateORSource2_;
+				return instance;
+			}
+		}
+		public PropertyI64 mvLogicGateORSource3
+		{
+			get
+			{ 
+				var instance = this.pmvLogicGateORSource3_;
+				return instance;
+			}
+		}
+		public PropertyI64 mvLogicGateORSource4
+		{
+			get
+			{ 
+				var instance = this.pmvLogicGateORSource4_;
+				return instance;
+			}
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Threading;
+
+namespace obdaLio.acquire
+{
+    public partial class LUTParameters : ComponentCollection, IDisposable
+    {
+        int m_disposed;
+        unsafe welbeRo.acquire.LUTParameters* m_;
+        public unsafe LUTParameters(welbeRo.acquire.LUTParameters* m)
+        {
+            // Stays 1 while building, so a dispose that runs before the copy finishes finds the
+            // object already disposed.
+            m_disposed = 1;
+            m_ = (welbeRo.acquire.LUTParameters*)null;
+            welbeRo.acquire.LUTParameters* obj;
+            welbeRo.acquire.LUTParameters* tmp;
+            // Allocates 144 bytes for the native copy; a null result leaves m_ null.
+            tmp = (welbeRo.acquire.LUTParameters*)NativeModule.New(144ul);
+            if (tmp != null)
+            {
+                obj = NativeModule.LUTParametersCopy(tmp, m);
+            }
+            else
+            {
+                obj = null;
+            }
+            m_ = obj;
+            // Cleared only after m_ holds the copy, so disposal can free it from here on.
+            Interlocked.Exchange(ref m_disposed, 0);
+        }
+        /// <summary>
+        /// Exposes the owned copy as its collection base.
+        /// </summary>
+        public unsafe override welbeRo.acquire.ComponentCollection* GetComponentCollection()
+        {
+            welbeRo.acquire.ComponentCollection* value = (welbeRo.acquire.ComponentCollection*)m_;
+            return value;
+        }
+        public void Dispose()
+        {
+            Dispose(true);
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Threading;
+
+namespace obdaLio.acquire
+{
+    public partial class MirrorParameters : ComponentCollection, IDisposable
+    {
+        int m_disposed;
+        unsafe welbeRo.acquire.MirrorParameters* m_;
+        public unsafe MirrorParameters(welbeRo.acquire.MirrorParameters* m)
+        {
+            // Held at 1 during construction so nothing frees a half-built copy.
+            m_disposed = 1;
+            m_ = (welbeRo.acquire.MirrorParameters*)null;
+            welbeRo.acquire.MirrorParameters* obj;
+            welbeRo.acquire.MirrorParameters* tmp;
+            // 32 bytes are allocated, then the native copy fills them; null allocation leaves m_
+            // null.
+            tmp = (welbeRo.acquire.MirrorParameters*)NativeModule.New(32ul);
+            if (tmp != null)
+            {
+                obj = NativeModule.MirrorParametersCopy(tmp, m);
+            }
+            else
+            {
+                obj = null;
+            }
+            m_ = obj;
+            // Reset to 0 only once m_ is set, enabling disposal.
+            Interlocked.Exchange(ref m_disposed, 0);
+        }
+        public unsafe override welbeRo.acquire.ComponentCollection* GetComponentCollection()
+        {
+            welbeRo.acquire.ComponentCollection* value = (welbeRo.acquire.ComponentCollection*)m_;
+            return value;
+        }
+        public void Dispose()
+        {
+            Dispose(true);
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+
+
+
+namespace obdaLio.acquire
+{
+    /// <summary>
+    /// <p class="DocuText ">Defines the trigger mode for line scan cameras.</p>
+    /// </summary>
+    public partial class PropertyIBlueLYNXCameraLineTriggerMode : Property, IDisposable
+    {
+        #region base class
+
+        private unsafe welbeRo.acquire.PropertyIBlueLYNXCameraLineTriggerMode* m_;
+        /// <summary>
+        /// m_ is never assigned anywhere in this file, so this returns null unless it is set
+        /// elsewhere.
+        /// </summary>
+        public override unsafe welbeRo.acquire.ComponentAccess* m()
+        {
+            return (welbeRo.acquire.ComponentAccess*)m_;
+        }
+
+        /// <summary>
+        /// Forwards to Dispose(true), the overload that releases the native object.
+        /// </summary>
+        public void  Dispose()
+        {
+            this.Dispose(true);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Threading;
+
+namespace obdaLio.acquire
+{
+    public partial class Statistics : StatisticsBase, IDisposable
+    {
+        int m_disposed;
+        unsafe welbeRo.acquire.Statistics* m_;
+        public unsafe Statistics(welbeRo.acquire.Statistics* m)
+        {
+            // Marked disposed during construction so no early dispose frees a partial copy.
+            m_disposed = 1;
+            m_ = (welbeRo.acquire.Statistics*)null;
+            welbeRo.acquire.Statistics* obj;
+            welbeRo.acquire.Statistics* tmp;
+            // 224 bytes are allocated and filled from m; on failure m_ is left null.
+            tmp = (welbeRo.acquire.Statistics*)NativeModule.New(224ul);
+            if (tmp != null)
+            {
+                obj = NativeModule.StatisticsCopy(tmp, m);
+            }
+            else
+            {
+                obj = null;
+            }
+            m_ = obj;
+            // Cleared only after m_ is stored.
+            Interlocked.Exchange(ref m_disposed, 0);
+        }
+        /// <summary>
+        /// Returns the owned copy viewed as a component collection.
+        /// </summary>
+        public unsafe override welbeRo.acquire.ComponentCollection* GetNativePointer()
+        {
+            welbeRo.acquire.ComponentCollection* value = (welbeRo.acquire.ComponentCollection*)m_;
+            return value;
+        }
+        public void Dispose()
+        {
+            Dispose(true);
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Threading;
+
+namespace obdaLio.acquire
+{
+    public partial class SystemBlueFOX : SystemBase, IDisposable
+    {
+        int m_disposed;
+        unsafe welbeRo.acquire.SystemBlueFOX* m_;
+        public unsafe SystemBlueFOX(welbeRo.acquire.SystemBlueFOX* m)
+        {
+            // Held at 1 during construction so a partial copy is never freed.
+            m_disposed = 1;
+            m_ = (welbeRo.acquire.SystemBlueFOX*)null;
+            welbeRo.acquire.SystemBlueFOX* obj;
+            welbeRo.acquire.SystemBlueFOX* tmp;
+            // Allocates 128 bytes for the copy; on failure m_ stays null.
+            tmp = (welbeRo.acquire.SystemBlueFOX*)NativeModule.New(128ul);
+            if (tmp != null)
+            {
+                obj = NativeModule.SystemBlueFOXCopy(tmp, m);
+            }
+            else
+            {
+                obj = null;
+            }
+            m_ = obj;
+            // Reset only after m_ is assigned, enabling disposal.
+            Interlocked.Exchange(ref m_disposed, 0);
+        }
+        public unsafe override welbeRo.acquire.ComponentCollection* GetNativePointer()
+        {
+            welbeRo.acquire.ComponentCollection* value = (welbeRo.acquire.ComponentCollection*)m_;
+            return value;
+        }
+        public void Dispose()
+        {
+            Dispose(true);
+        }
+    }
+}

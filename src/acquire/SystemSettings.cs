@@ -1,0 +1,41 @@
+using System;
+using System.Threading;
+
+namespace obdaLio.acquire
+{
+    public partial class SystemSettings : SystemBase, IDisposable
+    {
+        int m_disposed;
+        unsafe welbeRo.acquire.SystemSettings* m_;
+        public unsafe SystemSettings(welbeRo.acquire.SystemSettings* m)
+        {
+            // Kept disposed while building so early disposal skips an unfinished copy.
+            m_disposed = 1;
+            m_ = (welbeRo.acquire.SystemSettings*)null;
+            welbeRo.acquire.SystemSettings* obj;
+            welbeRo.acquire.SystemSettings* tmp;
+            // 64 bytes are reserved and filled from m; allocation failure leaves m_ null.
+            tmp = (welbeRo.acquire.SystemSettings*)NativeModule.New(64ul);
+            if (tmp != null)
+            {
+                obj = NativeModule.SystemSettingsCopy(tmp, m);
+            }
+            else
+            {
+                obj = null;
+            }
+            m_ = obj;
+            // Cleared after m_ holds the copy.
+            Interlocked.Exchange(ref m_disposed, 0);
+        }
+        public unsafe override welbeRo.acquire.ComponentCollection* GetNativePointer()
+        {
+            welbeRo.acquire.ComponentCollection* value = (welbeRo.acquire.ComponentCollection*)m_;
+            return value;
+        }
+        public void Dispose()
+        {
+            Dispose(true);
+        }
+    }
+}

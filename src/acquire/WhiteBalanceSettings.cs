@@ -1,0 +1,44 @@
+using System;
+using System.Threading;
+
+namespace obdaLio.acquire
+{
+    public partial class WhiteBalanceSettings : ComponentCollection, IDisposable
+    {
+        int m_disposed;
+        unsafe welbeRo.acquire.WhiteBalanceSettings* m_;
+        public unsafe WhiteBalanceSettings(welbeRo.acquire.WhiteBalanceSettings* m)
+        {
+            // Held at 1 during construction so a partial copy is never freed.
+            m_disposed = 1;
+            m_ = (welbeRo.acquire.WhiteBalanceSettings*)null;
+            welbeRo.acquire.WhiteBalanceSettings* obj;
+            welbeRo.acquire.WhiteBalanceSettings* tmp;
+            // 176 bytes receive the copy of m; if allocation fails, m_ stays null.
+            tmp = (welbeRo.acquire.WhiteBalanceSettings*)NativeModule.New(176ul);
+            if (tmp != null)
+            {
+                obj = NativeModule.WhiteBalanceSettingsCopy(tmp, m);
+            }
+            else
+            {
+                obj = null;
+            }
+            m_ = obj;
+            // Reset only after m_ is stored, enabling disposal.
+            Interlocked.Exchange(ref m_disposed, 0);
+        }
+        /// <summary>
+        /// Exposes the owned copy as its collection base.
+        /// </summary>
+        public unsafe override welbeRo.acquire.ComponentCollection* GetComponentCollection()
+        {
+            welbeRo.acquire.ComponentCollection* value = (welbeRo.acquire.ComponentCollection*)m_;
+            return value;
+        }
+        public void Dispose()
+        {
+            Dispose(true);
+        }
+    }
+}

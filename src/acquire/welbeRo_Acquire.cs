@@ -1,0 +1,742 @@
+namespace obdaLio.acquire {
+public partial class PropertyIBlueLYNXCameraFlashMode : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.CounterHandle* m_;
+    /// <summary>
+    /// The constructor gives this wrapper its own 16-byte native copy of the flash-mode setting
+    /// pointed to by m, so the wrapper stays usable whatever the caller then does with m.
+    /// </summary>
+    public unsafe PropertyIBlueLYNXCameraFlashMode(welbeRo.acquire.CounterHandle* m) {
+        // Flagged as disposed until construction finishes, so an object that is left half-built
+        // reads as already released.
+        m_disposed = 1;
+        // Cleared before allocation so that m_ is null on every path where no copy gets made.
+        m_ = null;
+        welbeRo.acquire.CounterHandle* handle;
+        // This asks the native allocator for 16 bytes, the size every wrapper in this file
+        // reserves for its handle copy.
+        welbeRo.acquire.CounterHandle* memory = (welbeRo.acquire.CounterHandle*)NativeMethods.@new(16ul);
+        // A null block skips the copy call entirely, so the native copy routine never receives a
+        // null destination.
+        if (memory != null) {
+            handle = NativeMethods.CopyBlueLYNXCameraFlashMode(memory, m);
+        } else {
+            // When allocation fails, the wrapper still finishes constructing, but it holds a null
+            // handle.
+            handle = null;
+        }
+        // m_ takes the pointer returned by the copy routine rather than the raw block, so it holds
+        // whatever that routine reports as the initialised handle.
+        m_ = handle;
+        // This is cleared only after m_ is set, so a live wrapper never reports itself as not
+        // disposed while its handle is still unassigned.
+        m_disposed = 0;
+    }
+    /// <summary>
+    /// The typed handle is returned as the shared ComponentAccess pointer that the Property base
+    /// works with. The result is null when the allocation in the constructor failed.
+    /// </summary>
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    /// <summary>
+    /// Deterministic release goes through Dispose(true).
+    /// </summary>
+    public void Dispose() {
+        Dispose(true);
+    }
+    /// <summary>
+    /// Finalization is suppressed first and the release then runs with false, so this object's
+    /// native copy is released on the caller's thread rather than later by the finalizer.
+    /// </summary>
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyIBoolean : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.ProfileHandle* m_;
+    /// <summary>
+    /// Same pattern as the other wrappers: the boolean setting at m is copied into a freshly
+    /// allocated 16-byte native block that this object owns.
+    /// </summary>
+    public unsafe PropertyIBoolean(welbeRo.acquire.ProfileHandle* m) {
+        // Starting with the disposed flag set covers the window before m_ holds a usable pointer.
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.ProfileHandle* handle;
+        welbeRo.acquire.ProfileHandle* memory = (welbeRo.acquire.ProfileHandle*)NativeMethods.@new(16ul);
+        // Without this guard, CopyBoolean would be handed a null destination whenever allocation
+        // fails.
+        if (memory != null) {
+            handle = NativeMethods.CopyBoolean(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        // Marked live only once m_ has its final value.
+        m_disposed = 0;
+    }
+    /// <summary>
+    /// Callers must allow for a null pointer here, because construction does not throw when the
+    /// native allocation fails.
+    /// </summary>
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    /// <summary>
+    /// The order matters here: SuppressFinalize runs before Dispose(false), so no finaliser also
+    /// runs on the object once this method has released it.
+    /// </summary>
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraAoiMode : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.EventHandle* m_;
+    /// <summary>
+    /// The AOI-mode setting at m is copied into this object's own native block, so the caller keeps
+    /// ownership of m.
+    /// </summary>
+    public unsafe PropertyICameraAoiMode(welbeRo.acquire.EventHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.EventHandle* handle;
+        welbeRo.acquire.EventHandle* memory = (welbeRo.acquire.EventHandle*)NativeMethods.@new(16ul);
+        // The copy is made only when the 16-byte allocation succeeded. Otherwise m_ stays null.
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraAoiMode(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraBinningMode : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.ModuleHandle* m_;
+    /// <summary>
+    /// The binning-mode copy follows the same rule: the wrapper owns the block it allocated, not
+    /// the caller's m.
+    /// </summary>
+    public unsafe PropertyICameraBinningMode(welbeRo.acquire.ModuleHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.ModuleHandle* handle;
+        welbeRo.acquire.ModuleHandle* memory = (welbeRo.acquire.ModuleHandle*)NativeMethods.@new(16ul);
+        // A null result from the allocator leaves the wrapper constructed but holding no handle.
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraBinningMode(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraDataFormat : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.TableHandle* m_;
+    /// <summary>
+    /// The data-format setting is duplicated into a new 16-byte native block.
+    /// </summary>
+    public unsafe PropertyICameraDataFormat(welbeRo.acquire.TableHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.TableHandle* handle;
+        welbeRo.acquire.TableHandle* memory = (welbeRo.acquire.TableHandle*)NativeMethods.@new(16ul);
+        // The copy is skipped when allocation fails, leaving m_ null.
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraDataFormat(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraExposeMode : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.LinkHandle* m_;
+    /// <summary>
+    /// The expose-mode setting is duplicated into native memory that this instance owns.
+    /// </summary>
+    public unsafe PropertyICameraExposeMode(welbeRo.acquire.LinkHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.LinkHandle* handle;
+        welbeRo.acquire.LinkHandle* memory = (welbeRo.acquire.LinkHandle*)NativeMethods.@new(16ul);
+        // The copy is skipped on failed allocation, so GetNativePointer then yields null.
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraExposeMode(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraExternalSyncEdge : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.NodeHandle* m_;
+    /// <summary>
+    /// The sync-edge setting at m is copied into a 16-byte native block owned by this wrapper.
+    /// </summary>
+    public unsafe PropertyICameraExternalSyncEdge(welbeRo.acquire.NodeHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.NodeHandle* handle;
+        welbeRo.acquire.NodeHandle* memory = (welbeRo.acquire.NodeHandle*)NativeMethods.@new(16ul);
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraExternalSyncEdge(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraExternalSyncOutput : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.ObjectHandle* m_;
+    /// <summary>
+    /// The sync-output setting at m is copied into memory owned by this wrapper.
+    /// </summary>
+    public unsafe PropertyICameraExternalSyncOutput(welbeRo.acquire.ObjectHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.ObjectHandle* handle;
+        welbeRo.acquire.ObjectHandle* memory = (welbeRo.acquire.ObjectHandle*)NativeMethods.@new(16ul);
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraExternalSyncOutput(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraFlashMode : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.MappingHandle* m_;
+    /// <summary>
+    /// The flash-mode setting at m is duplicated into a new native block.
+    /// </summary>
+    public unsafe PropertyICameraFlashMode(welbeRo.acquire.MappingHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.MappingHandle* handle;
+        welbeRo.acquire.MappingHandle* memory = (welbeRo.acquire.MappingHandle*)NativeMethods.@new(16ul);
+        // The copy is guarded by the allocation result, so CopyCameraFlashMode never writes
+        // through a null destination.
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraFlashMode(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraFlashType : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.RecordHandle* m_;
+    /// <summary>
+    /// The flash-type setting at m is copied into a new native block.
+    /// </summary>
+    public unsafe PropertyICameraFlashType(welbeRo.acquire.RecordHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.RecordHandle* handle;
+        welbeRo.acquire.RecordHandle* memory = (welbeRo.acquire.RecordHandle*)NativeMethods.@new(16ul);
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraFlashType(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraHDRMode : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.SlotHandle* m_;
+    /// <summary>
+    /// The HDR-mode setting at m is copied into a 16-byte block owned by this wrapper.
+    /// </summary>
+    public unsafe PropertyICameraHDRMode(welbeRo.acquire.SlotHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.SlotHandle* handle;
+        welbeRo.acquire.SlotHandle* memory = (welbeRo.acquire.SlotHandle*)NativeMethods.@new(16ul);
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraHDRMode(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraInterlacedType : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.SegmentHandle* m_;
+    /// <summary>
+    /// The interlaced-type setting at m is duplicated into native memory owned by this wrapper.
+    /// </summary>
+    public unsafe PropertyICameraInterlacedType(welbeRo.acquire.SegmentHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.SegmentHandle* handle;
+        welbeRo.acquire.SegmentHandle* memory = (welbeRo.acquire.SegmentHandle*)NativeMethods.@new(16ul);
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraInterlacedType(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraLinkDataValidMode : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.PointerHandle* m_;
+    /// <summary>
+    /// The data-valid-mode setting at m is copied into a new native block.
+    /// </summary>
+    public unsafe PropertyICameraLinkDataValidMode(welbeRo.acquire.PointerHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.PointerHandle* handle;
+        welbeRo.acquire.PointerHandle* memory = (welbeRo.acquire.PointerHandle*)NativeMethods.@new(16ul);
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraLinkDataValidMode(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraOutput : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.ReferenceHandle* m_;
+    /// <summary>
+    /// The output setting at m is copied into this wrapper's own native block.
+    /// </summary>
+    public unsafe PropertyICameraOutput(welbeRo.acquire.ReferenceHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.ReferenceHandle* handle;
+        welbeRo.acquire.ReferenceHandle* memory = (welbeRo.acquire.ReferenceHandle*)NativeMethods.@new(16ul);
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraOutput(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraPixelClock : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.CursorHandle* m_;
+    /// <summary>
+    /// The pixel-clock setting at m is copied into a 16-byte block owned by this wrapper.
+    /// </summary>
+    public unsafe PropertyICameraPixelClock(welbeRo.acquire.CursorHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.CursorHandle* handle;
+        welbeRo.acquire.CursorHandle* memory = (welbeRo.acquire.CursorHandle*)NativeMethods.@new(16ul);
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraPixelClock(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraScanMode : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.TokenHandle* m_;
+    /// <summary>
+    /// The scan-mode setting at m is copied into native memory owned by this wrapper.
+    /// </summary>
+    public unsafe PropertyICameraScanMode(welbeRo.acquire.TokenHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.TokenHandle* handle;
+        welbeRo.acquire.TokenHandle* memory = (welbeRo.acquire.TokenHandle*)NativeMethods.@new(16ul);
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraScanMode(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraSerialPortBaudRate : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.HookHandle* m_;
+    /// <summary>
+    /// The baud-rate setting at m is duplicated into a new 16-byte native block.
+    /// </summary>
+    public unsafe PropertyICameraSerialPortBaudRate(welbeRo.acquire.HookHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.HookHandle* handle;
+        welbeRo.acquire.HookHandle* memory = (welbeRo.acquire.HookHandle*)NativeMethods.@new(16ul);
+        // A baud-rate wrapper built after a failed allocation holds a null handle rather than
+        // throwing.
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraSerialPortBaudRate(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraShutterMode : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.ShutterModeHandle* m_;
+    /// <summary>
+    /// The shutter-mode setting at m is copied into this wrapper's own native block.
+    /// </summary>
+    public unsafe PropertyICameraShutterMode(welbeRo.acquire.ShutterModeHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.ShutterModeHandle* handle;
+        welbeRo.acquire.ShutterModeHandle* memory = (welbeRo.acquire.ShutterModeHandle*)NativeMethods.@new(16ul);
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraShutterMode(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraTestMode : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.TestModeHandle* m_;
+    /// <summary>
+    /// The test-mode setting at m is copied into a new native block.
+    /// </summary>
+    public unsafe PropertyICameraTestMode(welbeRo.acquire.TestModeHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.TestModeHandle* handle;
+        welbeRo.acquire.TestModeHandle* memory = (welbeRo.acquire.TestModeHandle*)NativeMethods.@new(16ul);
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraTestMode(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraTapsXGeometry : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.TapsXGeometryHandle* m_;
+    /// <summary>
+    /// The X tap-geometry setting at m is copied into memory owned by this wrapper.
+    /// </summary>
+    public unsafe PropertyICameraTapsXGeometry(welbeRo.acquire.TapsXGeometryHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.TapsXGeometryHandle* handle;
+        welbeRo.acquire.TapsXGeometryHandle* memory = (welbeRo.acquire.TapsXGeometryHandle*)NativeMethods.@new(16ul);
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraTapsXGeometry(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraTapsYGeometry : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.TapsYGeometryHandle* m_;
+    /// <summary>
+    /// The Y tap-geometry setting at m is copied into memory owned by this wrapper.
+    /// </summary>
+    public unsafe PropertyICameraTapsYGeometry(welbeRo.acquire.TapsYGeometryHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.TapsYGeometryHandle* handle;
+        welbeRo.acquire.TapsYGeometryHandle* memory = (welbeRo.acquire.TapsYGeometryHandle*)NativeMethods.@new(16ul);
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraTapsYGeometry(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        m_disposed = 0;
+    }
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+public partial class PropertyICameraTriggerMode : Property, System.IDisposable {
+    private int m_disposed;
+    private unsafe welbeRo.acquire.TriggerModeHandle* m_;
+    /// <summary>
+    /// The trigger-mode setting at m is duplicated into a 16-byte native block owned by this
+    /// wrapper.
+    /// </summary>
+    public unsafe PropertyICameraTriggerMode(welbeRo.acquire.TriggerModeHandle* m) {
+        m_disposed = 1;
+        m_ = null;
+        welbeRo.acquire.TriggerModeHandle* handle;
+        welbeRo.acquire.TriggerModeHandle* memory = (welbeRo.acquire.TriggerModeHandle*)NativeMethods.@new(16ul);
+        // The copy runs only on a successful allocation, and m_ stays null otherwise.
+        if (memory != null) {
+            handle = NativeMethods.CopyCameraTriggerMode(memory, m);
+        } else {
+            handle = null;
+        }
+        m_ = handle;
+        // Live only after m_ is final, matching every other wrapper in this file.
+        m_disposed = 0;
+    }
+    /// <summary>
+    /// The pointer is returned as ComponentAccess for the Property base. It is null if the native
+    /// allocation failed.
+    /// </summary>
+    public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
+        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
+        return handle;
+    }
+    public void Dispose() {
+        Dispose(true);
+    }
+    /// <summary>
+    /// Finalization is suppressed before the release so that the native copy is not handled twice.
+    /// </summary>
+    public void ReleaseNativeResources() {
+        System.GC.SuppressFinalize(this);
+        Dispose(false);
+    }
+}
+}
