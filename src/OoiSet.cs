@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Reflection;
 using System.Resources;
 
@@ -11,6 +12,7 @@ namespace obdaLio
 
     public partial class OoiSet: IDisposable
     {
+        private int m_disposed;
         private unsafe welbeRo.OoiSet* m_;
         /// <summary>
         /// Holds its own heap copy of the native object, so the caller's pointer may be freed once
@@ -35,6 +37,21 @@ namespace obdaLio
         public virtual unsafe welbeRo.OoiSet* m()
         {
             return m_;
+        }
+        protected virtual unsafe void Dispose( [MarshalAs( UnmanagedType.U1 )] bool disposing )
+        {
+            if ( System.Threading.Interlocked.Exchange( ref m_disposed, 1 ) != 0 )
+            {
+                return;
+            }
+            if ( disposing )
+            {
+                GC.SuppressFinalize( this );
+            }
+            if ( m_ != null )
+            {
+                Module.delete( ( void* )m_ );
+            }
         }
         public void Dispose()
         {

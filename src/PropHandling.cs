@@ -6,6 +6,28 @@ using System.Runtime.InteropServices;
 namespace obdaLio
 {
     /// <summary>
+    /// Common base of the buffer wrappers, each of which returns its native object as a BufferBase
+    /// pointer.
+    /// </summary>
+    public abstract class BufferBase
+    {
+        public abstract unsafe welbeRo.BufferBase* GetNativePointer();
+    }
+}
+namespace obdaLio
+{
+    /// <summary>
+    /// Common base of the region-of-interest wrappers, each of which returns its native object as
+    /// an ObjectOfInterest pointer.
+    /// </summary>
+    public abstract class ObjectOfInterest
+    {
+        public abstract unsafe welbeRo.ObjectOfInterest* GetNativePointer();
+    }
+}
+namespace obdaLio
+{
+    /// <summary>
     /// Managed owner of a native BufferLock; disposal releases the native object exactly once
     /// through DeleteBufferLock.
     /// </summary>
@@ -71,11 +93,28 @@ namespace obdaLio
     public partial class Calibrator : System.IDisposable
     {
         /// <summary>
-        /// This is set to 1 by the first disposal. The Dispose(bool) overload for this partial
-        /// class sits in its other part.
+        /// This is set to 1 by the first disposal.
         /// </summary>
         private int m_disposed;
         private unsafe welbeRo.Calibrator* m_;
+        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (System.Threading.Interlocked.Exchange(ref this.m_disposed, 1) != 0)
+            {
+                return;
+            }
+
+            if (disposing)
+            {
+                System.GC.SuppressFinalize(this);
+            }
+            welbeRo.Calibrator* native = this.m_;
+            if (native != null)
+            {
+                Module1.@delete(native);
+            }
+        }
+
         public void Dispose()
         {
             this.Dispose(true);
@@ -203,6 +242,24 @@ namespace obdaLio
     {
         private int m_disposed;
         private unsafe welbeRo.DatamatrixVisualizer* m_;
+        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (System.Threading.Interlocked.Exchange(ref this.m_disposed, 1) != 0)
+            {
+                return;
+            }
+
+            if (disposing)
+            {
+                System.GC.SuppressFinalize(this);
+            }
+            welbeRo.DatamatrixVisualizer* native = this.m_;
+            if (native != null)
+            {
+                Module1.@delete(native);
+            }
+        }
+
         public void Dispose()
         {
             this.Dispose(true);
@@ -275,6 +332,24 @@ namespace obdaLio
     {
         private int m_disposed;
         private unsafe welbeRo.EllipseOfInterest* m_;
+        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (System.Threading.Interlocked.Exchange(ref this.m_disposed, 1) != 0)
+            {
+                return;
+            }
+
+            if (disposing)
+            {
+                System.GC.SuppressFinalize(this);
+            }
+            welbeRo.EllipseOfInterest* native = this.m_;
+            if (native != null)
+            {
+                Module1.@delete(native);
+            }
+        }
+
         public void Dispose()
         {
             this.Dispose(true);
@@ -303,6 +378,24 @@ namespace obdaLio
     {
         private int m_disposed;
         private unsafe welbeRo.Histogram* m_;
+        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (System.Threading.Interlocked.Exchange(ref this.m_disposed, 1) != 0)
+            {
+                return;
+            }
+
+            if (disposing)
+            {
+                System.GC.SuppressFinalize(this);
+            }
+            welbeRo.Histogram* native = this.m_;
+            if (native != null)
+            {
+                Module1.@delete(native);
+            }
+        }
+
         public void Dispose()
         {
             this.Dispose(true);
@@ -331,6 +424,24 @@ namespace obdaLio
     {
         private int m_disposed;
         private unsafe welbeRo.Image* m_;
+        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (System.Threading.Interlocked.Exchange(ref this.m_disposed, 1) != 0)
+            {
+                return;
+            }
+
+            if (disposing)
+            {
+                System.GC.SuppressFinalize(this);
+            }
+            welbeRo.Image* native = this.m_;
+            if (native != null)
+            {
+                Module1.@delete(native);
+            }
+        }
+
         public void Dispose()
         {
             this.Dispose(true);
@@ -403,6 +514,24 @@ namespace obdaLio
     {
         private int m_disposed;
         private unsafe welbeRo.Kernel* m_;
+        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (System.Threading.Interlocked.Exchange(ref this.m_disposed, 1) != 0)
+            {
+                return;
+            }
+
+            if (disposing)
+            {
+                System.GC.SuppressFinalize(this);
+            }
+            welbeRo.Kernel* native = this.m_;
+            if (native != null)
+            {
+                Module1.@delete(native);
+            }
+        }
+
         public void Dispose()
         {
             this.Dispose(true);
@@ -469,6 +598,24 @@ namespace obdaLio
     {
         private int m_disposed;
         private unsafe welbeRo.LineArrayOfInterest* m_;
+        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (System.Threading.Interlocked.Exchange(ref this.m_disposed, 1) != 0)
+            {
+                return;
+            }
+
+            if (disposing)
+            {
+                System.GC.SuppressFinalize(this);
+            }
+            welbeRo.LineArrayOfInterest* native = this.m_;
+            if (native != null)
+            {
+                Module1.@delete(native);
+            }
+        }
+
         public void Dispose()
         {
             this.Dispose(true);
@@ -532,6 +679,24 @@ namespace obdaLio
     {
         private int m_disposed;
         private unsafe welbeRo.LineOfInterest* m_;
+        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (System.Threading.Interlocked.Exchange(ref this.m_disposed, 1) != 0)
+            {
+                return;
+            }
+
+            if (disposing)
+            {
+                System.GC.SuppressFinalize(this);
+            }
+            welbeRo.LineOfInterest* native = this.m_;
+            if (native != null)
+            {
+                Module1.@delete(native);
+            }
+        }
+
         public void Dispose()
         {
             this.Dispose(true);
@@ -618,6 +783,24 @@ namespace obdaLio
         {
             private long data;
         }
+        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (System.Threading.Interlocked.Exchange(ref this.m_disposed, 1) != 0)
+            {
+                return;
+            }
+
+            if (disposing)
+            {
+                System.GC.SuppressFinalize(this);
+            }
+            OnProgress.MyOnProgress* native = this.m_;
+            if (native != null)
+            {
+                Module1.@delete(native);
+            }
+        }
+
         public void Dispose()
         {
             this.Dispose(true);
@@ -653,6 +836,24 @@ namespace obdaLio
     {
         private int m_disposed;
         private unsafe welbeRo.Palette* m_;
+        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (System.Threading.Interlocked.Exchange(ref this.m_disposed, 1) != 0)
+            {
+                return;
+            }
+
+            if (disposing)
+            {
+                System.GC.SuppressFinalize(this);
+            }
+            welbeRo.Palette* native = this.m_;
+            if (native != null)
+            {
+                Module1.@delete(native);
+            }
+        }
+
         public void Dispose()
         {
             this.Dispose(true);
@@ -794,6 +995,24 @@ namespace obdaLio
     {
         private int m_disposed;
         private unsafe welbeRo.PointOfInterest* m_;
+        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (System.Threading.Interlocked.Exchange(ref this.m_disposed, 1) != 0)
+            {
+                return;
+            }
+
+            if (disposing)
+            {
+                System.GC.SuppressFinalize(this);
+            }
+            welbeRo.PointOfInterest* native = this.m_;
+            if (native != null)
+            {
+                Module1.@delete(native);
+            }
+        }
+
         public void Dispose()
         {
             this.Dispose(true);
@@ -818,6 +1037,24 @@ namespace obdaLio
     {
         private int m_disposed;
         private unsafe welbeRo.PolygonOfInterest* m_;
+        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (System.Threading.Interlocked.Exchange(ref this.m_disposed, 1) != 0)
+            {
+                return;
+            }
+
+            if (disposing)
+            {
+                System.GC.SuppressFinalize(this);
+            }
+            welbeRo.PolygonOfInterest* native = this.m_;
+            if (native != null)
+            {
+                Module1.@delete(native);
+            }
+        }
+
         public void Dispose()
         {
             this.Dispose(true);
@@ -842,6 +1079,24 @@ namespace obdaLio
     {
         private int m_disposed;
         private unsafe welbeRo.PolylineOfInterest* m_;
+        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (System.Threading.Interlocked.Exchange(ref this.m_disposed, 1) != 0)
+            {
+                return;
+            }
+
+            if (disposing)
+            {
+                System.GC.SuppressFinalize(this);
+            }
+            welbeRo.PolylineOfInterest* native = this.m_;
+            if (native != null)
+            {
+                Module1.@delete(native);
+            }
+        }
+
         public void Dispose()
         {
             this.Dispose(true);
@@ -983,6 +1238,24 @@ namespace obdaLio
     {
         private int m_disposed;
         private unsafe welbeRo.Profile* m_;
+        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (System.Threading.Interlocked.Exchange(ref this.m_disposed, 1) != 0)
+            {
+                return;
+            }
+
+            if (disposing)
+            {
+                System.GC.SuppressFinalize(this);
+            }
+            welbeRo.Profile* native = this.m_;
+            if (native != null)
+            {
+                Module1.@delete(native);
+            }
+        }
+
         public void Dispose()
         {
             this.Dispose(true);
@@ -1163,6 +1436,24 @@ namespace obdaLio
     {
         private int m_disposed;
         private unsafe welbeRo.StructuringElement* m_;
+        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (System.Threading.Interlocked.Exchange(ref this.m_disposed, 1) != 0)
+            {
+                return;
+            }
+
+            if (disposing)
+            {
+                System.GC.SuppressFinalize(this);
+            }
+            welbeRo.StructuringElement* native = this.m_;
+            if (native != null)
+            {
+                Module1.@delete(native);
+            }
+        }
+
         public void Dispose()
         {
             this.Dispose(true);
@@ -1253,6 +1544,24 @@ namespace obdaLio
             // The object becomes disposable only after m_ holds its final value.
             this.m_disposed = 0;
         }
+        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (System.Threading.Interlocked.Exchange(ref this.m_disposed, 1) != 0)
+            {
+                return;
+            }
+
+            if (disposing)
+            {
+                System.GC.SuppressFinalize(this);
+            }
+            welbeRo.Tracer* native = this.m_;
+            if (native != null)
+            {
+                Module1.@delete(native);
+            }
+        }
+
         public void Dispose()
         {
             this.Dispose(true);
@@ -1339,6 +1648,24 @@ namespace obdaLio
         {
             private long data;
         }
+        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (System.Threading.Interlocked.Exchange(ref this.m_disposed, 1) != 0)
+            {
+                return;
+            }
+
+            if (disposing)
+            {
+                System.GC.SuppressFinalize(this);
+            }
+            Window.MyWindow* native = this.m_;
+            if (native != null)
+            {
+                Module1.@delete(native);
+            }
+        }
+
         public void Dispose()
         {
             this.Dispose(true);

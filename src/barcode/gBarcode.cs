@@ -1,12 +1,12 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace obdaLio.barcode
 {
 	public partial class BarcodeConfiguration : IDisposable
 	{
 		/// <summary>
-		/// Native object owned by this wrapper, released through the Dispose(bool) defined in the
-		/// other part of this partial class.
+		/// Native object owned by this wrapper, released through Dispose(bool).
 		/// </summary>
 		private unsafe welbeRo.barcode.BarcodeConfiguration* m_;
 		public virtual unsafe welbeRo.barcode.BarcodeConfiguration* GetNativePointer()
@@ -17,6 +17,22 @@ namespace obdaLio.barcode
 		#region Dispose
 
 		private int m_disposed;
+		
+		protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+			{
+				return;
+			}
+			if (disposing)
+			{
+				GC.SuppressFinalize(this);
+			}
+			if (m_ != null)
+			{
+				NativeHeap.Delete(m_);
+			}
+		}
 		
 		public void Dispose()
 		{
@@ -44,6 +60,22 @@ namespace obdaLio.barcode
 		}
 
 		private int m_disposed;
+		protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+			{
+				return;
+			}
+			if (disposing)
+			{
+				GC.SuppressFinalize(this);
+			}
+			if (m_ != null)
+			{
+				NativeHeap.Delete(m_);
+			}
+		}
+		
 		public void Dispose()
 		{
 			Dispose(true);

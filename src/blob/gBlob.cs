@@ -6,8 +6,7 @@ namespace obdaLio.blob
 	public partial class BlobFeatureList : IDisposable
 	{
 		/// <summary>
-		/// Native object owned by this wrapper and freed by Dispose(bool) in the other part of this
-		/// partial class.
+		/// Native object owned by this wrapper and freed by Dispose(bool).
 		/// </summary>
 		private unsafe welbeRo.blob.BlobFeatureList* m_;
 		public virtual unsafe welbeRo.blob.BlobFeatureList* GetNativePointer()
@@ -18,6 +17,22 @@ namespace obdaLio.blob
 		#region Dispose
 
 		private int m_disposed;
+		protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+			{
+				return;
+			}
+			if (disposing)
+			{
+				GC.SuppressFinalize(this);
+			}
+			if (m_ != null)
+			{
+				NativeHeap.Delete(m_);
+			}
+		}
+		
 		public void Dispose()
 		{
 			Dispose(true);
@@ -139,6 +154,22 @@ namespace obdaLio.blob
 		#region Dispose
 
 		private int m_disposed;
+		protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+			{
+				return;
+			}
+			if (disposing)
+			{
+				GC.SuppressFinalize(this);
+			}
+			if (m_ != null)
+			{
+				NativeHeap.Delete(m_);
+			}
+		}
+		
 		public void Dispose()
 		{
 			Dispose(true);

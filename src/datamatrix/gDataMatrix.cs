@@ -1,12 +1,12 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace obdaLio.datamatrix
 {
 	public partial class DatamatrixConfiguration : IDisposable
 	{
 		/// <summary>
-		/// Native configuration owned here, freed by Dispose(bool) in the other part of this
-		/// partial class.
+		/// Native configuration owned here, freed by Dispose(bool).
 		/// </summary>
 		private unsafe welbeRo.datamatrix.DatamatrixConfiguration* m_;
 		public virtual unsafe welbeRo.datamatrix.DatamatrixConfiguration* GetNativePointer()
@@ -17,6 +17,22 @@ namespace obdaLio.datamatrix
 		#region Dispose
 
 		private int m_disposed;
+		
+		protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+			{
+				return;
+			}
+			if (disposing)
+			{
+				GC.SuppressFinalize(this);
+			}
+			if (m_ != null)
+			{
+				NativeHeap.Delete(m_);
+			}
+		}
 		
 		public void Dispose()
 		{
@@ -48,6 +64,22 @@ namespace obdaLio.datamatrix
 		#region Dispose
 
 		private int m_disposed;
+		protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+			{
+				return;
+			}
+			if (disposing)
+			{
+				GC.SuppressFinalize(this);
+			}
+			if (m_ != null)
+			{
+				NativeHeap.Delete(m_);
+			}
+		}
+		
 		public void Dispose()
 		{
 			Dispose(true);

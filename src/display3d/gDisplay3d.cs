@@ -11,6 +11,22 @@ namespace obdaLio.display3d
 		/// </summary>
 		private unsafe MyWindow3D* m_;
 		
+		protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+			{
+				return;
+			}
+			if (disposing)
+			{
+				GC.SuppressFinalize(this);
+			}
+			if (m_ != null)
+			{
+				NativeHeap.Delete(m_);
+			}
+		}
+		
 		public void Dispose()
 		{
 			Dispose(true);

@@ -11,6 +11,22 @@ namespace obdaLio.focus
 		/// </summary>
 		private unsafe MyFocusFinder* m_;
 		
+		protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+			{
+				return;
+			}
+			if (disposing)
+			{
+				GC.SuppressFinalize(this);
+			}
+			if (m_ != null)
+			{
+				NativeHeap.Delete(m_);
+			}
+		}
+		
 		public void Dispose()
 		{
 			Dispose(true);

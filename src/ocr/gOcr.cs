@@ -49,7 +49,7 @@ namespace obdaLio.ocr
 	public partial class OcrFontDatabase : IDisposable
 	{
 		/// <summary>
-		/// Native font database, freed by Dispose(bool) in the other part of this partial class.
+		/// Native font database, freed by Dispose(bool).
 		/// </summary>
 		private unsafe welbeRo.ocr.OcrFontDatabase* m_;
 		public virtual unsafe welbeRo.ocr.OcrFontDatabase* GetNativePointer()
@@ -60,6 +60,22 @@ namespace obdaLio.ocr
 		#region Dispose
 
 		private int m_disposed;
+		protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+			{
+				return;
+			}
+			if (disposing)
+			{
+				GC.SuppressFinalize(this);
+			}
+			if (m_ != null)
+			{
+				NativeHeap.Delete(m_);
+			}
+		}
+		
 		public void Dispose()
 		{
 			Dispose(true);
