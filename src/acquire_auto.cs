@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace obdaLio
 {
@@ -37,6 +38,22 @@ namespace obdaLio
             public override welbeRo.acquire.ComponentAccess* GetNativePointer()
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
+            }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
             }
             /// <summary>
             /// Runs the full release path. Unlike ReleaseNativeHandle, it does not suppress
@@ -86,6 +103,22 @@ namespace obdaLio
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
             }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
+            }
             public void Dispose()
             {
                 Dispose(true);
@@ -124,6 +157,22 @@ namespace obdaLio
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
             }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
+            }
             public void Dispose()
             {
                 Dispose(true);
@@ -161,6 +210,22 @@ namespace obdaLio
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
             }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
+            }
             public void Dispose()
             {
                 Dispose(true);
@@ -193,6 +258,22 @@ namespace obdaLio
             public override welbeRo.acquire.ComponentAccess* GetNativePointer()
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
+            }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
             }
             public void Dispose()
             {
@@ -227,6 +308,22 @@ namespace obdaLio
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
             }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
+            }
             public void Dispose()
             {
                 Dispose(true);
@@ -259,6 +356,22 @@ namespace obdaLio
             public override welbeRo.acquire.ComponentAccess* GetNativePointer()
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
+            }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
             }
             public void Dispose()
             {
@@ -293,6 +406,22 @@ namespace obdaLio
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
             }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
+            }
             public void Dispose()
             {
                 Dispose(true);
@@ -325,6 +454,22 @@ namespace obdaLio
             public override welbeRo.acquire.ComponentAccess* GetNativePointer()
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
+            }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
             }
             public void Dispose()
             {
@@ -359,6 +504,22 @@ namespace obdaLio
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
             }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
+            }
             public void Dispose()
             {
                 Dispose(true);
@@ -391,6 +552,22 @@ namespace obdaLio
             public override welbeRo.acquire.ComponentAccess* GetNativePointer()
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
+            }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
             }
             public void Dispose()
             {
@@ -425,6 +602,22 @@ namespace obdaLio
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
             }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
+            }
             public void Dispose()
             {
                 Dispose(true);
@@ -457,6 +650,22 @@ namespace obdaLio
             public override welbeRo.acquire.ComponentAccess* GetNativePointer()
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
+            }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
             }
             public void Dispose()
             {
@@ -491,6 +700,22 @@ namespace obdaLio
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
             }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
+            }
             public void Dispose()
             {
                 Dispose(true);
@@ -523,6 +748,22 @@ namespace obdaLio
             public override welbeRo.acquire.ComponentAccess* GetNativePointer()
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
+            }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
             }
             public void Dispose()
             {
@@ -557,6 +798,22 @@ namespace obdaLio
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
             }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
+            }
             public void Dispose()
             {
                 Dispose(true);
@@ -589,6 +846,22 @@ namespace obdaLio
             public override welbeRo.acquire.ComponentAccess* GetNativePointer()
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
+            }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
             }
             public void Dispose()
             {
@@ -623,6 +896,22 @@ namespace obdaLio
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
             }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
+            }
             public void Dispose()
             {
                 Dispose(true);
@@ -655,6 +944,22 @@ namespace obdaLio
             public override welbeRo.acquire.ComponentAccess* GetNativePointer()
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
+            }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
             }
             public void Dispose()
             {
@@ -689,6 +994,22 @@ namespace obdaLio
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
             }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
+            }
             public void Dispose()
             {
                 Dispose(true);
@@ -722,6 +1043,22 @@ namespace obdaLio
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
             }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
+            }
             public void Dispose()
             {
                 Dispose(true);
@@ -754,6 +1091,22 @@ namespace obdaLio
             public override welbeRo.acquire.ComponentAccess* GetNativePointer()
             {
                 return (welbeRo.acquire.ComponentAccess*)m_;
+            }
+            protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                if (m_disposed)
+                {
+                    return;
+                }
+                m_disposed = true;
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+                if (m_ != null)
+                {
+                    welbeRo.acquire.NativeMemory.Delete(m_);
+                }
             }
             public void Dispose()
             {

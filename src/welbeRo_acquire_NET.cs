@@ -15,7 +15,20 @@ namespace obdaLio
             /// The typed native pointer is exposed as a ComponentCollection pointer so base-class
             /// members can work on it without knowing the concrete type.
             /// </summary>
-            public override unsafe welbeRo.acquire.ComponentCollection* m() { return (welbeRo.acquire.ComponentCollection*) m_; }
+            public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer() { return (welbeRo.acquire.ComponentCollection*) m_; }
+            protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                welbeRo.acquire.ConnectorFrameGrabber* p = m_;
+                if (p != null)
+                {
+                    Module1.delete((void*) p);
+                    m_ = null;
+                }
+                if (disposing)
+                {
+                    System.GC.SuppressFinalize(this);
+                }
+            }
             public void Dispose()
             {
                 Dispose(true);
@@ -40,7 +53,20 @@ namespace obdaLio
             /// This is cast to the shared collection type for the same reason as the other wrappers
             /// that derive from ComponentCollection.
             /// </summary>
-            public override unsafe welbeRo.acquire.ComponentCollection* m() { return (welbeRo.acquire.ComponentCollection*) m_; }
+            public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer() { return (welbeRo.acquire.ComponentCollection*) m_; }
+            protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                welbeRo.acquire.InfoFrameGrabber* p = m_;
+                if (p != null)
+                {
+                    Module1.delete((void*) p);
+                    m_ = null;
+                }
+                if (disposing)
+                {
+                    System.GC.SuppressFinalize(this);
+                }
+            }
             public void Dispose()
             {
                 Dispose(true);
@@ -145,7 +171,20 @@ namespace obdaLio
             /// This is cast to ComponentCollection so StatisticsBase can reach the native
             /// statistics through the common base pointer.
             /// </summary>
-            public override unsafe welbeRo.acquire.ComponentCollection* m() { return (welbeRo.acquire.ComponentCollection*) m_; }
+            public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer() { return (welbeRo.acquire.ComponentCollection*) m_; }
+            protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                welbeRo.acquire.StatisticsBlueCOUGAR* p = m_;
+                if (p != null)
+                {
+                    Module1.delete((void*) p);
+                    m_ = null;
+                }
+                if (disposing)
+                {
+                    System.GC.SuppressFinalize(this);
+                }
+            }
             public void Dispose()
             {
                 Dispose(true);
@@ -162,7 +201,20 @@ namespace obdaLio
         {
             private unsafe welbeRo.acquire.StatisticsBlueFOX* m_;
 
-            public override unsafe welbeRo.acquire.ComponentCollection* m() { return (welbeRo.acquire.ComponentCollection*) m_; }
+            public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer() { return (welbeRo.acquire.ComponentCollection*) m_; }
+            protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                welbeRo.acquire.StatisticsBlueFOX* p = m_;
+                if (p != null)
+                {
+                    Module1.delete((void*) p);
+                    m_ = null;
+                }
+                if (disposing)
+                {
+                    System.GC.SuppressFinalize(this);
+                }
+            }
             public void Dispose()
             {
                 Dispose(true);
@@ -179,7 +231,20 @@ namespace obdaLio
         {
             private unsafe welbeRo.acquire.StatisticsFrameGrabber* m_;
 
-            public override unsafe welbeRo.acquire.ComponentCollection* m() { return (welbeRo.acquire.ComponentCollection*) m_; }
+            public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer() { return (welbeRo.acquire.ComponentCollection*) m_; }
+            protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+            {
+                welbeRo.acquire.StatisticsFrameGrabber* p = m_;
+                if (p != null)
+                {
+                    Module1.delete((void*) p);
+                    m_ = null;
+                }
+                if (disposing)
+                {
+                    System.GC.SuppressFinalize(this);
+                }
+            }
             public void Dispose()
             {
                 Dispose(true);

@@ -1,4 +1,3 @@
-using System;
 using obdaLio;
 using Xunit;
 
@@ -6,63 +5,20 @@ namespace obdaLio.Tests
 {
     public class ImageProcessingTests
     {
-        internal static unsafe byte* NewBlock(ulong size, byte first)
-        {
-            byte* block = (byte*)Module1.@new(size);
-            for (ulong i = 0; i < size; i++)
-            {
-                block[i] = (byte)(first + i);
-            }
-            return block;
-        }
-
-        internal static unsafe bool SameBytes(void* a, void* b, int size)
-        {
-            for (int i = 0; i < size; i++)
-            {
-                if (((byte*)a)[i] != ((byte*)b)[i])
-                {
-                    return false;
-                }
-            }
-            return true;
-        }
-
-        internal static unsafe void Free(IntPtr block)
-        {
-            Module1.@delete((void*)block);
-        }
-
         [Fact]
         public unsafe void TracerHoldsItsOwnCopyAndFreesItOnce()
         {
-            byte* caller = NewBlock(72, 1);
+            byte* caller = Native.NewBlock(72, 1);
             Tracer tracer = new Tracer((welbeRo.Tracer*)caller);
-            IntPtr copy = (IntPtr)tracer.GetNativePointer();
-
-            Assert.NotEqual((IntPtr)caller, copy);
-            Assert.True(SameBytes(caller, (void*)copy, 72));
-            tracer.Dispose();
-            Assert.Throws<InvalidOperationException>(() => Free(copy));
-            tracer.Dispose();
-            tracer.ForceFinalize();
-            Assert.Equal(72, caller[71]);
-            Free((IntPtr)caller);
+            Native.AssertOwnsCopy(caller, 72, tracer.GetNativePointer(), tracer, tracer.ForceFinalize);
         }
 
         [Fact]
         public unsafe void OoiSetHoldsItsOwnCopyAndFreesItOnce()
         {
-            byte* caller = NewBlock(16, 100);
+            byte* caller = Native.NewBlock(16, 100);
             OoiSet set = new OoiSet((welbeRo.OoiSet*)caller);
-            IntPtr copy = (IntPtr)set.m();
-
-            Assert.NotEqual((IntPtr)caller, copy);
-            Assert.True(SameBytes(caller, (void*)copy, 16));
-            set.Dispose();
-            Assert.Throws<InvalidOperationException>(() => Free(copy));
-            set.Dispose();
-            Free((IntPtr)caller);
+            Native.AssertOwnsCopy(caller, 16, set.m(), set, null);
         }
 
         [Fact]
@@ -75,7 +31,7 @@ namespace obdaLio.Tests
         }
 
         [Fact]
-        public unsafe void CallbackHooksGiveTheirDefaultAnswers()
+        public void CallbackHooksGiveTheirDefaultAnswers()
         {
             Window window = new Window();
             Assert.True(window.onOoiSelect(null, true));

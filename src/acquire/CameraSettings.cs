@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Reflection;
 
 
@@ -34,9 +35,21 @@ namespace obdaLio.acquire
         /// Exposes the owned copy as a collection pointer for the base class; the pointer is null
         /// after a failed allocation.
         /// </summary>
-        public override unsafe welbeRo.acquire.ComponentCollection* m()
+        public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
             return (welbeRo.acquire.ComponentCollection*)m_;
+        }
+        protected virtual unsafe void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+        {
+            if ( m_ != null )
+            {
+                Module.delete( ( void* )m_ );
+                m_ = null;
+            }
+            if ( disposing )
+            {
+                GC.SuppressFinalize(this);
+            }
         }
         public void Dispose()
         {

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace obdaLio.acquire {
 public class PropertyIVideoStandard : Property, IDisposable
 {
-    public unsafe PropertyIVideoStandard( welbeRo.acquire.NativeVideoStandard* m ):base(null)
+    public unsafe PropertyIVideoStandard( welbeRo.acquire.NativeVideoStandard* m )
     {
         // The flag stays at 1 while the native copy is being built, so a dispose path that runs on
         // a half-built object returns early and does not touch m_. It drops to 0 only after m_ has
@@ -24,7 +24,7 @@ public class PropertyIVideoStandard : Property, IDisposable
     /// <summary>
     /// This overload builds the copy the same way as the single-argument constructor.
     /// </summary>
-    public unsafe PropertyIVideoStandard( welbeRo.acquire.NativeVideoStandard* m, [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership ):base(null)
+    public unsafe PropertyIVideoStandard( welbeRo.acquire.NativeVideoStandard* m, [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership )
     {
         m_disposed = 1;
         m_ = null;
@@ -40,6 +40,23 @@ public class PropertyIVideoStandard : Property, IDisposable
     {
         welbeRo.acquire.ComponentAccess* pReturn = ( welbeRo.acquire.ComponentAccess* )( this.m_ );
         return pReturn;
+    }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
     }
     public void Dispose() { Dispose( true ); }
     /// <summary>
@@ -58,7 +75,7 @@ public class PropertyIVideoStandard : Property, IDisposable
 namespace obdaLio.acquire {
 public class PropertyIVirtualDeviceImageType : Property, IDisposable
 {
-    public unsafe PropertyIVirtualDeviceImageType( welbeRo.acquire.NativeVirtualDeviceImageType* m ):base(null)
+    public unsafe PropertyIVirtualDeviceImageType( welbeRo.acquire.NativeVirtualDeviceImageType* m )
     {
         m_disposed = 1;
         m_ = null;
@@ -67,7 +84,7 @@ public class PropertyIVirtualDeviceImageType : Property, IDisposable
         m_disposed = 0;
     }
     
-    public unsafe PropertyIVirtualDeviceImageType( welbeRo.acquire.NativeVirtualDeviceImageType* m, [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership ):base(null)
+    public unsafe PropertyIVirtualDeviceImageType( welbeRo.acquire.NativeVirtualDeviceImageType* m, [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership )
     {
         m_disposed = 1;
         m_ = null;
@@ -79,6 +96,23 @@ public class PropertyIVirtualDeviceImageType : Property, IDisposable
     {
         welbeRo.acquire.ComponentAccess* pReturn = ( welbeRo.acquire.ComponentAccess* )( this.m_ );
         return pReturn;
+    }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
     }
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }
@@ -89,7 +123,7 @@ public class PropertyIVirtualDeviceImageType : Property, IDisposable
 namespace obdaLio.acquire {
 public class PropertyIVirtualDeviceTestMode : Property, IDisposable
 {
-    public unsafe PropertyIVirtualDeviceTestMode( welbeRo.acquire.NativeVirtualDeviceTestMode* m ):base(null)
+    public unsafe PropertyIVirtualDeviceTestMode( welbeRo.acquire.NativeVirtualDeviceTestMode* m )
     {
         m_disposed = 1;
         m_ = null;
@@ -98,7 +132,7 @@ public class PropertyIVirtualDeviceTestMode : Property, IDisposable
         m_disposed = 0;
     }
     
-    public unsafe PropertyIVirtualDeviceTestMode( welbeRo.acquire.NativeVirtualDeviceTestMode* m, [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership ):base(null)
+    public unsafe PropertyIVirtualDeviceTestMode( welbeRo.acquire.NativeVirtualDeviceTestMode* m, [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership )
     {
         m_disposed = 1;
         m_ = null;
@@ -110,6 +144,23 @@ public class PropertyIVirtualDeviceTestMode : Property, IDisposable
     {
         welbeRo.acquire.ComponentAccess* pReturn = ( welbeRo.acquire.ComponentAccess* )( this.m_ );
         return pReturn;
+    }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
     }
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }
@@ -120,7 +171,7 @@ public class PropertyIVirtualDeviceTestMode : Property, IDisposable
 namespace obdaLio.acquire {
 public class PropertyIWhiteBalanceCalibrationMode : Property, IDisposable
 {
-    public unsafe PropertyIWhiteBalanceCalibrationMode( welbeRo.acquire.NativeWhiteBalanceCalibrationMode* m ):base(null)
+    public unsafe PropertyIWhiteBalanceCalibrationMode( welbeRo.acquire.NativeWhiteBalanceCalibrationMode* m )
     {
         m_disposed = 1;
         m_ = null;
@@ -129,7 +180,7 @@ public class PropertyIWhiteBalanceCalibrationMode : Property, IDisposable
         m_disposed = 0;
     }
     
-    public unsafe PropertyIWhiteBalanceCalibrationMode( welbeRo.acquire.NativeWhiteBalanceCalibrationMode* m, [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership ):base(null)
+    public unsafe PropertyIWhiteBalanceCalibrationMode( welbeRo.acquire.NativeWhiteBalanceCalibrationMode* m, [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership )
     {
         m_disposed = 1;
         m_ = null;
@@ -141,6 +192,23 @@ public class PropertyIWhiteBalanceCalibrationMode : Property, IDisposable
     {
         welbeRo.acquire.ComponentAccess* pReturn = ( welbeRo.acquire.ComponentAccess* )( this.m_ );
         return pReturn;
+    }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
     }
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }
@@ -151,7 +219,7 @@ public class PropertyIWhiteBalanceCalibrationMode : Property, IDisposable
 namespace obdaLio.acquire {
 public class PropertyIWhiteBalanceParameter : Property, IDisposable
 {
-    public unsafe PropertyIWhiteBalanceParameter( welbeRo.acquire.NativeWhiteBalanceParameter* m ):base(null)
+    public unsafe PropertyIWhiteBalanceParameter( welbeRo.acquire.NativeWhiteBalanceParameter* m )
     {
         m_disposed = 1;
         m_ = null;
@@ -160,7 +228,7 @@ public class PropertyIWhiteBalanceParameter : Property, IDisposable
         m_disposed = 0;
     }
     
-    public unsafe PropertyIWhiteBalanceParameter( welbeRo.acquire.NativeWhiteBalanceParameter* m, [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership ):base(null)
+    public unsafe PropertyIWhiteBalanceParameter( welbeRo.acquire.NativeWhiteBalanceParameter* m, [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership )
     {
         m_disposed = 1;
         m_ = null;
@@ -172,6 +240,23 @@ public class PropertyIWhiteBalanceParameter : Property, IDisposable
     {
         welbeRo.acquire.ComponentAccess* pReturn = ( welbeRo.acquire.ComponentAccess* )( this.m_ );
         return pReturn;
+    }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
     }
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }
@@ -186,7 +271,7 @@ public class PropertyI64 : Property, IDisposable
     /// The copy of the handle lives in 16 native bytes, the same size as the enumeration property
     /// wrappers use.
     /// </summary>
-    public unsafe PropertyI64( welbeRo.acquire.RequestHandle* m ):base(null)
+    public unsafe PropertyI64( welbeRo.acquire.RequestHandle* m )
     {
         m_disposed = 1;
         m_ = null;
@@ -195,7 +280,7 @@ public class PropertyI64 : Property, IDisposable
         m_disposed = 0;
     }
     
-    public unsafe PropertyI64( welbeRo.acquire.RequestHandle* m, [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership ):base(null)
+    public unsafe PropertyI64( welbeRo.acquire.RequestHandle* m, [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership )
     {
         m_disposed = 1;
         m_ = null;
@@ -207,6 +292,23 @@ public class PropertyI64 : Property, IDisposable
     {
         welbeRo.acquire.ComponentAccess* pReturn = ( welbeRo.acquire.ComponentAccess* )( this.m_ );
         return pReturn;
+    }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
     }
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }
@@ -413,6 +515,23 @@ public virtual unsafe welbeRo.acquire.FunctionInterface* GetNativeHandle()
 	welbeRo.acquire.FunctionInterface* pReturn = m_;
 	return pReturn;
 }
+protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+{
+	if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+	{
+		return;
+	}
+
+	if (disposing)
+	{
+		GC.SuppressFinalize(this);
+	}
+
+	if (m_ != null)
+	{
+		welbeRo.acquire.NativeMemory.Delete( m_ );
+	}
+}
 public void Dispose() { Dispose( true ); }
 /// <summary>
 /// The finalizer passes false, so if the caller never disposes the wrapper, only native cleanup
@@ -428,13 +547,12 @@ public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false 
 }
 namespace obdaLio.acquire {
 /// <summary>
-/// This component collection wraps a 48-byte native copy. The base is built with null, and the real
-/// object is reached through the GetNativeHandle override.
+/// This component collection wraps a 48-byte native copy, reached through the GetNativePointer
+/// override.
 /// </summary>
 public class GainOffsetKneeChannelParameters : ComponentCollection, IDisposable
 {
-    public unsafe GainOffsetKneeChannelParameters( welbeRo.acquire.GainOffsetKneeChannelParameters* m ):
-	        base(null)
+    public unsafe GainOffsetKneeChannelParameters( welbeRo.acquire.GainOffsetKneeChannelParameters* m )
     {
         m_disposed = 1;
         m_ = null;
@@ -445,7 +563,7 @@ public class GainOffsetKneeChannelParameters : ComponentCollection, IDisposable
     }
 	
     public unsafe GainOffsetKneeChannelParameters( welbeRo.acquire.GainOffsetKneeChannelParameters* m,
-                  [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership ):base(null)
+                  [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership )
     {
         m_disposed = 1;
         m_ = null;
@@ -457,10 +575,27 @@ public class GainOffsetKneeChannelParameters : ComponentCollection, IDisposable
     /// Base-class members reach the copy through this cast, which returns null if the allocation
     /// failed.
     /// </summary>
-    public override unsafe welbeRo.acquire.ComponentCollection* GetNativeHandle()
+    public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
         welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
         return pReturn;
+    }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
     }
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }
@@ -475,10 +610,27 @@ namespace obdaLio.acquire {
 /// </summary>
 public class HDRControl : ComponentCollection, IDisposable
 {
-    public override unsafe welbeRo.acquire.ComponentCollection* GetNativeHandle()
+    public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
         welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
         return pReturn;
+    }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
     }
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }
@@ -489,8 +641,7 @@ public class HDRControl : ComponentCollection, IDisposable
 namespace obdaLio.acquire {
 public class HDRKneePoint : ComponentCollection, IDisposable
 {
-    public unsafe HDRKneePoint( welbeRo.acquire.HDRKneePoint* m ):
-	        base(null)
+    public unsafe HDRKneePoint( welbeRo.acquire.HDRKneePoint* m )
     {
         m_disposed = 1;
         m_ = null;
@@ -500,7 +651,7 @@ public class HDRKneePoint : ComponentCollection, IDisposable
         m_disposed = 0;
     }
     public unsafe HDRKneePoint( welbeRo.acquire.HDRKneePoint* m,
-                  [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership ):base(null)
+                  [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership )
     {
         m_disposed = 1;
         m_ = null;
@@ -508,10 +659,27 @@ public class HDRKneePoint : ComponentCollection, IDisposable
         this.m_ = (pBuffer!=null)?welbeRo.acquire.HDRKneePoint.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
-    public override unsafe welbeRo.acquire.ComponentCollection* GetNativeHandle()
+    public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
         welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
         return pReturn;
+    }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
     }
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }
@@ -522,8 +690,7 @@ public class HDRKneePoint : ComponentCollection, IDisposable
 namespace obdaLio.acquire {
 public class I2CControl : ComponentCollection, IDisposable
 {
-    public unsafe I2CControl( welbeRo.acquire.I2CControl* m ):
-	        base(null)
+    public unsafe I2CControl( welbeRo.acquire.I2CControl* m )
     {
         m_disposed = 1;
         m_ = null;
@@ -533,7 +700,7 @@ public class I2CControl : ComponentCollection, IDisposable
         m_disposed = 0;
     }
     public unsafe I2CControl( welbeRo.acquire.I2CControl* m,
-                  [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership ):base(null)
+                  [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership )
     {
         m_disposed = 1;
         m_ = null;
@@ -541,10 +708,27 @@ public class I2CControl : ComponentCollection, IDisposable
         this.m_ = (pBuffer!=null)?welbeRo.acquire.I2CControl.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
-    public override unsafe welbeRo.acquire.ComponentCollection* GetNativeHandle()
+    public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
         welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
         return pReturn;
+    }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
     }
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }
@@ -625,8 +809,7 @@ public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false 
 namespace obdaLio.acquire {
 public class ImageDestination : ComponentCollection, IDisposable
 {
-    public unsafe ImageDestination( welbeRo.acquire.ImageDestination* m ):
-	        base(null)
+    public unsafe ImageDestination( welbeRo.acquire.ImageDestination* m )
     {
         m_disposed = 1;
         m_ = null;
@@ -636,7 +819,7 @@ public class ImageDestination : ComponentCollection, IDisposable
         m_disposed = 0;
     }
     public unsafe ImageDestination( welbeRo.acquire.ImageDestination* m,
-                  [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership ):base(null)
+                  [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership )
     {
         m_disposed = 1;
         m_ = null;
@@ -644,10 +827,27 @@ public class ImageDestination : ComponentCollection, IDisposable
         this.m_ = (pBuffer!=null)?welbeRo.acquire.ImageDestination.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
-    public override unsafe welbeRo.acquire.ComponentCollection* GetNativeHandle()
+    public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
         welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
         return pReturn;
+    }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
     }
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }
@@ -658,8 +858,7 @@ public class ImageDestination : ComponentCollection, IDisposable
 namespace obdaLio.acquire {
 public class ImageMemoryManager : ComponentCollection, IDisposable
 {
-    public unsafe ImageMemoryManager( welbeRo.acquire.ImageMemoryManager* m ):
-	        base(null)
+    public unsafe ImageMemoryManager( welbeRo.acquire.ImageMemoryManager* m )
     {
         m_disposed = 1;
         m_ = null;
@@ -669,7 +868,7 @@ public class ImageMemoryManager : ComponentCollection, IDisposable
         m_disposed = 0;
     }
     public unsafe ImageMemoryManager( welbeRo.acquire.ImageMemoryManager* m,
-                  [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership ):base(null)
+                  [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership )
     {
         m_disposed = 1;
         m_ = null;
@@ -677,10 +876,27 @@ public class ImageMemoryManager : ComponentCollection, IDisposable
         this.m_ = (pBuffer!=null)?welbeRo.acquire.ImageMemoryManager.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
-    public override unsafe welbeRo.acquire.ComponentCollection* GetNativeHandle()
+    public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
         welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
         return pReturn;
+    }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
     }
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }
@@ -691,10 +907,27 @@ public class ImageMemoryManager : ComponentCollection, IDisposable
 namespace obdaLio.acquire {
 public class ImageProcessing : ComponentCollection, IDisposable
 {
-    public override unsafe welbeRo.acquire.ComponentCollection* GetNativeHandle()
+    public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
         welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
         return pReturn;
+    }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
     }
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }
@@ -705,8 +938,7 @@ public class ImageProcessing : ComponentCollection, IDisposable
 namespace obdaLio.acquire {
 public class ImageRequestControl : ComponentCollection, IDisposable
 {
-    public unsafe ImageRequestControl( welbeRo.acquire.ImageRequestControl* m ):
-	        base(null)
+    public unsafe ImageRequestControl( welbeRo.acquire.ImageRequestControl* m )
     {
         m_disposed = 1;
         m_ = null;
@@ -715,7 +947,7 @@ public class ImageRequestControl : ComponentCollection, IDisposable
         m_disposed = 0;
     }
     public unsafe ImageRequestControl( welbeRo.acquire.ImageRequestControl* m,
-                  [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership ):base(null)
+                  [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership )
     {
         m_disposed = 1;
         m_ = null;
@@ -723,10 +955,27 @@ public class ImageRequestControl : ComponentCollection, IDisposable
         this.m_ = (pBuffer!=null)?welbeRo.acquire.ImageRequestControl.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
-    public override unsafe welbeRo.acquire.ComponentCollection* GetNativeHandle()
+    public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
         welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
         return pReturn;
+    }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
     }
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }
@@ -737,12 +986,11 @@ public class ImageRequestControl : ComponentCollection, IDisposable
 namespace obdaLio.acquire {
 /// <summary>
 /// This device information wrapper derives from InfoBase and exposes its copy through
-/// GetNativePointer instead of GetNativeHandle.
+/// GetNativePointer.
 /// </summary>
 public class Info : InfoBase, IDisposable
 {
-    public unsafe Info( welbeRo.acquire.Info* m ):
-	        base(null)
+    public unsafe Info( welbeRo.acquire.Info* m )
     {
         m_disposed = 1;
         m_ = null;
@@ -752,7 +1000,7 @@ public class Info : InfoBase, IDisposable
         m_disposed = 0;
     }
     public unsafe Info( welbeRo.acquire.Info* m,
-                  [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership ):base(null)
+                  [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership )
     {
         m_disposed = 1;
         m_ = null;
@@ -764,6 +1012,23 @@ public class Info : InfoBase, IDisposable
     {
         welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
         return pReturn;
+    }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
     }
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }
@@ -774,8 +1039,7 @@ public class Info : InfoBase, IDisposable
 namespace obdaLio.acquire {
 public class InfoBlueCOUGAR : InfoBlueDevice, IDisposable
 {
-    public unsafe InfoBlueCOUGAR( welbeRo.acquire.InfoBlueCOUGAR* m ):
-	        base(null)
+    public unsafe InfoBlueCOUGAR( welbeRo.acquire.InfoBlueCOUGAR* m )
     {
         m_disposed = 1;
         m_ = null;
@@ -785,7 +1049,7 @@ public class InfoBlueCOUGAR : InfoBlueDevice, IDisposable
         m_disposed = 0;
     }
     public unsafe InfoBlueCOUGAR( welbeRo.acquire.InfoBlueCOUGAR* m,
-                  [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership ):base(null)
+                  [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership )
     {
         m_disposed = 1;
         m_ = null;
@@ -797,6 +1061,23 @@ public class InfoBlueCOUGAR : InfoBlueDevice, IDisposable
     {
         welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
         return pReturn;
+    }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
     }
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }
@@ -807,8 +1088,7 @@ public class InfoBlueCOUGAR : InfoBlueDevice, IDisposable
 namespace obdaLio.acquire {
 public class InfoBlueFOX : InfoBlueDevice, IDisposable
 {
-    public unsafe InfoBlueFOX( welbeRo.acquire.InfoBlueFOX* m ):
-	        base(null)
+    public unsafe InfoBlueFOX( welbeRo.acquire.InfoBlueFOX* m )
     {
         m_disposed = 1;
         m_ = null;
@@ -818,7 +1098,7 @@ public class InfoBlueFOX : InfoBlueDevice, IDisposable
         m_disposed = 0;
     }
     public unsafe InfoBlueFOX( welbeRo.acquire.InfoBlueFOX* m,
-                  [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership ):base(null)
+                  [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership )
     {
         m_disposed = 1;
         m_ = null;
@@ -830,6 +1110,23 @@ public class InfoBlueFOX : InfoBlueDevice, IDisposable
     {
         welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
         return pReturn;
+    }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
     }
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }
@@ -849,6 +1146,23 @@ public class IOSubSystemBlueCOUGAR : IOSubSystemCommon, IDisposable
         welbeRo.acquire.IOSubSystem* pReturn = ( welbeRo.acquire.IOSubSystem* )( this.m_ );
         return pReturn;
     }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
+    }
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }
     int m_disposed;
@@ -866,6 +1180,23 @@ public class IOSubSystemBlueFOX : IOSubSystem, IDisposable
     {
         welbeRo.acquire.IOSubSystem* pReturn = ( welbeRo.acquire.IOSubSystem* )( this.m_ );
         return pReturn;
+    }
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+        {
+            return;
+        }
+
+        if (disposing)
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        if (m_ != null)
+        {
+            welbeRo.acquire.NativeMemory.Delete( m_ );
+        }
     }
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }

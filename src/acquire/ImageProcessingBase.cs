@@ -11,7 +11,7 @@ namespace obdaLio.acquire
         /// <summary>
         /// Derived classes return their own native object cast to the shared collection type.
         /// </summary>
-        public abstract override unsafe welbeRo.acquire.ComponentCollection* m();
+        public abstract override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer();
 
         /// <summary>
         /// Protected, so only derived classes create instances.

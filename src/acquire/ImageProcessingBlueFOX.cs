@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Reflection;
 
 
@@ -37,9 +38,21 @@ namespace obdaLio.acquire
         /// <summary>
         /// Supplies the abstract accessor declared by ImageProcessingBase.
         /// </summary>
-        public override unsafe welbeRo.acquire.ComponentCollection* m()
+        public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
             return (welbeRo.acquire.ComponentCollection*)m_;
+        }
+        protected virtual unsafe void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+        {
+            if ( m_ != null )
+            {
+                Module.delete( ( void* )m_ );
+                m_ = null;
+            }
+            if ( disposing )
+            {
+                GC.SuppressFinalize(this);
+            }
         }
         public void Dispose()
         {

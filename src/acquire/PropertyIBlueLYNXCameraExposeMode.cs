@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Reflection;
 
 
@@ -37,9 +38,21 @@ namespace obdaLio.acquire
         /// <summary>
         /// Casts to the base access type so inherited property methods can read and write the mode.
         /// </summary>
-        public override unsafe welbeRo.acquire.ComponentAccess* m()
+        public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
         {
             return (welbeRo.acquire.ComponentAccess*)m_;
+        }
+        protected virtual unsafe void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+        {
+            if ( m_ != null )
+            {
+                Module.delete( ( void* )m_ );
+                m_ = null;
+            }
+            if ( disposing )
+            {
+                GC.SuppressFinalize(this);
+            }
         }
         public void Dispose()
         {

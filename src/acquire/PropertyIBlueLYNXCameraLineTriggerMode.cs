@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 
 
@@ -16,11 +17,23 @@ namespace obdaLio.acquire
         /// m_ is never assigned anywhere in this file, so this returns null unless it is set
         /// elsewhere.
         /// </summary>
-        public override unsafe welbeRo.acquire.ComponentAccess* m()
+        public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
         {
             return (welbeRo.acquire.ComponentAccess*)m_;
         }
 
+        protected virtual unsafe void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+        {
+            if ( m_ != null )
+            {
+                Module.delete( ( void* )m_ );
+                m_ = null;
+            }
+            if ( disposing )
+            {
+                GC.SuppressFinalize(this);
+            }
+        }
         /// <summary>
         /// Forwards to Dispose(true), the overload that releases the native object.
         /// </summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Reflection;
 
 
@@ -41,9 +42,21 @@ namespace obdaLio.acquire
         /// Returns the owned copy as a component access pointer, so base property calls act on this
         /// wrapper's own copy.
         /// </summary>
-        public override unsafe welbeRo.acquire.ComponentAccess* m()
+        public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
         {
             return (welbeRo.acquire.ComponentAccess*)m_;
+        }
+        protected virtual unsafe void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+        {
+            if ( m_ != null )
+            {
+                Module.delete( ( void* )m_ );
+                m_ = null;
+            }
+            if ( disposing )
+            {
+                GC.SuppressFinalize(this);
+            }
         }
         public void Dispose()
         {

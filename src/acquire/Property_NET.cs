@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 using welbeRo.acquire;
 
@@ -51,6 +52,22 @@ namespace obdaLio.acquire
       return local;
     }
 
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
+    }
+
     /// <summary>
     /// The public disposal path. It passes true so the shared Dispose(bool) can tell this path
     /// apart from the handle-release path.
@@ -100,6 +117,22 @@ namespace obdaLio.acquire
       return local;
     }
 
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
+    }
+
     public void Dispose()
     {
       Dispose(true);
@@ -137,6 +170,22 @@ namespace obdaLio.acquire
     {
       welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
       return local;
+    }
+
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
     }
 
     public void Dispose()
@@ -178,6 +227,22 @@ namespace obdaLio.acquire
       return local;
     }
 
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
+    }
+
     public void Dispose()
     {
       Dispose(true);
@@ -214,6 +279,22 @@ namespace obdaLio.acquire
     {
       welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
       return local;
+    }
+
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
     }
 
     public void Dispose()
@@ -256,6 +337,22 @@ namespace obdaLio.acquire
       return local;
     }
 
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
+    }
+
     public void Dispose()
     {
       Dispose(true);
@@ -293,6 +390,22 @@ namespace obdaLio.acquire
     {
       welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
       return local;
+    }
+
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
     }
 
     public void Dispose()
@@ -334,6 +447,22 @@ namespace obdaLio.acquire
       return local;
     }
 
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
+    }
+
     public void Dispose()
     {
       Dispose(true);
@@ -371,6 +500,22 @@ namespace obdaLio.acquire
     {
       welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
       return local;
+    }
+
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
     }
 
     public void Dispose()
@@ -412,6 +557,22 @@ namespace obdaLio.acquire
       return local;
     }
 
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
+    }
+
     public void Dispose()
     {
       Dispose(true);
@@ -449,6 +610,22 @@ namespace obdaLio.acquire
     {
       welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
       return local;
+    }
+
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
     }
 
     public void Dispose()
@@ -490,6 +667,22 @@ namespace obdaLio.acquire
       return local;
     }
 
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
+    }
+
     public void Dispose()
     {
       Dispose(true);
@@ -528,6 +721,22 @@ namespace obdaLio.acquire
       return local;
     }
 
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
+    }
+
     public void Dispose()
     {
       Dispose(true);
@@ -564,6 +773,22 @@ namespace obdaLio.acquire
     {
       welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
       return local;
+    }
+
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
     }
 
     public void Dispose()
@@ -605,6 +830,22 @@ namespace obdaLio.acquire
       return local;
     }
 
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
+    }
+
     public void Dispose()
     {
       Dispose(true);
@@ -642,6 +883,22 @@ namespace obdaLio.acquire
     {
       welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
       return local;
+    }
+
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
     }
 
     public void Dispose()
@@ -683,6 +940,22 @@ namespace obdaLio.acquire
       return local;
     }
 
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
+    }
+
     public void Dispose()
     {
       Dispose(true);
@@ -720,6 +993,22 @@ namespace obdaLio.acquire
     {
       welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
       return local;
+    }
+
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
     }
 
     public void Dispose()
@@ -761,6 +1050,22 @@ namespace obdaLio.acquire
       return local;
     }
 
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
+    }
+
     public void Dispose()
     {
       Dispose(true);
@@ -798,6 +1103,22 @@ namespace obdaLio.acquire
     {
       welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
       return local;
+    }
+
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
     }
 
     public void Dispose()
@@ -839,6 +1160,22 @@ namespace obdaLio.acquire
       return local;
     }
 
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
+    }
+
     public void Dispose()
     {
       Dispose(true);
@@ -876,6 +1213,22 @@ namespace obdaLio.acquire
     {
       welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
       return local;
+    }
+
+    protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+      if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0)
+      {
+        return;
+      }
+      if (disposing)
+      {
+        GC.SuppressFinalize(this);
+      }
+      if (m_ != null)
+      {
+        NativeMethods.delete(m_);
+      }
     }
 
     public void Dispose()

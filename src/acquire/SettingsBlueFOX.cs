@@ -1,11 +1,13 @@
 using System;
+using System.Threading;
+using System.Runtime.InteropServices;
 
 namespace obdaLio.acquire
 {
     public partial class SettingsBlueFOX : FullSettingsBase, IDisposable
     {
         /// <summary>
-        /// Nonzero once disposed; Dispose(bool) is not shown in this file.
+        /// Nonzero once disposed.
         /// </summary>
         int m_disposed;
         unsafe welbeRo.acquire.SettingsBlueFOX* m_;
@@ -13,6 +15,19 @@ namespace obdaLio.acquire
         {
             welbeRo.acquire.FullSettingsBase* value = (welbeRo.acquire.FullSettingsBase*)m_;
             return value;
+        }
+        protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+                return;
+            if (disposing)
+            {
+                GC.SuppressFinalize(this);
+            }
+            if (m_ != null)
+            {
+                welbeRo.acquire.NativeMemory.Delete(m_);
+            }
         }
         /// <summary>
         /// Forwards to Dispose(true).

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Threading;
 
 namespace obdaLio.acquire
@@ -35,6 +36,19 @@ namespace obdaLio.acquire
         {
             welbeRo.acquire.ComponentCollection* value = (welbeRo.acquire.ComponentCollection*)m_;
             return value;
+        }
+        protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (Interlocked.Exchange(ref m_disposed, 1) != 0)
+                return;
+            if (disposing)
+            {
+                GC.SuppressFinalize(this);
+            }
+            if (m_ != null)
+            {
+                welbeRo.acquire.NativeMemory.Delete(m_);
+            }
         }
         public void Dispose()
         {

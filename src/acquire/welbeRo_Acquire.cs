@@ -40,6 +40,17 @@ public partial class PropertyIBlueLYNXCameraFlashMode : Property, System.IDispos
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
     }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
+    }
     /// <summary>
     /// Deterministic release goes through Dispose(true).
     /// </summary>
@@ -87,6 +98,17 @@ public partial class PropertyIBoolean : Property, System.IDisposable {
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
     }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
+    }
     public void Dispose() {
         Dispose(true);
     }
@@ -124,6 +146,17 @@ public partial class PropertyICameraAoiMode : Property, System.IDisposable {
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
     }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
+    }
     public void Dispose() {
         Dispose(true);
     }
@@ -157,6 +190,17 @@ public partial class PropertyICameraBinningMode : Property, System.IDisposable {
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
     }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
+    }
     public void Dispose() {
         Dispose(true);
     }
@@ -188,6 +232,17 @@ public partial class PropertyICameraDataFormat : Property, System.IDisposable {
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
+    }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
     }
     public void Dispose() {
         Dispose(true);
@@ -221,6 +276,17 @@ public partial class PropertyICameraExposeMode : Property, System.IDisposable {
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
     }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
+    }
     public void Dispose() {
         Dispose(true);
     }
@@ -252,6 +318,17 @@ public partial class PropertyICameraExternalSyncEdge : Property, System.IDisposa
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
     }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
+    }
     public void Dispose() {
         Dispose(true);
     }
@@ -282,6 +359,17 @@ public partial class PropertyICameraExternalSyncOutput : Property, System.IDispo
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
+    }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
     }
     public void Dispose() {
         Dispose(true);
@@ -316,6 +404,17 @@ public partial class PropertyICameraFlashMode : Property, System.IDisposable {
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
     }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
+    }
     public void Dispose() {
         Dispose(true);
     }
@@ -346,6 +445,17 @@ public partial class PropertyICameraFlashType : Property, System.IDisposable {
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
+    }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
     }
     public void Dispose() {
         Dispose(true);
@@ -378,6 +488,17 @@ public partial class PropertyICameraHDRMode : Property, System.IDisposable {
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
     }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
+    }
     public void Dispose() {
         Dispose(true);
     }
@@ -408,6 +529,17 @@ public partial class PropertyICameraInterlacedType : Property, System.IDisposabl
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
+    }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
     }
     public void Dispose() {
         Dispose(true);
@@ -440,6 +572,17 @@ public partial class PropertyICameraLinkDataValidMode : Property, System.IDispos
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
     }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
+    }
     public void Dispose() {
         Dispose(true);
     }
@@ -470,6 +613,17 @@ public partial class PropertyICameraOutput : Property, System.IDisposable {
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
+    }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
     }
     public void Dispose() {
         Dispose(true);
@@ -502,6 +656,17 @@ public partial class PropertyICameraPixelClock : Property, System.IDisposable {
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
     }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
+    }
     public void Dispose() {
         Dispose(true);
     }
@@ -532,6 +697,17 @@ public partial class PropertyICameraScanMode : Property, System.IDisposable {
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
+    }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
     }
     public void Dispose() {
         Dispose(true);
@@ -566,6 +742,17 @@ public partial class PropertyICameraSerialPortBaudRate : Property, System.IDispo
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
     }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
+    }
     public void Dispose() {
         Dispose(true);
     }
@@ -596,6 +783,17 @@ public partial class PropertyICameraShutterMode : Property, System.IDisposable {
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
+    }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
     }
     public void Dispose() {
         Dispose(true);
@@ -628,6 +826,17 @@ public partial class PropertyICameraTestMode : Property, System.IDisposable {
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
     }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
+    }
     public void Dispose() {
         Dispose(true);
     }
@@ -659,6 +868,17 @@ public partial class PropertyICameraTapsXGeometry : Property, System.IDisposable
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
     }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
+    }
     public void Dispose() {
         Dispose(true);
     }
@@ -689,6 +909,17 @@ public partial class PropertyICameraTapsYGeometry : Property, System.IDisposable
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
+    }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
     }
     public void Dispose() {
         Dispose(true);
@@ -727,6 +958,17 @@ public partial class PropertyICameraTriggerMode : Property, System.IDisposable {
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
         welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
         return handle;
+    }
+    protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
+            return;
+        }
+        if (disposing) {
+            System.GC.SuppressFinalize(this);
+        }
+        if (m_ != null) {
+            NativeMethods.delete(m_);
+        }
     }
     public void Dispose() {
         Dispose(true);

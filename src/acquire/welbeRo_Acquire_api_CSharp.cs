@@ -26,6 +26,32 @@ namespace obdaLio.acquire
         }
     }
 
+    /// <summary>
+    /// This is the root of the components, properties and locators. Subclasses return the native
+    /// ComponentAccess pointer.
+    /// </summary>
+    public abstract class ComponentAccess
+    {
+        public unsafe abstract welbeRo.acquire.ComponentAccess* GetNativePointer();
+
+        protected ComponentAccess()
+        {
+        }
+    }
+
+    /// <summary>
+    /// This is the root of the collection wrappers. Subclasses return the native
+    /// ComponentCollection pointer.
+    /// </summary>
+    public abstract class ComponentCollection
+    {
+        public unsafe abstract welbeRo.acquire.ComponentCollection* GetNativePointer();
+
+        protected ComponentCollection()
+        {
+        }
+    }
+
     public abstract class CameraSettingsBase : ComponentCollection
     {
         public unsafe abstract override welbeRo.acquire.ComponentCollection* GetNativePointer();
@@ -193,6 +219,23 @@ namespace obdaLio.acquire
             return temp;
         }
 
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.AutoControlParameters* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
+        }
+
         /// <summary>
         /// Calling this more than once is harmless, because the dispose guard makes every call
         /// after the first do nothing.
@@ -247,6 +290,23 @@ namespace obdaLio.acquire
             return temp;
         }
 
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.CameraDescriptionCameraLink* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
+        }
+
         public void Dispose()
         {
             Dispose(true);
@@ -291,6 +351,23 @@ namespace obdaLio.acquire
             welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
 
             return temp;
+        }
+
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.CameraDescriptionDigital* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
         }
 
         public void Dispose()
@@ -398,6 +475,23 @@ namespace obdaLio.acquire
             return temp;
         }
 
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.CameraDescriptionNonStandard* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
+        }
+
         public void Dispose()
         {
             Dispose(true);
@@ -444,6 +538,23 @@ namespace obdaLio.acquire
             welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
 
             return temp;
+        }
+
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.CameraDescriptionSDI* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
         }
 
         public void Dispose()
@@ -494,6 +605,23 @@ namespace obdaLio.acquire
             return temp;
         }
 
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.CameraDescriptionStandard* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
+        }
+
         public void Dispose()
         {
             Dispose(true);
@@ -518,6 +646,23 @@ namespace obdaLio.acquire
             return temp;
         }
 
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.CameraSettingsBlueCOUGAR* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
+        }
+
         public void Dispose()
         {
             Dispose(true);
@@ -540,6 +685,23 @@ namespace obdaLio.acquire
             welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
 
             return temp;
+        }
+
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.CameraSettingsBlueFOX* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
         }
 
         public void Dispose()
@@ -592,6 +754,23 @@ namespace obdaLio.acquire
             return temp;
         }
 
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.CameraSettingsBlueLYNX* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
+        }
+
         public void Dispose()
         {
             Dispose(true);
@@ -614,6 +793,23 @@ namespace obdaLio.acquire
             welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
 
             return temp;
+        }
+
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.CameraSettingsFrameGrabber* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
         }
 
         public void Dispose()
@@ -664,6 +860,23 @@ namespace obdaLio.acquire
             return temp;
         }
 
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.CameraSettingsV4L2Device* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
+        }
+
         public void Dispose()
         {
             Dispose(true);
@@ -710,6 +923,23 @@ namespace obdaLio.acquire
             welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
 
             return temp;
+        }
+
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.CameraSettingsVirtualDevice* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
         }
 
         public void Dispose()
@@ -779,6 +1009,23 @@ namespace obdaLio.acquire
             return temp;
         }
 
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.ComponentCallback* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
+        }
+
         public void Dispose()
         {
             Dispose(true);
@@ -829,6 +1076,23 @@ namespace obdaLio.acquire
             return temp;
         }
 
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.ComponentIterator* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
+        }
+
         public void Dispose()
         {
             Dispose(true);
@@ -874,6 +1138,23 @@ namespace obdaLio.acquire
             welbeRo.acquire.ComponentAccess* temp = (welbeRo.acquire.ComponentAccess*)this.m_;
 
             return temp;
+        }
+
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.ComponentList* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
         }
 
         public void Dispose()
@@ -923,6 +1204,23 @@ namespace obdaLio.acquire
             return temp;
         }
 
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.ComponentLocator* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
+        }
+
         public void Dispose()
         {
             Dispose(true);
@@ -968,6 +1266,23 @@ namespace obdaLio.acquire
             welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
 
             return temp;
+        }
+
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.Connector* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
         }
 
         public void Dispose()
@@ -1065,6 +1380,23 @@ namespace obdaLio.acquire
             return temp;
         }
 
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.DeviceComponentLocator* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
+        }
+
         public void Dispose()
         {
             Dispose(true);
@@ -1087,6 +1419,23 @@ namespace obdaLio.acquire
             welbeRo.acquire.DeviceManager* temp = this.m_;
 
             return temp;
+        }
+
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            if (Interlocked.Exchange(ref this.m_disposed, 1) == 0)
+            {
+                if (disposing)
+                {
+                    GC.SuppressFinalize(this);
+                }
+
+                welbeRo.acquire.DeviceManager* temp0 = this.m_;
+                if (temp0 != null)
+                {
+                    NativeMethods.delete(temp0);
+                }
+            }
         }
 
         public void Dispose()
