@@ -201,6 +201,58 @@ namespace obdaLio
                 }
 
                 /// <summary>
+                /// Binds each feature to the feature of its getter's name in the setting named settingName
+                /// of pDev. A feature that the device does not offer stays unbound.
+                /// </summary>
+                void init(obdaLio.acquire.Device pDev, string settingName)
+                {
+                    DeviceComponentLocator locator = new DeviceComponentLocator(pDev, TDeviceListType.dltSetting, settingName);
+                    locator.BindComponent(pDeviceVendorName_, "DeviceVendorName");
+                    locator.BindComponent(pDeviceModelName_, "DeviceModelName");
+                    locator.BindComponent(pDeviceManufacturerInfo_, "DeviceManufacturerInfo");
+                    locator.BindComponent(pDeviceVersion_, "DeviceVersion");
+                    locator.BindComponent(pDeviceFirmwareVersion_, "DeviceFirmwareVersion");
+                    locator.BindComponent(pDeviceSFNCVersionMajor_, "DeviceSFNCVersionMajor");
+                    locator.BindComponent(pDeviceSFNCVersionMinor_, "DeviceSFNCVersionMinor");
+                    locator.BindComponent(pDeviceSFNCVersionSubMinor_, "DeviceSFNCVersionSubMinor");
+                    locator.BindComponent(pDeviceManifestEntrySelector_, "DeviceManifestEntrySelector");
+                    locator.BindComponent(pDeviceManifestXMLMajorVersion_, "DeviceManifestXMLMajorVersion");
+                    locator.BindComponent(pDeviceManifestXMLMinorVersion_, "DeviceManifestXMLMinorVersion");
+                    locator.BindComponent(pDeviceManifestXMLSubMinorVersion_, "DeviceManifestXMLSubMinorVersion");
+                    locator.BindComponent(pDeviceManifestSchemaMajorVersion_, "DeviceManifestSchemaMajorVersion");
+                    locator.BindComponent(pDeviceManifestSchemaMinorVersion_, "DeviceManifestSchemaMinorVersion");
+                    locator.BindComponent(pDeviceManifestPrimaryURL_, "DeviceManifestPrimaryURL");
+                    locator.BindComponent(pDeviceManifestSecondaryURL_, "DeviceManifestSecondaryURL");
+                    locator.BindComponent(pDeviceID_, "DeviceID");
+                    locator.BindComponent(pDeviceUserID_, "DeviceUserID");
+                    locator.BindComponent(pDeviceReset_, "DeviceReset");
+                    locator.BindComponent(pDeviceRegistersStreamingStart_, "DeviceRegistersStreamingStart");
+                    locator.BindComponent(pDeviceRegistersStreamingEnd_, "DeviceRegistersStreamingEnd");
+                    locator.BindComponent(pDeviceRegistersCheck_, "DeviceRegistersCheck");
+                    locator.BindComponent(pDeviceRegistersValid_, "DeviceRegistersValid");
+                    locator.BindComponent(pDeviceMaxThroughput_, "DeviceMaxThroughput");
+                    locator.BindComponent(pDeviceTemperatureSelector_, "DeviceTemperatureSelector");
+                    locator.BindComponent(pDeviceTemperature_, "DeviceTemperature");
+                    locator.BindComponent(pDeviceClockSelector_, "DeviceClockSelector");
+                    locator.BindComponent(pDeviceClockFrequency_, "DeviceClockFrequency");
+                    locator.BindComponent(pDeviceSerialPortSelector_, "DeviceSerialPortSelector");
+                    locator.BindComponent(pDeviceSerialPortBaudRate_, "DeviceSerialPortBaudRate");
+                    locator.BindComponent(pDeviceScanType_, "DeviceScanType");
+                    locator.BindComponent(pTimestamp_, "Timestamp");
+                    locator.BindComponent(pTimestampReset_, "TimestampReset");
+                    locator.BindComponent(pmvDeviceTemperatureUpperLimit_, "mvDeviceTemperatureUpperLimit");
+                    locator.BindComponent(pmvDeviceTemperatureLowerLimit_, "mvDeviceTemperatureLowerLimit");
+                    locator.BindComponent(pmvDeviceTemperatureLimitHysteresis_, "mvDeviceTemperatureLimitHysteresis");
+                    locator.BindComponent(pmvDeviceClockFrequency_, "mvDeviceClockFrequency");
+                    locator.BindComponent(pmvDeviceClockGranularity_, "mvDeviceClockGranularity");
+                    locator.BindComponent(pmvDeviceSensorName_, "mvDeviceSensorName");
+                    locator.BindComponent(pmvDeviceSensorColorMode_, "mvDeviceSensorColorMode");
+                    locator.BindComponent(pmvDeviceFPGAVersion_, "mvDeviceFPGAVersion");
+                    locator.BindComponent(pmvDeviceFirmwareSource_, "mvDeviceFirmwareSource");
+                    locator.Dispose();
+                }
+
+                /// <summary>
                 /// [RO] Vendor name of the device.
                 /// </summary>
                 public PropertyS DeviceVendorName
@@ -817,6 +869,40 @@ namespace obdaLio
                     // init is called last. If it fails, the constructor throws and no object is
                     // returned to dispose.
                     init(pDev, settingName);
+                }
+
+                /// <summary>
+                /// Binds each feature to the feature of its getter's name in the setting named settingName
+                /// of pDev. A feature that the device does not offer stays unbound.
+                /// </summary>
+                void init(obdaLio.acquire.Device pDev, string settingName)
+                {
+                    DeviceComponentLocator locator = new DeviceComponentLocator(pDev, TDeviceListType.dltSetting, settingName);
+                    locator.BindComponent(pSensorWidth_, "SensorWidth");
+                    locator.BindComponent(pSensorHeight_, "SensorHeight");
+                    locator.BindComponent(pSensorTaps_, "SensorTaps");
+                    locator.BindComponent(pSensorDigitizationTaps_, "SensorDigitizationTaps");
+                    locator.BindComponent(pWidthMax_, "WidthMax");
+                    locator.BindComponent(pHeightMax_, "HeightMax");
+                    locator.BindComponent(pWidth_, "Width");
+                    locator.BindComponent(pHeight_, "Height");
+                    locator.BindComponent(pOffsetX_, "OffsetX");
+                    locator.BindComponent(pOffsetY_, "OffsetY");
+                    locator.BindComponent(pLinePitch_, "LinePitch");
+                    locator.BindComponent(pBinningHorizontal_, "BinningHorizontal");
+                    locator.BindComponent(pBinningVertical_, "BinningVertical");
+                    locator.BindComponent(pDecimationHorizontal_, "DecimationHorizontal");
+                    locator.BindComponent(pDecimationVertical_, "DecimationVertical");
+                    locator.BindComponent(pReverseX_, "ReverseX");
+                    locator.BindComponent(pReverseY_, "ReverseY");
+                    locator.BindComponent(pPixelFormat_, "PixelFormat");
+                    locator.BindComponent(pPixelCoding_, "PixelCoding");
+                    locator.BindComponent(pPixelSize_, "PixelSize");
+                    locator.BindComponent(pPixelColorFilter_, "PixelColorFilter");
+                    locator.BindComponent(pPixelDynamicRangeMin_, "PixelDynamicRangeMin");
+                    locator.BindComponent(pPixelDynamicRangeMax_, "PixelDynamicRangeMax");
+                    locator.BindComponent(pTestImageSelector_, "TestImageSelector");
+                    locator.Dispose();
                 }
 
                 /// <summary>

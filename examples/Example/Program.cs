@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Example
 {
@@ -22,6 +23,30 @@ namespace Example
             property.Dispose();
             Module1.@delete(propertyObject);
             Console.WriteLine("Wrappers disposed, host objects freed.");
+
+            welbeRo.acquire.Device* camera = welbeRo.acquire.StandInCamera.Open(new Dictionary<string, string[]>
+            {
+                { "Base", new[] { "DeviceVendorName", "DeviceModelName", "AcquisitionMode", "ExposureTime" } }
+            });
+            obdaLio.acquire.Device device = new obdaLio.acquire.Device(camera);
+            obdaLio.acquire.GenICam.DeviceControl deviceControl = new obdaLio.acquire.GenICam.DeviceControl(device, "Base");
+            obdaLio.acquire.GenICam.AcquisitionControl acquisitionControl = new obdaLio.acquire.GenICam.AcquisitionControl(device, "Base");
+            ShowBinding("DeviceControl.DeviceVendorName", deviceControl.DeviceVendorName);
+            ShowBinding("DeviceControl.DeviceModelName", deviceControl.DeviceModelName);
+            ShowBinding("DeviceControl.DeviceTemperature", deviceControl.DeviceTemperature);
+            ShowBinding("AcquisitionControl.AcquisitionMode", acquisitionControl.AcquisitionMode);
+            ShowBinding("AcquisitionControl.ExposureTime", acquisitionControl.ExposureTime);
+            ShowBinding("AcquisitionControl.AcquisitionFrameRate", acquisitionControl.AcquisitionFrameRate);
+            deviceControl.Dispose();
+            acquisitionControl.Dispose();
+            device.Dispose();
+            NativeMethods.DestroyDevice(camera, 1u);
+        }
+
+        private static unsafe void ShowBinding(string getter, obdaLio.acquire.Component feature)
+        {
+            string bound = welbeRo.acquire.StandInCamera.FeatureOf(feature.GetNativePointer());
+            Console.WriteLine("{0}: {1}", getter, bound == null ? "unbound" : "bound to " + bound);
         }
 
         private static unsafe byte* NewObject(int size)

@@ -268,6 +268,13 @@ namespace obdaLio.acquire {
 public class PropertyI64 : Property, IDisposable
 {
     /// <summary>
+    /// An unbound feature with a 16-byte native block of its own, for a binding to fill.
+    /// </summary>
+    public unsafe PropertyI64()
+    {
+        m_ = ( welbeRo.acquire.RequestHandle* )welbeRo.acquire.NativeMemory.New( 16 );
+    }
+    /// <summary>
     /// The copy of the handle lives in 16 native bytes, the same size as the enumeration property
     /// wrappers use.
     /// </summary>

@@ -8,6 +8,13 @@ namespace obdaLio.acquire
     {
         int m_disposed;
         unsafe welbeRo.acquire.Method* m_;
+        /// <summary>
+        /// An unbound feature with a 16-byte native block of its own, for a binding to fill.
+        /// </summary>
+        public unsafe Method()
+        {
+            m_ = (welbeRo.acquire.Method*)NativeModule.New(16ul);
+        }
         public unsafe Method(welbeRo.acquire.Method* m)
         {
             // Marked disposed until construction completes, so a partial object is never freed.

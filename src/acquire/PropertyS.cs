@@ -8,6 +8,13 @@ namespace obdaLio.acquire
     {
         int m_disposed;
         unsafe welbeRo.acquire.PropertyS* m_;
+        /// <summary>
+        /// An unbound feature with a 16-byte native block of its own, for a binding to fill.
+        /// </summary>
+        public unsafe PropertyS()
+        {
+            m_ = (welbeRo.acquire.PropertyS*)NativeModule.New(16ul);
+        }
         public unsafe PropertyS(welbeRo.acquire.PropertyS* m)
         {
             // Kept disposed while building, so a partial object is never freed.

@@ -73,6 +73,12 @@ public partial class PropertyIBoolean : Property, System.IDisposable {
     /// Same pattern as the other wrappers: the boolean setting at m is copied into a freshly
     /// allocated 16-byte native block that this object owns.
     /// </summary>
+    /// <summary>
+    /// An unbound feature with a 16-byte native block of its own, for a binding to fill.
+    /// </summary>
+    public unsafe PropertyIBoolean() {
+        m_ = (welbeRo.acquire.ProfileHandle*)NativeMethods.@new(16ul);
+    }
     public unsafe PropertyIBoolean(welbeRo.acquire.ProfileHandle* m) {
         // Starting with the disposed flag set covers the window before m_ holds a usable pointer.
         m_disposed = 1;

@@ -1305,6 +1305,28 @@ namespace obdaLio.acquire
         private int m_disposed;
         private unsafe welbeRo.acquire.Device* m_;
 
+        unsafe public Device(welbeRo.acquire.Device* m)
+        {
+            this.m_ = null;
+            this.m_disposed = 1;
+
+            welbeRo.acquire.Device* temp0;
+            {
+                welbeRo.acquire.Device* temp1 = (welbeRo.acquire.Device*)NativeMethods.@new(16);
+                if (temp1 != null)
+                {
+                    temp0 = NativeMethods.CopyDevice(temp1, m);
+                }
+                else
+                {
+                    temp0 = null;
+                }
+            }
+
+            this.m_ = temp0;
+            this.m_disposed = 0;
+        }
+
         unsafe public virtual welbeRo.acquire.Device* GetNativePointer()
         {
             welbeRo.acquire.Device* temp = this.m_;
@@ -1371,6 +1393,29 @@ namespace obdaLio.acquire
 
             this.m_ = temp0;
             this.m_disposed = 0;
+        }
+
+        /// <summary>
+        /// This locator searches the list of type listType named listName of pDev. When pDev has
+        /// no such list, the locator finds nothing.
+        /// </summary>
+        unsafe public DeviceComponentLocator(Device pDev, TDeviceListType listType, string listName)
+        {
+            this.m_ = null;
+            this.m_disposed = 1;
+
+            welbeRo.acquire.DeviceComponentLocator* temp1 = (welbeRo.acquire.DeviceComponentLocator*)NativeMethods.@new(24);
+            this.m_ = (temp1 != null) ? NativeMethods.ConstructDeviceComponentLocator(temp1, pDev.GetNativePointer(), listType, listName) : null;
+            this.m_disposed = 0;
+        }
+
+        /// <summary>
+        /// This binds component to the feature named name in the located list. A component whose
+        /// feature the list does not offer stays unbound.
+        /// </summary>
+        unsafe public void BindComponent(Component component, string name)
+        {
+            NativeMethods.BindComponent(this.m_, component.GetNativePointer(), name);
         }
 
         unsafe public override welbeRo.acquire.ComponentAccess* GetNativePointer()

@@ -49,7 +49,7 @@ public static class NativeHeap
     public static unsafe void* DestroySingleBlob(welbeRo.blob.SingleBlob* native, uint flags) => NativeBlocks.Destroy(native, flags);
 }
 
-public static class NativeMethods
+public static partial class NativeMethods
 {
     public static unsafe welbeRo.acquire.NativeILUTInterpolationMode* ConstructILUTInterpolationMode(welbeRo.acquire.NativeILUTInterpolationMode* destination, welbeRo.acquire.NativeILUTInterpolationMode* source) => (welbeRo.acquire.NativeILUTInterpolationMode*)NativeBlocks.Copy(destination, source, sizeof(welbeRo.acquire.NativeILUTInterpolationMode));
     public static unsafe welbeRo.acquire.NativeILUTMapping* ConstructILUTMapping(welbeRo.acquire.NativeILUTMapping* destination, welbeRo.acquire.NativeILUTMapping* source) => (welbeRo.acquire.NativeILUTMapping*)NativeBlocks.Copy(destination, source, sizeof(welbeRo.acquire.NativeILUTMapping));
@@ -108,6 +108,7 @@ public static class NativeMethods
     public static unsafe welbeRo.acquire.ComponentList* CopyComponentList(welbeRo.acquire.ComponentList* destination, welbeRo.acquire.ComponentList* source) => (welbeRo.acquire.ComponentList*)NativeBlocks.Copy(destination, source, sizeof(welbeRo.acquire.ComponentList));
     public static unsafe welbeRo.acquire.ComponentLocator* CopyComponentLocator(welbeRo.acquire.ComponentLocator* destination, welbeRo.acquire.ComponentLocator* source) => (welbeRo.acquire.ComponentLocator*)NativeBlocks.Copy(destination, source, sizeof(welbeRo.acquire.ComponentLocator));
     public static unsafe welbeRo.acquire.Connector* CopyConnector(welbeRo.acquire.Connector* destination, welbeRo.acquire.Connector* source) => (welbeRo.acquire.Connector*)NativeBlocks.Copy(destination, source, sizeof(welbeRo.acquire.Connector));
+    public static unsafe welbeRo.acquire.Device* CopyDevice(welbeRo.acquire.Device* destination, welbeRo.acquire.Device* source) => (welbeRo.acquire.Device*)NativeBlocks.Copy(destination, source, sizeof(welbeRo.acquire.Device));
     public static unsafe welbeRo.acquire.DeviceComponentLocator* CopyDeviceComponentLocator(welbeRo.acquire.DeviceComponentLocator* destination, welbeRo.acquire.DeviceComponentLocator* source) => (welbeRo.acquire.DeviceComponentLocator*)NativeBlocks.Copy(destination, source, sizeof(welbeRo.acquire.DeviceComponentLocator));
     public static unsafe void delete(void* block) => NativeBlocks.Free(block);
     public static unsafe void* DeleteSegmentList(welbeRo.ocr.SegmentList* native, uint flags) => NativeBlocks.Destroy(native, flags);

@@ -1152,6 +1152,13 @@ namespace welbeRo.acquire
     }
 
     [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct PropertyF
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     public struct PropertyIBlueLYNXCameraExposeMode
     {

@@ -142,7 +142,7 @@ namespace obdaLio.acquire.GenICam
         //-----------------------------------------------
         // general feature access
         //-----------------------------------------------
-        public AcquisitionControl(Device pDev, string settingName)
+        public AcquisitionControl(obdaLio.acquire.Device pDev, string settingName)
             : base()
         {
             // Every feature object is created before init runs, so none is null when init binds
@@ -201,6 +201,66 @@ namespace obdaLio.acquire.GenICam
             // Binds the features to pDev under settingName. It comes last because the objects it
             // fills must already exist.
             init(pDev, settingName);
+        }
+
+        /// <summary>
+        /// Binds each feature to the feature of its getter's name in the setting named settingName
+        /// of pDev. A feature that the device does not offer stays unbound.
+        /// </summary>
+        void init(obdaLio.acquire.Device pDev, string settingName)
+        {
+            DeviceComponentLocator locator = new DeviceComponentLocator(pDev, TDeviceListType.dltSetting, settingName);
+            locator.BindComponent(pAcquisitionMode_, "AcquisitionMode");
+            locator.BindComponent(pAcquisitionStart_, "AcquisitionStart");
+            locator.BindComponent(pAcquisitionStop_, "AcquisitionStop");
+            locator.BindComponent(pAcquisitionAbort_, "AcquisitionAbort");
+            locator.BindComponent(pAcquisitionArm_, "AcquisitionArm");
+            locator.BindComponent(pAcquisitionFrameCount_, "AcquisitionFrameCount");
+            locator.BindComponent(pAcquisitionBurstFrameCount_, "AcquisitionBurstFrameCount");
+            locator.BindComponent(pAcquisitionFrameRate_, "AcquisitionFrameRate");
+            locator.BindComponent(pAcquisitionFrameRateAbs_, "AcquisitionFrameRateAbs");
+            locator.BindComponent(pAcquisitionFrameRateRaw_, "AcquisitionFrameRateRaw");
+            locator.BindComponent(pAcquisitionLineRate_, "AcquisitionLineRate");
+            locator.BindComponent(pAcquisitionLineRateAbs_, "AcquisitionLineRateAbs");
+            locator.BindComponent(pAcquisitionLineRateRaw_, "AcquisitionLineRateRaw");
+            locator.BindComponent(pAcquisitionStatusSelector_, "AcquisitionStatusSelector");
+            locator.BindComponent(pAcquisitionStatus_, "AcquisitionStatus");
+            locator.BindComponent(pTriggerSelector_, "TriggerSelector");
+            locator.BindComponent(pTriggerMode_, "TriggerMode");
+            locator.BindComponent(pTriggerSoftware_, "TriggerSoftware");
+            locator.BindComponent(pTriggerSource_, "TriggerSource");
+            locator.BindComponent(pTriggerActivation_, "TriggerActivation");
+            locator.BindComponent(pTriggerOverlap_, "TriggerOverlap");
+            locator.BindComponent(pTriggerDelay_, "TriggerDelay");
+            locator.BindComponent(pTriggerDelayAbs_, "TriggerDelayAbs");
+            locator.BindComponent(pTriggerDelayRaw_, "TriggerDelayRaw");
+            locator.BindComponent(pTriggerDivider_, "TriggerDivider");
+            locator.BindComponent(pTriggerMultiplier_, "TriggerMultiplier");
+            locator.BindComponent(pExposureMode_, "ExposureMode");
+            locator.BindComponent(pExposureTime_, "ExposureTime");
+            locator.BindComponent(pExposureTimeAbs_, "ExposureTimeAbs");
+            locator.BindComponent(pExposureTimeRaw_, "ExposureTimeRaw");
+            locator.BindComponent(pExposureAuto_, "ExposureAuto");
+            locator.BindComponent(pmvShutterMode_, "mvShutterMode");
+            locator.BindComponent(pmvCompressionKneepoint_, "mvCompressionKneepoint");
+            locator.BindComponent(pmvDefectivePixelEnable_, "mvDefectivePixelEnable");
+            locator.BindComponent(pmvExposureAutoLowerLimit_, "mvExposureAutoLowerLimit");
+            locator.BindComponent(pmvExposureAutoUpperLimit_, "mvExposureAutoUpperLimit");
+            locator.BindComponent(pmvExposureAutoSpeed_, "mvExposureAutoSpeed");
+            locator.BindComponent(pmvExposureAutoDelayImages_, "mvExposureAutoDelayImages");
+            locator.BindComponent(pmvExposureAutoAverageGrey_, "mvExposureAutoAverageGrey");
+            locator.BindComponent(pmvExposureAutoHighlightAOI_, "mvExposureAutoHighlightAOI");
+            locator.BindComponent(pmvExposureAutoAOIMode_, "mvExposureAutoAOIMode");
+            locator.BindComponent(pmvExposureAutoOffsetX_, "mvExposureAutoOffsetX");
+            locator.BindComponent(pmvExposureAutoOffsetY_, "mvExposureAutoOffsetY");
+            locator.BindComponent(pmvExposureAutoWidth_, "mvExposureAutoWidth");
+            locator.BindComponent(pmvExposureAutoHeight_, "mvExposureAutoHeight");
+            locator.BindComponent(pmvSmearReduction_, "mvSmearReduction");
+            locator.BindComponent(pmvAcquisitionMemoryMode_, "mvAcquisitionMemoryMode");
+            locator.BindComponent(pmvPretriggerFrameCount_, "mvPretriggerFrameCount");
+            locator.BindComponent(pmvAcquisitionMemoryMaxFrameCount_, "mvAcquisitionMemoryMaxFrameCount");
+            locator.BindComponent(pmvAcquisitionMemoryAOIParameterChanged_, "mvAcquisitionMemoryAOIParameterChanged");
+            locator.Dispose();
         }
         /// <summary>
         /// Each getter returns the same instance that Dispose releases, so callers must not keep or

@@ -49,6 +49,20 @@ namespace obdaLio.acquire.GenICam
 			init(pDev, settingName);
 		}
 
+		/// <summary>
+		/// Binds each feature to the feature of its getter's name in the setting named settingName
+		/// of pDev. A feature that the device does not offer stays unbound.
+		/// </summary>
+		void init(obdaLio.acquire.Device pDev, string settingName)
+		{
+			DeviceComponentLocator locator = new DeviceComponentLocator(pDev, TDeviceListType.dltSetting, settingName);
+			locator.BindComponent(pActionDeviceKey_, "ActionDeviceKey");
+			locator.BindComponent(pActionSelector_, "ActionSelector");
+			locator.BindComponent(pActionGroupMask_, "ActionGroupMask");
+			locator.BindComponent(pActionGroupKey_, "ActionGroupKey");
+			locator.Dispose();
+		}
+
 		public PropertyI64 ActionDeviceKey
 		{
 			get

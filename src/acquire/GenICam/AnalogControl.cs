@@ -150,7 +150,7 @@ namespace obdaLio.acquire.GenICam
       /// Dispose still finds a non-null object in every field. The device and setting name are only
       /// passed on to init.
       /// </summary>
-      public AnalogControl( Device pDev, string settingName )
+      public AnalogControl( obdaLio.acquire.Device pDev, string settingName )
       {
          // Every field must be allocated here. Dispose calls Dispose on each field without a null
          // check, so a field that is never assigned throws a NullReferenceException during
@@ -204,6 +204,57 @@ namespace obdaLio.acquire.GenICam
          // Binding to the device happens last, after every property object exists to receive its
          // binding.
          init( pDev, settingName );
+      }
+
+      /// <summary>
+      /// Binds each feature to the feature of its getter's name in the setting named settingName
+      /// of pDev. A feature that the device does not offer stays unbound.
+      /// </summary>
+      void init( obdaLio.acquire.Device pDev, string settingName )
+      {
+         DeviceComponentLocator locator = new DeviceComponentLocator( pDev, TDeviceListType.dltSetting, settingName );
+         locator.BindComponent( pGainSelector_, "GainSelector" );
+         locator.BindComponent( pGain_, "Gain" );
+         locator.BindComponent( pGainRaw_, "GainRaw" );
+         locator.BindComponent( pGainAbs_, "GainAbs" );
+         locator.BindComponent( pGainAuto_, "GainAuto" );
+         locator.BindComponent( pGainAutoBalance_, "GainAutoBalance" );
+         locator.BindComponent( pBlackLevelSelector_, "BlackLevelSelector" );
+         locator.BindComponent( pBlackLevel_, "BlackLevel" );
+         locator.BindComponent( pBlackLevelRaw_, "BlackLevelRaw" );
+         locator.BindComponent( pBlackLevelAbs_, "BlackLevelAbs" );
+         locator.BindComponent( pBlackLevelAuto_, "BlackLevelAuto" );
+         locator.BindComponent( pBlackLevelAutoBalance_, "BlackLevelAutoBalance" );
+         locator.BindComponent( pWhiteClipSelector_, "WhiteClipSelector" );
+         locator.BindComponent( pWhiteClip_, "WhiteClip" );
+         locator.BindComponent( pWhiteClipRaw_, "WhiteClipRaw" );
+         locator.BindComponent( pWhiteClipAbs_, "WhiteClipAbs" );
+         locator.BindComponent( pBalanceRatioSelector_, "BalanceRatioSelector" );
+         locator.BindComponent( pBalanceRatio_, "BalanceRatio" );
+         locator.BindComponent( pBalanceRatioAbs_, "BalanceRatioAbs" );
+         locator.BindComponent( pBalanceWhiteAuto_, "BalanceWhiteAuto" );
+         locator.BindComponent( pGamma_, "Gamma" );
+         locator.BindComponent( pmvGainAutoDelayImages_, "mvGainAutoDelayImages" );
+         locator.BindComponent( pmvGainAutoUpperLimit_, "mvGainAutoUpperLimit" );
+         locator.BindComponent( pmvGainAutoLowerLimit_, "mvGainAutoLowerLimit" );
+         locator.BindComponent( pmvGainAutoSpeed_, "mvGainAutoSpeed" );
+         locator.BindComponent( pmvGainAutoAverageGrey_, "mvGainAutoAverageGrey" );
+         locator.BindComponent( pmvGainAutoHighlightAOI_, "mvGainAutoHighlightAOI" );
+         locator.BindComponent( pmvGainAutoAOIMode_, "mvGainAutoAOIMode" );
+         locator.BindComponent( pmvGainAutoOffsetX_, "mvGainAutoOffsetX" );
+         locator.BindComponent( pmvGainAutoOffsetY_, "mvGainAutoOffsetY" );
+         locator.BindComponent( pmvGainAutoWidth_, "mvGainAutoWidth" );
+         locator.BindComponent( pmvGainAutoHeight_, "mvGainAutoHeight" );
+         locator.BindComponent( pmvBalanceWhiteAutoAOIMode_, "mvBalanceWhiteAutoAOIMode" );
+         locator.BindComponent( pmvBalanceWhiteAutoOffsetX_, "mvBalanceWhiteAutoOffsetX" );
+         locator.BindComponent( pmvBalanceWhiteAutoOffsetY_, "mvBalanceWhiteAutoOffsetY" );
+         locator.BindComponent( pmvBalanceWhiteAutoWidth_, "mvBalanceWhiteAutoWidth" );
+         locator.BindComponent( pmvBalanceWhiteAutoHeight_, "mvBalanceWhiteAutoHeight" );
+         locator.BindComponent( pmvVCAL_, "mvVCAL" );
+         locator.BindComponent( pmvVBLACK_, "mvVBLACK" );
+         locator.BindComponent( pmvVOFFSET_, "mvVOFFSET" );
+         locator.BindComponent( pmvLowLight_, "mvLowLight" );
+         locator.Dispose();
       }
 
       /// <summary>

@@ -131,6 +131,44 @@ namespace obdaLio.acquire.GenICam
 		}
 
 		/// <summary>
+		/// Binds each feature to the feature of its getter's name in the setting named settingName
+		/// of pDev. A feature that the device does not offer stays unbound.
+		/// </summary>
+		void init(obdaLio.acquire.Device pDev, string settingName)
+		{
+			DeviceComponentLocator locator = new DeviceComponentLocator(pDev, TDeviceListType.dltSetting, settingName);
+			locator.BindComponent(pChunkModeActive_, "ChunkModeActive");
+			locator.BindComponent(pChunkSelector_, "ChunkSelector");
+			locator.BindComponent(pChunkEnable_, "ChunkEnable");
+			locator.BindComponent(pChunkImage_, "ChunkImage");
+			locator.BindComponent(pChunkOffsetX_, "ChunkOffsetX");
+			locator.BindComponent(pChunkOffsetY_, "ChunkOffsetY");
+			locator.BindComponent(pChunkWidth_, "ChunkWidth");
+			locator.BindComponent(pChunkHeight_, "ChunkHeight");
+			locator.BindComponent(pChunkPixelFormat_, "ChunkPixelFormat");
+			locator.BindComponent(pChunkPixelDynamicRangeMin_, "ChunkPixelDynamicRangeMin");
+			locator.BindComponent(pChunkPixelDynamicRangeMax_, "ChunkPixelDynamicRangeMax");
+			locator.BindComponent(pChunkDynamicRangeMin_, "ChunkDynamicRangeMin");
+			locator.BindComponent(pChunkDynamicRangeMax_, "ChunkDynamicRangeMax");
+			locator.BindComponent(pChunkTimestamp_, "ChunkTimestamp");
+			locator.BindComponent(pChunkLineStatusAll_, "ChunkLineStatusAll");
+			locator.BindComponent(pChunkCounterSelector_, "ChunkCounterSelector");
+			locator.BindComponent(pChunkCounterValue_, "ChunkCounterValue");
+			locator.BindComponent(pChunkCounter_, "ChunkCounter");
+			locator.BindComponent(pChunkTimerSelector_, "ChunkTimerSelector");
+			locator.BindComponent(pChunkTimerValue_, "ChunkTimerValue");
+			locator.BindComponent(pChunkTimer_, "ChunkTimer");
+			locator.BindComponent(pChunkExposureTime_, "ChunkExposureTime");
+			locator.BindComponent(pChunkGainSelector_, "ChunkGainSelector");
+			locator.BindComponent(pChunkGain_, "ChunkGain");
+			locator.BindComponent(pChunkBlackLevelSelector_, "ChunkBlackLevelSelector");
+			locator.BindComponent(pChunkBlackLevel_, "ChunkBlackLevel");
+			locator.BindComponent(pChunkLinePitch_, "ChunkLinePitch");
+			locator.BindComponent(pChunkFrameID_, "ChunkFrameID");
+			locator.Dispose();
+		}
+
+		/// <summary>
 		/// Each getter returns the shared handle, not a copy. A caller that disposes the returned
 		/// property also disposes it for this object.
 		/// </summary>

@@ -87,7 +87,7 @@ namespace obdaLio.acquire.GenICam
         //-----------------------------------------------
         // general feature access
         //-----------------------------------------------
-        public CounterAndTimerControl(Device pDev, string settingName)
+        public CounterAndTimerControl(obdaLio.acquire.Device pDev, string settingName)
             : base()
         {
             // Creating every object first keeps all fields non-null for init and Dispose, even for
@@ -120,6 +120,42 @@ namespace obdaLio.acquire.GenICam
             pTimerTriggerActivation_ = new PropertyI64();
             // Binds to pDev under settingName only after every feature object exists.
             init(pDev, settingName);
+        }
+
+        /// <summary>
+        /// Binds each feature to the feature of its getter's name in the setting named settingName
+        /// of pDev. A feature that the device does not offer stays unbound.
+        /// </summary>
+        void init(obdaLio.acquire.Device pDev, string settingName)
+        {
+            DeviceComponentLocator locator = new DeviceComponentLocator(pDev, TDeviceListType.dltSetting, settingName);
+            locator.BindComponent(pCounterSelector_, "CounterSelector");
+            locator.BindComponent(pCounterEventSource_, "CounterEventSource");
+            locator.BindComponent(pCounterEventActivation_, "CounterEventActivation");
+            locator.BindComponent(pCounterResetSource_, "CounterResetSource");
+            locator.BindComponent(pCounterResetActivation_, "CounterResetActivation");
+            locator.BindComponent(pCounterReset_, "CounterReset");
+            locator.BindComponent(pCounterValue_, "CounterValue");
+            locator.BindComponent(pCounterValueAtReset_, "CounterValueAtReset");
+            locator.BindComponent(pCounterDuration_, "CounterDuration");
+            locator.BindComponent(pCounterStatus_, "CounterStatus");
+            locator.BindComponent(pCounterTriggerSource_, "CounterTriggerSource");
+            locator.BindComponent(pCounterTriggerActivation_, "CounterTriggerActivation");
+            locator.BindComponent(pTimerSelector_, "TimerSelector");
+            locator.BindComponent(pTimerDuration_, "TimerDuration");
+            locator.BindComponent(pTimerDurationAbs_, "TimerDurationAbs");
+            locator.BindComponent(pTimerDurationRaw_, "TimerDurationRaw");
+            locator.BindComponent(pTimerDelay_, "TimerDelay");
+            locator.BindComponent(pTimerDelayAbs_, "TimerDelayAbs");
+            locator.BindComponent(pTimerDelayRaw_, "TimerDelayRaw");
+            locator.BindComponent(pTimerReset_, "TimerReset");
+            locator.BindComponent(pTimerValue_, "TimerValue");
+            locator.BindComponent(pTimerValueAbs_, "TimerValueAbs");
+            locator.BindComponent(pTimerValueRaw_, "TimerValueRaw");
+            locator.BindComponent(pTimerStatus_, "TimerStatus");
+            locator.BindComponent(pTimerTriggerSource_, "TimerTriggerSource");
+            locator.BindComponent(pTimerTriggerActivation_, "TimerTriggerActivation");
+            locator.Dispose();
         }
         /// <summary>
         /// The counter features that follow have no counter argument of their own, so they act on

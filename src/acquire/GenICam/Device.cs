@@ -79,6 +79,27 @@ namespace obdaLio.acquire.GenICam
 		}
 
 		/// <summary>
+		/// Binds each feature to the feature of its getter's name in the setting named settingName
+		/// of pDev. A feature that the device does not offer stays unbound.
+		/// </summary>
+		void init(obdaLio.acquire.Device pDev, string settingName)
+		{
+			DeviceComponentLocator locator = new DeviceComponentLocator(pDev, TDeviceListType.dltSetting, settingName);
+			locator.BindComponent(pDeviceID_, "DeviceID");
+			locator.BindComponent(pDeviceVendorName_, "DeviceVendorName");
+			locator.BindComponent(pDeviceModelName_, "DeviceModelName");
+			locator.BindComponent(pDeviceType_, "DeviceType");
+			locator.BindComponent(pGevDeviceIPAddress_, "GevDeviceIPAddress");
+			locator.BindComponent(pGevDeviceSubnetMask_, "GevDeviceSubnetMask");
+			locator.BindComponent(pGevDeviceMACAddress_, "GevDeviceMACAddress");
+			locator.BindComponent(pGevDeviceGateway_, "GevDeviceGateway");
+			locator.BindComponent(pDeviceEndianessMechanism_, "DeviceEndianessMechanism");
+			locator.BindComponent(pStreamSelector_, "StreamSelector");
+			locator.BindComponent(pStreamID_, "StreamID");
+			locator.Dispose();
+		}
+
+		/// <summary>
 		/// Each getter returns the shared handle, which is no longer usable after this object has
 		/// been disposed.
 		/// </summary>

@@ -61,7 +61,7 @@ namespace obdaLio.acquire.GenICam
         //-----------------------------------------------
         // general feature access
         //-----------------------------------------------
-        public DigitalIOControl(Device pDev, string settingName)
+        public DigitalIOControl(obdaLio.acquire.Device pDev, string settingName)
             : base()
         {
             pLineSelector_ = new PropertyI64();
@@ -80,6 +80,29 @@ namespace obdaLio.acquire.GenICam
             // Called after every field has been created, so none of the objects that init binds to
             // pDev is null.
             init(pDev, settingName);
+        }
+
+        /// <summary>
+        /// Binds each feature to the feature of its getter's name in the setting named settingName
+        /// of pDev. A feature that the device does not offer stays unbound.
+        /// </summary>
+        void init(obdaLio.acquire.Device pDev, string settingName)
+        {
+            DeviceComponentLocator locator = new DeviceComponentLocator(pDev, TDeviceListType.dltSetting, settingName);
+            locator.BindComponent(pLineSelector_, "LineSelector");
+            locator.BindComponent(pLineMode_, "LineMode");
+            locator.BindComponent(pLineInverter_, "LineInverter");
+            locator.BindComponent(pLineStatus_, "LineStatus");
+            locator.BindComponent(pLineStatusAll_, "LineStatusAll");
+            locator.BindComponent(pLineSource_, "LineSource");
+            locator.BindComponent(pLineFormat_, "LineFormat");
+            locator.BindComponent(pUserOutputSelector_, "UserOutputSelector");
+            locator.BindComponent(pUserOutputValue_, "UserOutputValue");
+            locator.BindComponent(pUserOutputValueAll_, "UserOutputValueAll");
+            locator.BindComponent(pUserOutputValueAllMask_, "UserOutputValueAllMask");
+            locator.BindComponent(pmvLineDebounceTimeRisingEdge_, "mvLineDebounceTimeRisingEdge");
+            locator.BindComponent(pmvLineDebounceTimeFallingEdge_, "mvLineDebounceTimeFallingEdge");
+            locator.Dispose();
         }
         /// <summary>
         /// LineMode, LineInverter, LineStatus, LineSource and LineFormat have no line argument of

@@ -429,6 +429,127 @@ namespace obdaLio.acquire.GenICam
         }
 
         /// <summary>
+        /// Binds each feature to the feature of its getter's name in the setting named settingName
+        /// of pDev. A feature that the device does not offer stays unbound.
+        /// </summary>
+        void init(obdaLio.acquire.Device pDev, string settingName)
+        {
+            DeviceComponentLocator locator = new DeviceComponentLocator(pDev, TDeviceListType.dltSetting, settingName);
+            locator.BindComponent(pEventSelector_, "EventSelector");
+            locator.BindComponent(pEventNotification_, "EventNotification");
+            locator.BindComponent(pEventAcquisitionTrigger_, "EventAcquisitionTrigger");
+            locator.BindComponent(pEventAcquisitionTriggerTimestamp_, "EventAcquisitionTriggerTimestamp");
+            locator.BindComponent(pEventAcquisitionTriggerFrameID_, "EventAcquisitionTriggerFrameID");
+            locator.BindComponent(pEventAcquisitionStart_, "EventAcquisitionStart");
+            locator.BindComponent(pEventAcquisitionStartTimestamp_, "EventAcquisitionStartTimestamp");
+            locator.BindComponent(pEventAcquisitionStartFrameID_, "EventAcquisitionStartFrameID");
+            locator.BindComponent(pEventAcquisitionEnd_, "EventAcquisitionEnd");
+            locator.BindComponent(pEventAcquisitionEndTimestamp_, "EventAcquisitionEndTimestamp");
+            locator.BindComponent(pEventAcquisitionEndFrameID_, "EventAcquisitionEndFrameID");
+            locator.BindComponent(pEventAcquisitionTransferStart_, "EventAcquisitionTransferStart");
+            locator.BindComponent(pEventAcquisitionTransferStartTimestamp_, "EventAcquisitionTransferStartTimestamp");
+            locator.BindComponent(pEventAcquisitionTransferStartFrameID_, "EventAcquisitionTransferStartFrameID");
+            locator.BindComponent(pEventAcquisitionTransferEnd_, "EventAcquisitionTransferEnd");
+            locator.BindComponent(pEventAcquisitionTransferEndTimestamp_, "EventAcquisitionTransferEndTimestamp");
+            locator.BindComponent(pEventAcquisitionTransferEndFrameID_, "EventAcquisitionTransferEndFrameID");
+            locator.BindComponent(pEventAcquisitionError_, "EventAcquisitionError");
+            locator.BindComponent(pEventAcquisitionErrorTimestamp_, "EventAcquisitionErrorTimestamp");
+            locator.BindComponent(pEventAcquisitionErrorFrameID_, "EventAcquisitionErrorFrameID");
+            locator.BindComponent(pEventFrameTrigger_, "EventFrameTrigger");
+            locator.BindComponent(pEventFrameTriggerTimestamp_, "EventFrameTriggerTimestamp");
+            locator.BindComponent(pEventFrameTriggerFrameID_, "EventFrameTriggerFrameID");
+            locator.BindComponent(pEventFrameStart_, "EventFrameStart");
+            locator.BindComponent(pEventFrameStartTimestamp_, "EventFrameStartTimestamp");
+            locator.BindComponent(pEventFrameStartFrameID_, "EventFrameStartFrameID");
+            locator.BindComponent(pEventFrameEnd_, "EventFrameEnd");
+            locator.BindComponent(pEventFrameEndTimestamp_, "EventFrameEndTimestamp");
+            locator.BindComponent(pEventFrameEndFrameID_, "EventFrameEndFrameID");
+            locator.BindComponent(pEventFrameBurstStart_, "EventFrameBurstStart");
+            locator.BindComponent(pEventFrameBurstStartTimestamp_, "EventFrameBurstStartTimestamp");
+            locator.BindComponent(pEventFrameBurstStartFrameID_, "EventFrameBurstStartFrameID");
+            locator.BindComponent(pEventFrameBurstEnd_, "EventFrameBurstEnd");
+            locator.BindComponent(pEventFrameBurstEndTimestamp_, "EventFrameBurstEndTimestamp");
+            locator.BindComponent(pEventFrameBurstEndFrameID_, "EventFrameBurstEndFrameID");
+            locator.BindComponent(pEventFrameTransferStart_, "EventFrameTransferStart");
+            locator.BindComponent(pEventFrameTransferStartTimestamp_, "EventFrameTransferStartTimestamp");
+            locator.BindComponent(pEventFrameTransferStartFrameID_, "EventFrameTransferStartFrameID");
+            locator.BindComponent(pEventFrameTransferEnd_, "EventFrameTransferEnd");
+            locator.BindComponent(pEventFrameTransferEndTimestamp_, "EventFrameTransferEndTimestamp");
+            locator.BindComponent(pEventFrameTransferEndFrameID_, "EventFrameTransferEndFrameID");
+            locator.BindComponent(pEventExposureStart_, "EventExposureStart");
+            locator.BindComponent(pEventExposureStartTimestamp_, "EventExposureStartTimestamp");
+            locator.BindComponent(pEventExposureStartFrameID_, "EventExposureStartFrameID");
+            locator.BindComponent(pEventExposureEnd_, "EventExposureEnd");
+            locator.BindComponent(pEventExposureEndTimestamp_, "EventExposureEndTimestamp");
+            locator.BindComponent(pEventExposureEndFrameID_, "EventExposureEndFrameID");
+            locator.BindComponent(pEventCounter1Start_, "EventCounter1Start");
+            locator.BindComponent(pEventCounter1StartTimestamp_, "EventCounter1StartTimestamp");
+            locator.BindComponent(pEventCounter1StartFrameID_, "EventCounter1StartFrameID");
+            locator.BindComponent(pEventCounter2Start_, "EventCounter2Start");
+            locator.BindComponent(pEventCounter2StartTimestamp_, "EventCounter2StartTimestamp");
+            locator.BindComponent(pEventCounter2StartFrameID_, "EventCounter2StartFrameID");
+            locator.BindComponent(pEventCounter1End_, "EventCounter1End");
+            locator.BindComponent(pEventCounter1EndTimestamp_, "EventCounter1EndTimestamp");
+            locator.BindComponent(pEventCounter1EndFrameID_, "EventCounter1EndFrameID");
+            locator.BindComponent(pEventCounter2End_, "EventCounter2End");
+            locator.BindComponent(pEventCounter2EndTimestamp_, "EventCounter2EndTimestamp");
+            locator.BindComponent(pEventCounter2EndFrameID_, "EventCounter2EndFrameID");
+            locator.BindComponent(pEventTimer1Start_, "EventTimer1Start");
+            locator.BindComponent(pEventTimer1StartTimestamp_, "EventTimer1StartTimestamp");
+            locator.BindComponent(pEventTimer1StartFrameID_, "EventTimer1StartFrameID");
+            locator.BindComponent(pEventTimer2Start_, "EventTimer2Start");
+            locator.BindComponent(pEventTimer2StartTimestamp_, "EventTimer2StartTimestamp");
+            locator.BindComponent(pEventTimer2StartFrameID_, "EventTimer2StartFrameID");
+            locator.BindComponent(pEventTimer1End_, "EventTimer1End");
+            locator.BindComponent(pEventTimer1EndTimestamp_, "EventTimer1EndTimestamp");
+            locator.BindComponent(pEventTimer1EndFrameID_, "EventTimer1EndFrameID");
+            locator.BindComponent(pEventTimer2End_, "EventTimer2End");
+            locator.BindComponent(pEventTimer2EndTimestamp_, "EventTimer2EndTimestamp");
+            locator.BindComponent(pEventTimer2EndFrameID_, "EventTimer2EndFrameID");
+            locator.BindComponent(pEventLine0RisingEdge_, "EventLine0RisingEdge");
+            locator.BindComponent(pEventLine0RisingEdgeTimestamp_, "EventLine0RisingEdgeTimestamp");
+            locator.BindComponent(pEventLine0RisingEdgeFrameID_, "EventLine0RisingEdgeFrameID");
+            locator.BindComponent(pEventLine1RisingEdge_, "EventLine1RisingEdge");
+            locator.BindComponent(pEventLine1RisingEdgeTimestamp_, "EventLine1RisingEdgeTimestamp");
+            locator.BindComponent(pEventLine1RisingEdgeFrameID_, "EventLine1RisingEdgeFrameID");
+            locator.BindComponent(pEventLine2RisingEdge_, "EventLine2RisingEdge");
+            locator.BindComponent(pEventLine2RisingEdgeTimestamp_, "EventLine2RisingEdgeTimestamp");
+            locator.BindComponent(pEventLine2RisingEdgeFrameID_, "EventLine2RisingEdgeFrameID");
+            locator.BindComponent(pEventLine3RisingEdge_, "EventLine3RisingEdge");
+            locator.BindComponent(pEventLine3RisingEdgeTimestamp_, "EventLine3RisingEdgeTimestamp");
+            locator.BindComponent(pEventLine3RisingEdgeFrameID_, "EventLine3RisingEdgeFrameID");
+            locator.BindComponent(pEventLine0FallingEdge_, "EventLine0FallingEdge");
+            locator.BindComponent(pEventLine0FallingEdgeTimestamp_, "EventLine0FallingEdgeTimestamp");
+            locator.BindComponent(pEventLine0FallingEdgeFrameID_, "EventLine0FallingEdgeFrameID");
+            locator.BindComponent(pEventLine1FallingEdge_, "EventLine1FallingEdge");
+            locator.BindComponent(pEventLine1FallingEdgeTimestamp_, "EventLine1FallingEdgeTimestamp");
+            locator.BindComponent(pEventLine1FallingEdgeFrameID_, "EventLine1FallingEdgeFrameID");
+            locator.BindComponent(pEventLine2FallingEdge_, "EventLine2FallingEdge");
+            locator.BindComponent(pEventLine2FallingEdgeTimestamp_, "EventLine2FallingEdgeTimestamp");
+            locator.BindComponent(pEventLine2FallingEdgeFrameID_, "EventLine2FallingEdgeFrameID");
+            locator.BindComponent(pEventLine3FallingEdge_, "EventLine3FallingEdge");
+            locator.BindComponent(pEventLine3FallingEdgeTimestamp_, "EventLine3FallingEdgeTimestamp");
+            locator.BindComponent(pEventLine3FallingEdgeFrameID_, "EventLine3FallingEdgeFrameID");
+            locator.BindComponent(pEventLine0AnyEdge_, "EventLine0AnyEdge");
+            locator.BindComponent(pEventLine0AnyEdgeTimestamp_, "EventLine0AnyEdgeTimestamp");
+            locator.BindComponent(pEventLine0AnyEdgeFrameID_, "EventLine0AnyEdgeFrameID");
+            locator.BindComponent(pEventLine1AnyEdge_, "EventLine1AnyEdge");
+            locator.BindComponent(pEventLine1AnyEdgeTimestamp_, "EventLine1AnyEdgeTimestamp");
+            locator.BindComponent(pEventLine1AnyEdgeFrameID_, "EventLine1AnyEdgeFrameID");
+            locator.BindComponent(pEventLine2AnyEdge_, "EventLine2AnyEdge");
+            locator.BindComponent(pEventLine2AnyEdgeTimestamp_, "EventLine2AnyEdgeTimestamp");
+            locator.BindComponent(pEventLine2AnyEdgeFrameID_, "EventLine2AnyEdgeFrameID");
+            locator.BindComponent(pEventLine3AnyEdge_, "EventLine3AnyEdge");
+            locator.BindComponent(pEventLine3AnyEdgeTimestamp_, "EventLine3AnyEdgeTimestamp");
+            locator.BindComponent(pEventLine3AnyEdgeFrameID_, "EventLine3AnyEdgeFrameID");
+            locator.BindComponent(pEventError_, "EventError");
+            locator.BindComponent(pEventErrorTimestamp_, "EventErrorTimestamp");
+            locator.BindComponent(pEventErrorFrameID_, "EventErrorFrameID");
+            locator.BindComponent(pEventErrorCode_, "EventErrorCode");
+            locator.Dispose();
+        }
+
+        /// <summary>
         /// Each getter returns the field itself, the same instance on every call, not a new handle.
         /// The caller does not take ownership: EventControl disposes it in Dispose(true). After
         /// that the getters still return the same instances, which have been disposed by then.

@@ -70,6 +70,26 @@ namespace obdaLio.acquire.GenICam
 			init(pDev, settingName);
 		}
 
+		/// <summary>
+		/// Binds each feature to the feature of its getter's name in the setting named settingName
+		/// of pDev. A feature that the device does not offer stays unbound.
+		/// </summary>
+		void init(obdaLio.acquire.Device pDev, string settingName)
+		{
+			DeviceComponentLocator locator = new DeviceComponentLocator(pDev, TDeviceListType.dltSetting, settingName);
+			locator.BindComponent(pFileSelector_, "FileSelector");
+			locator.BindComponent(pFileOperationSelector_, "FileOperationSelector");
+			locator.BindComponent(pFileOperationExecute_, "FileOperationExecute");
+			locator.BindComponent(pFileOpenMode_, "FileOpenMode");
+			locator.BindComponent(pFileAccessBuffer_, "FileAccessBuffer");
+			locator.BindComponent(pFileAccessOffset_, "FileAccessOffset");
+			locator.BindComponent(pFileAccessLength_, "FileAccessLength");
+			locator.BindComponent(pFileOperationStatus_, "FileOperationStatus");
+			locator.BindComponent(pFileOperationResult_, "FileOperationResult");
+			locator.BindComponent(pFileSize_, "FileSize");
+			locator.Dispose();
+		}
+
 		public PropertyI64 FileSelector
 		{
 			get

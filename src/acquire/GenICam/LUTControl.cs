@@ -49,7 +49,7 @@ namespace obdaLio.acquire.GenICam
       /// All five properties are allocated before init binds them to the device. Dispose relies on
       /// none of these fields being null.
       /// </summary>
-      public LUTControl( Device pDev, string settingName )
+      public LUTControl( obdaLio.acquire.Device pDev, string settingName )
       {
          pLUTSelector_ = new PropertyI64();
          pLUTEnable_ = new PropertyIBoolean();
@@ -57,6 +57,21 @@ namespace obdaLio.acquire.GenICam
          pLUTValue_ = new PropertyI64();
          pLUTValueAll_ = new PropertyS();
          init( pDev, settingName );
+      }
+
+      /// <summary>
+      /// Binds each feature to the feature of its getter's name in the setting named settingName
+      /// of pDev. A feature that the device does not offer stays unbound.
+      /// </summary>
+      void init( obdaLio.acquire.Device pDev, string settingName )
+      {
+         DeviceComponentLocator locator = new DeviceComponentLocator( pDev, TDeviceListType.dltSetting, settingName );
+         locator.BindComponent( pLUTSelector_, "LUTSelector" );
+         locator.BindComponent( pLUTEnable_, "LUTEnable" );
+         locator.BindComponent( pLUTIndex_, "LUTIndex" );
+         locator.BindComponent( pLUTValue_, "LUTValue" );
+         locator.BindComponent( pLUTValueAll_, "LUTValueAll" );
+         locator.Dispose();
       }
 
       /// <summary>

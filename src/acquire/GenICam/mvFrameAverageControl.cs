@@ -42,6 +42,18 @@ namespace obdaLio.acquire.GenICam
 			init(pDev, settingName);
 		}
 
+		/// <summary>
+		/// Binds each feature to the feature of its getter's name in the setting named settingName
+		/// of pDev. A feature that the device does not offer stays unbound.
+		/// </summary>
+		void init(obdaLio.acquire.Device pDev, string settingName)
+		{
+			DeviceComponentLocator locator = new DeviceComponentLocator(pDev, TDeviceListType.dltSetting, settingName);
+			locator.BindComponent(pmvFrameAverageEnable_, "mvFrameAverageEnable");
+			locator.BindComponent(pmvFrameAverageSlope_, "mvFrameAverageSlope");
+			locator.Dispose();
+		}
+
 		public PropertyIBoolean mvFrameAverageEnable
 		{
 			get

@@ -59,6 +59,23 @@ namespace obdaLio.acquire.GenICam
 			init(pDev, settingName);
 		}
 
+		/// <summary>
+		/// Binds each feature to the feature of its getter's name in the setting named settingName
+		/// of pDev. A feature that the device does not offer stays unbound.
+		/// </summary>
+		void init(obdaLio.acquire.Device pDev, string settingName)
+		{
+			DeviceComponentLocator locator = new DeviceComponentLocator(pDev, TDeviceListType.dltSetting, settingName);
+			locator.BindComponent(pmvHDREnable_, "mvHDREnable");
+			locator.BindComponent(pmvHDRPreset_, "mvHDRPreset");
+			locator.BindComponent(pmvHDRSelector_, "mvHDRSelector");
+			locator.BindComponent(pmvHDRVoltage1_, "mvHDRVoltage1");
+			locator.BindComponent(pmvHDRVoltage2_, "mvHDRVoltage2");
+			locator.BindComponent(pmvHDRExposure1_, "mvHDRExposure1");
+			locator.BindComponent(pmvHDRExposure2_, "mvHDRExposure2");
+			locator.Dispose();
+		}
+
 		public PropertyIBoolean mvHDREnable
 		{
 			get

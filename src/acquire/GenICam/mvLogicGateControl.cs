@@ -64,6 +64,24 @@ namespace obdaLio.acquire.GenICam
 			init(pDev, settingName);
 		}
 
+		/// <summary>
+		/// Binds each feature to the feature of its getter's name in the setting named settingName
+		/// of pDev. A feature that the device does not offer stays unbound.
+		/// </summary>
+		void init(obdaLio.acquire.Device pDev, string settingName)
+		{
+			DeviceComponentLocator locator = new DeviceComponentLocator(pDev, TDeviceListType.dltSetting, settingName);
+			locator.BindComponent(pmvLogicGateANDSelector_, "mvLogicGateANDSelector");
+			locator.BindComponent(pmvLogicGateANDSource1_, "mvLogicGateANDSource1");
+			locator.BindComponent(pmvLogicGateANDSource2_, "mvLogicGateANDSource2");
+			locator.BindComponent(pmvLogicGateORSelector_, "mvLogicGateORSelector");
+			locator.BindComponent(pmvLogicGateORSource1_, "mvLogicGateORSource1");
+			locator.BindComponent(pmvLogicGateORSource2_, "mvLogicGateORSource2");
+			locator.BindComponent(pmvLogicGateORSource3_, "mvLogicGateORSource3");
+			locator.BindComponent(pmvLogicGateORSource4_, "mvLogicGateORSource4");
+			locator.Dispose();
+		}
+
 		public PropertyI64 mvLogicGateANDSelector
 		{
 			get

@@ -318,6 +318,98 @@ namespace obdaLio.acquire.GenICam
 			// some fields are still null.
 			this.init( pDev, settingName );
 		}
+
+		/// <summary>
+		/// Binds each feature to the feature of its getter's name in the setting named settingName
+		/// of pDev. A feature that the device does not offer stays unbound.
+		/// </summary>
+		void init( obdaLio.acquire.Device pDev, string settingName )
+		{
+			DeviceComponentLocator locator = new DeviceComponentLocator( pDev, TDeviceListType.dltSetting, settingName );
+			locator.BindComponent( pPayloadSize_, "PayloadSize" );
+			locator.BindComponent( pGevVersionMajor_, "GevVersionMajor" );
+			locator.BindComponent( pGevVersionMinor_, "GevVersionMinor" );
+			locator.BindComponent( pGevDeviceModeIsBigEndian_, "GevDeviceModeIsBigEndian" );
+			locator.BindComponent( pGevDeviceClass_, "GevDeviceClass" );
+			locator.BindComponent( pGevDeviceModeCharacterSet_, "GevDeviceModeCharacterSet" );
+			locator.BindComponent( pGevInterfaceSelector_, "GevInterfaceSelector" );
+			locator.BindComponent( pGevMACAddress_, "GevMACAddress" );
+			locator.BindComponent( pGevSupportedOptionSelector_, "GevSupportedOptionSelector" );
+			locator.BindComponent( pGevSupportedOption_, "GevSupportedOption" );
+			locator.BindComponent( pGevSupportedIPConfigurationLLA_, "GevSupportedIPConfigurationLLA" );
+			locator.BindComponent( pGevSupportedIPConfigurationDHCP_, "GevSupportedIPConfigurationDHCP" );
+			locator.BindComponent( pGevSupportedIPConfigurationPersistentIP_, "GevSupportedIPConfigurationPersistentIP" );
+			locator.BindComponent( pGevCurrentIPConfiguration_, "GevCurrentIPConfiguration" );
+			locator.BindComponent( pGevCurrentIPConfigurationLLA_, "GevCurrentIPConfigurationLLA" );
+			locator.BindComponent( pGevCurrentIPConfigurationDHCP_, "GevCurrentIPConfigurationDHCP" );
+			locator.BindComponent( pGevCurrentIPConfigurationPersistentIP_, "GevCurrentIPConfigurationPersistentIP" );
+			locator.BindComponent( pGevCurrentIPAddress_, "GevCurrentIPAddress" );
+			locator.BindComponent( pGevCurrentSubnetMask_, "GevCurrentSubnetMask" );
+			locator.BindComponent( pGevCurrentDefaultGateway_, "GevCurrentDefaultGateway" );
+			locator.BindComponent( pGevIPConfigurationStatus_, "GevIPConfigurationStatus" );
+			locator.BindComponent( pGevFirstURL_, "GevFirstURL" );
+			locator.BindComponent( pGevSecondURL_, "GevSecondURL" );
+			locator.BindComponent( pGevNumberOfInterfaces_, "GevNumberOfInterfaces" );
+			locator.BindComponent( pGevPersistentIPAddress_, "GevPersistentIPAddress" );
+			locator.BindComponent( pGevPersistentSubnetMask_, "GevPersistentSubnetMask" );
+			locator.BindComponent( pGevPersistentDefaultGateway_, "GevPersistentDefaultGateway" );
+			locator.BindComponent( pGevLinkSpeed_, "GevLinkSpeed" );
+			locator.BindComponent( pGevMessageChannelCount_, "GevMessageChannelCount" );
+			locator.BindComponent( pGevStreamChannelCount_, "GevStreamChannelCount" );
+			locator.BindComponent( pGevSupportedOptionalCommandsUserDefinedName_, "GevSupportedOptionalCommandsUserDefinedName" );
+			locator.BindComponent( pGevSupportedOptionalCommandsSerialNumber_, "GevSupportedOptionalCommandsSerialNumber" );
+			locator.BindComponent( pGevSupportedOptionalCommandsEVENTDATA_, "GevSupportedOptionalCommandsEVENTDATA" );
+			locator.BindComponent( pGevSupportedOptionalCommandsEVENT_, "GevSupportedOptionalCommandsEVENT" );
+			locator.BindComponent( pGevSupportedOptionalCommandsPACKETRESEND_, "GevSupportedOptionalCommandsPACKETRESEND" );
+			locator.BindComponent( pGevSupportedOptionalCommandsWRITEMEM_, "GevSupportedOptionalCommandsWRITEMEM" );
+			locator.BindComponent( pGevSupportedOptionalCommandsConcatenation_, "GevSupportedOptionalCommandsConcatenation" );
+			locator.BindComponent( pGevHeartbeatTimeout_, "GevHeartbeatTimeout" );
+			locator.BindComponent( pGevTimestampTickFrequency_, "GevTimestampTickFrequency" );
+			locator.BindComponent( pGevTimestampControlLatch_, "GevTimestampControlLatch" );
+			locator.BindComponent( pGevTimestampControlReset_, "GevTimestampControlReset" );
+			locator.BindComponent( pGevTimestampValue_, "GevTimestampValue" );
+			locator.BindComponent( pGevDiscoveryAckDelay_, "GevDiscoveryAckDelay" );
+			locator.BindComponent( pGevGVCPExtendedStatusCodes_, "GevGVCPExtendedStatusCodes" );
+			locator.BindComponent( pGevGVCPPendingAck_, "GevGVCPPendingAck" );
+			locator.BindComponent( pGevGVCPHeartbeatDisable_, "GevGVCPHeartbeatDisable" );
+			locator.BindComponent( pGevGVCPPendingTimeout_, "GevGVCPPendingTimeout" );
+			locator.BindComponent( pGevPrimaryApplicationSwitchoverKey_, "GevPrimaryApplicationSwitchoverKey" );
+			locator.BindComponent( pGevCCP_, "GevCCP" );
+			locator.BindComponent( pGevPrimaryApplicationSocket_, "GevPrimaryApplicationSocket" );
+			locator.BindComponent( pGevPrimaryApplicationIPAddress_, "GevPrimaryApplicationIPAddress" );
+			locator.BindComponent( pGevMCPHostPort_, "GevMCPHostPort" );
+			locator.BindComponent( pGevMCDA_, "GevMCDA" );
+			locator.BindComponent( pGevMCTT_, "GevMCTT" );
+			locator.BindComponent( pGevMCRC_, "GevMCRC" );
+			locator.BindComponent( pGevMCSP_, "GevMCSP" );
+			locator.BindComponent( pGevStreamChannelSelector_, "GevStreamChannelSelector" );
+			locator.BindComponent( pGevSCCFGUnconditionalStreaming_, "GevSCCFGUnconditionalStreaming" );
+			locator.BindComponent( pGevSCCFGExtendedChunkData_, "GevSCCFGExtendedChunkData" );
+			locator.BindComponent( pGevSCPDirection_, "GevSCPDirection" );
+			locator.BindComponent( pGevSCPInterfaceIndex_, "GevSCPInterfaceIndex" );
+			locator.BindComponent( pGevSCPHostPort_, "GevSCPHostPort" );
+			locator.BindComponent( pGevSCPSFireTestPacket_, "GevSCPSFireTestPacket" );
+			locator.BindComponent( pGevSCPSDoNotFragment_, "GevSCPSDoNotFragment" );
+			locator.BindComponent( pGevSCPSBigEndian_, "GevSCPSBigEndian" );
+			locator.BindComponent( pGevSCPSPacketSize_, "GevSCPSPacketSize" );
+			locator.BindComponent( pGevSCPD_, "GevSCPD" );
+			locator.BindComponent( pGevSCDA_, "GevSCDA" );
+			locator.BindComponent( pGevSCSP_, "GevSCSP" );
+			locator.BindComponent( pGevManifestEntrySelector_, "GevManifestEntrySelector" );
+			locator.BindComponent( pGevManifestXMLMajorVersion_, "GevManifestXMLMajorVersion" );
+			locator.BindComponent( pGevManifestXMLMinorVersion_, "GevManifestXMLMinorVersion" );
+			locator.BindComponent( pGevManifestXMLSubMinorVersion_, "GevManifestXMLSubMinorVersion" );
+			locator.BindComponent( pGevManifestSchemaMajorVersion_, "GevManifestSchemaMajorVersion" );
+			locator.BindComponent( pGevManifestSchemaMinorVersion_, "GevManifestSchemaMinorVersion" );
+			locator.BindComponent( pGevManifestPrimaryURL_, "GevManifestPrimaryURL" );
+			locator.BindComponent( pGevManifestSecondaryURL_, "GevManifestSecondaryURL" );
+			locator.BindComponent( pClConfiguration_, "ClConfiguration" );
+			locator.BindComponent( pClTimeSlotsCount_, "ClTimeSlotsCount" );
+			locator.BindComponent( pDeviceTapGeometry_, "DeviceTapGeometry" );
+			locator.BindComponent( pmvGevSCBWControl_, "mvGevSCBWControl" );
+			locator.BindComponent( pmvGevSCBW_, "mvGevSCBW" );
+			locator.Dispose();
+		}
 		
 		///<summary>
 		/// <p>Provide the maximum size of data needed to be carried by the payload.</p>
@@ -1327,6 +1419,21 @@ namespace obdaLio.acquire.GenICam
 			this.pmvUserData_ = new PropertyS();
 			// init stays last, so that none of the five fields is null when it runs.
 			this.init( pDev, settingName );
+		}
+
+		/// <summary>
+		/// Binds each feature to the feature of its getter's name in the setting named settingName
+		/// of pDev. A feature that the device does not offer stays unbound.
+		/// </summary>
+		void init( obdaLio.acquire.Device pDev, string settingName )
+		{
+			DeviceComponentLocator locator = new DeviceComponentLocator( pDev, TDeviceListType.dltSetting, settingName );
+			locator.BindComponent( pUserSetSelector_, "UserSetSelector" );
+			locator.BindComponent( pUserSetLoad_, "UserSetLoad" );
+			locator.BindComponent( pUserSetSave_, "UserSetSave" );
+			locator.BindComponent( pUserSetDefaultSelector_, "UserSetDefaultSelector" );
+			locator.BindComponent( pmvUserData_, "mvUserData" );
+			locator.Dispose();
 		}
 		
 		///<summary>
