@@ -12,7 +12,6 @@ namespace obdaLio
 
     public partial class OoiSet: IDisposable
     {
-        private int m_disposed;
         private unsafe welbeRo.OoiSet* m_;
         /// <summary>
         /// Holds its own heap copy of the native object, so the caller's pointer may be freed once
@@ -38,19 +37,16 @@ namespace obdaLio
         {
             return m_;
         }
-        protected virtual unsafe void Dispose( [MarshalAs( UnmanagedType.U1 )] bool disposing )
+        protected virtual unsafe void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
         {
-            if ( System.Threading.Interlocked.Exchange( ref m_disposed, 1 ) != 0 )
-            {
-                return;
-            }
-            if ( disposing )
-            {
-                GC.SuppressFinalize( this );
-            }
             if ( m_ != null )
             {
                 Module.delete( ( void* )m_ );
+                m_ = null;
+            }
+            if ( disposing )
+            {
+                GC.SuppressFinalize(this);
             }
         }
         public void Dispose()
