@@ -574,12 +574,11 @@ public enum TPROPHANDLING_ERROR
   /// </summary>
   PROPHANDLING_LAST_VALID_ERROR_CODE = -2099,
   /// <summary>
-  /// The last assigned code is -2039, but the next member reads -2038 and the pseudo-last value
-  /// -2037 equals PROPHANDLING_CANT_REGISTER_COMPONENT, so lookups by value can return either name
-  /// for -2037.
+  /// The last assigned code is -2038, and the pseudo-last value -2039 lies one past it, so no
+  /// assigned code shares it.
   /// </summary>
-  PROPHANDLING_LAST_ASSIGNED_ERROR_CODE = -2039,
-  PROPHANDLING_PSEUDO_LAST_ASSIGNED_ERROR_CODE = -2037,
+  PROPHANDLING_LAST_ASSIGNED_ERROR_CODE = -2038,
+  PROPHANDLING_PSEUDO_LAST_ASSIGNED_ERROR_CODE = -2039,
   PROPHANDLING_PROP_VALIDATION_FAILED = -2038,
   PROPHANDLING_CANT_REGISTER_COMPONENT = -2037,
   PROPHANDLING_CANT_ALLOCATE_LIST = -2036,

@@ -1,3 +1,4 @@
+using System;
 using obdaLio.acquire;
 using Xunit;
 
@@ -46,14 +47,22 @@ namespace obdaLio.Tests
         }
 
         [Fact]
-        public unsafe void CopyThroughCreateInstanceInBothOverloads()
+        public unsafe void CopyThroughCreateInstance()
         {
             byte* caller = Native.NewBlock(16, 6);
             PropertyIVideoStandard property = new PropertyIVideoStandard((welbeRo.acquire.NativeVideoStandard*)caller);
             Native.AssertOwnsCopy(caller, 16, property.GetNativePointer(), property, property.SuppressAndFinalize);
-            caller = Native.NewBlock(16, 60);
-            PropertyIVideoStandard owner = new PropertyIVideoStandard((welbeRo.acquire.NativeVideoStandard*)caller, true);
-            Native.AssertOwnsCopy(caller, 16, owner.GetNativePointer(), owner, owner.SuppressAndFinalize);
+        }
+
+        [Fact]
+        public unsafe void TakingOverOwnershipKeepsTheCallersObjectAndFreesItOnce()
+        {
+            IntPtr caller = (IntPtr)Native.NewBlock(72, 60);
+            Event owner = new Event((welbeRo.acquire.Event*)caller, true);
+            Assert.Equal(caller, (IntPtr)owner.GetNativeHandle());
+            owner.Dispose();
+            Assert.Throws<InvalidOperationException>(() => Native.Free(caller));
+            owner.Dispose();
         }
 
         [Fact]

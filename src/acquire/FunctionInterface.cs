@@ -22,19 +22,20 @@ public class PropertyIVideoStandard : Property, IDisposable
     }
     
     /// <summary>
-    /// This overload builds the copy the same way as the single-argument constructor.
+    /// With takeOverOwnership this overload keeps m itself and frees it on Dispose; otherwise it
+    /// builds the copy the same way as the single-argument constructor.
     /// </summary>
     public unsafe PropertyIVideoStandard( welbeRo.acquire.NativeVideoStandard* m, [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership )
     {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeVideoStandard* pBuffer = ( welbeRo.acquire.NativeVideoStandard* )welbeRo.acquire.NativeMemory.New( 16 );
-        this.m_ = (pBuffer!=null)?welbeRo.acquire.NativeVideoStandard.CreateInstance(pBuffer,m):null;
+        welbeRo.acquire.NativeVideoStandard* pBuffer = takeOverOwnership ? null : ( welbeRo.acquire.NativeVideoStandard* )welbeRo.acquire.NativeMemory.New( 16 );
+        this.m_ = takeOverOwnership ? m : (pBuffer!=null)?welbeRo.acquire.NativeVideoStandard.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
     /// <summary>
-    /// This returns the copy upcast to the shared base type so that Property members can work on
-    /// it. The result is null when the allocation in the constructor failed.
+    /// This returns the native object upcast to the shared base type so that Property members can
+    /// work on it. The result is null when the allocation in the constructor failed.
     /// </summary>
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
@@ -88,8 +89,8 @@ public class PropertyIVirtualDeviceImageType : Property, IDisposable
     {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeVirtualDeviceImageType* pBuffer = ( welbeRo.acquire.NativeVirtualDeviceImageType* )welbeRo.acquire.NativeMemory.New( 16 );
-        this.m_ = (pBuffer!=null)?welbeRo.acquire.NativeVirtualDeviceImageType.CreateInstance(pBuffer,m):null;
+        welbeRo.acquire.NativeVirtualDeviceImageType* pBuffer = takeOverOwnership ? null : ( welbeRo.acquire.NativeVirtualDeviceImageType* )welbeRo.acquire.NativeMemory.New( 16 );
+        this.m_ = takeOverOwnership ? m : (pBuffer!=null)?welbeRo.acquire.NativeVirtualDeviceImageType.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
@@ -136,8 +137,8 @@ public class PropertyIVirtualDeviceTestMode : Property, IDisposable
     {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeVirtualDeviceTestMode* pBuffer = ( welbeRo.acquire.NativeVirtualDeviceTestMode* )welbeRo.acquire.NativeMemory.New( 16 );
-        this.m_ = (pBuffer!=null)?welbeRo.acquire.NativeVirtualDeviceTestMode.CreateInstance(pBuffer,m):null;
+        welbeRo.acquire.NativeVirtualDeviceTestMode* pBuffer = takeOverOwnership ? null : ( welbeRo.acquire.NativeVirtualDeviceTestMode* )welbeRo.acquire.NativeMemory.New( 16 );
+        this.m_ = takeOverOwnership ? m : (pBuffer!=null)?welbeRo.acquire.NativeVirtualDeviceTestMode.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
@@ -184,8 +185,8 @@ public class PropertyIWhiteBalanceCalibrationMode : Property, IDisposable
     {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeWhiteBalanceCalibrationMode* pBuffer = ( welbeRo.acquire.NativeWhiteBalanceCalibrationMode* )welbeRo.acquire.NativeMemory.New( 16 );
-        this.m_ = (pBuffer!=null)?welbeRo.acquire.NativeWhiteBalanceCalibrationMode.CreateInstance(pBuffer,m):null;
+        welbeRo.acquire.NativeWhiteBalanceCalibrationMode* pBuffer = takeOverOwnership ? null : ( welbeRo.acquire.NativeWhiteBalanceCalibrationMode* )welbeRo.acquire.NativeMemory.New( 16 );
+        this.m_ = takeOverOwnership ? m : (pBuffer!=null)?welbeRo.acquire.NativeWhiteBalanceCalibrationMode.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
@@ -232,8 +233,8 @@ public class PropertyIWhiteBalanceParameter : Property, IDisposable
     {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeWhiteBalanceParameter* pBuffer = ( welbeRo.acquire.NativeWhiteBalanceParameter* )welbeRo.acquire.NativeMemory.New( 16 );
-        this.m_ = (pBuffer!=null)?welbeRo.acquire.NativeWhiteBalanceParameter.CreateInstance(pBuffer,m):null;
+        welbeRo.acquire.NativeWhiteBalanceParameter* pBuffer = takeOverOwnership ? null : ( welbeRo.acquire.NativeWhiteBalanceParameter* )welbeRo.acquire.NativeMemory.New( 16 );
+        this.m_ = takeOverOwnership ? m : (pBuffer!=null)?welbeRo.acquire.NativeWhiteBalanceParameter.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
@@ -291,8 +292,8 @@ public class PropertyI64 : Property, IDisposable
     {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.RequestHandle* pBuffer = ( welbeRo.acquire.RequestHandle* )welbeRo.acquire.NativeMemory.New( 16 );
-        this.m_ = (pBuffer!=null)?welbeRo.acquire.RequestHandle.CreateInstance(pBuffer,m):null;
+        welbeRo.acquire.RequestHandle* pBuffer = takeOverOwnership ? null : ( welbeRo.acquire.RequestHandle* )welbeRo.acquire.NativeMemory.New( 16 );
+        this.m_ = takeOverOwnership ? m : (pBuffer!=null)?welbeRo.acquire.RequestHandle.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
@@ -325,7 +326,7 @@ public class PropertyI64 : Property, IDisposable
 }
 namespace obdaLio.acquire {
 /// <summary>
-/// This wraps a 72-byte native copy of an event. Unlike the Property wrappers it declares its own
+/// This wraps a 72-byte native event, a copy unless the caller hands it over. Unlike the Property wrappers it declares its own
 /// finalizer and Dispose(bool).
 /// </summary>
 public class Event : IDisposable
@@ -342,16 +343,17 @@ public unsafe Event( welbeRo.acquire.Event* m )
 }
 	
 /// <summary>
-/// This builds the same copy as the single-argument constructor.
+/// With takeOverOwnership this keeps m itself and destroys it on Dispose; otherwise it builds the
+/// same copy as the single-argument constructor.
 /// </summary>
 public unsafe Event( welbeRo.acquire.Event* m,
                   [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership)
 {		m_disposed=1;m_=null;
-		welbeRo.acquire.Event* pBuffer=(welbeRo.acquire.Event*)welbeRo.acquire.NativeMemory.New( 72 );
-		this.m_ = (pBuffer != null) ? welbeRo.acquire.Event.CreateInstance(pBuffer,m) : null;
+		welbeRo.acquire.Event* pBuffer= takeOverOwnership ? null : (welbeRo.acquire.Event*)welbeRo.acquire.NativeMemory.New( 72 );
+		this.m_ = takeOverOwnership ? m : (pBuffer != null) ? welbeRo.acquire.Event.CreateInstance(pBuffer,m) : null;
 			m_disposed=0;}
 /// <summary>
-/// This returns the wrapper's own copy, which lives only as long as this object, so callers must
+/// This returns the wrapper's own event, which lives only as long as this object, so callers must
 /// not keep it past Dispose.
 /// </summary>
 public virtual unsafe welbeRo.acquire.Event* GetNativeHandle()
@@ -380,13 +382,13 @@ protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposi
 	// The object is read before it is destroyed. A null m_ from a failed allocation skips
 	// DestroyInstance entirely.
 	welbeRo.acquire.Event* pObj = m_;
-	// DestroyInstance with 1 tears down the object built by CreateInstance in the block from
-	// NativeMemory.New.
+	// DestroyInstance with 1 tears down the object and frees its NativeMemory.New block, whether
+	// CreateInstance built it here or the caller handed it over.
 	void* pMem = (pObj != null) ? welbeRo.acquire.Event.DestroyInstance(pObj, 1) : null;
 }
 public void Dispose() { Dispose( true ); }
 /// <summary>
-/// The finalizer takes the non-disposing path, so it touches only the native copy and no other
+/// The finalizer takes the non-disposing path, so it touches only the native event and no other
 /// managed objects.
 /// </summary>
 unsafe ~Event() { Dispose( false ); }
@@ -554,7 +556,7 @@ public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false 
 }
 namespace obdaLio.acquire {
 /// <summary>
-/// This component collection wraps a 48-byte native copy, reached through the GetNativePointer
+/// This component collection wraps a 48-byte native object, reached through the GetNativePointer
 /// override.
 /// </summary>
 public class GainOffsetKneeChannelParameters : ComponentCollection, IDisposable
@@ -574,13 +576,13 @@ public class GainOffsetKneeChannelParameters : ComponentCollection, IDisposable
     {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.GainOffsetKneeChannelParameters* pBuffer = ( welbeRo.acquire.GainOffsetKneeChannelParameters* )welbeRo.acquire.NativeMemory.New( 48 );
-        this.m_ = (pBuffer!=null)?welbeRo.acquire.GainOffsetKneeChannelParameters.CreateInstance(pBuffer,m):null;
+        welbeRo.acquire.GainOffsetKneeChannelParameters* pBuffer = takeOverOwnership ? null : ( welbeRo.acquire.GainOffsetKneeChannelParameters* )welbeRo.acquire.NativeMemory.New( 48 );
+        this.m_ = takeOverOwnership ? m : (pBuffer!=null)?welbeRo.acquire.GainOffsetKneeChannelParameters.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
     /// <summary>
-    /// Base-class members reach the copy through this cast, which returns null if the allocation
-    /// failed.
+    /// Base-class members reach the native object through this cast, which returns null if the
+    /// allocation failed.
     /// </summary>
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
@@ -662,8 +664,8 @@ public class HDRKneePoint : ComponentCollection, IDisposable
     {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.HDRKneePoint* pBuffer = ( welbeRo.acquire.HDRKneePoint* )welbeRo.acquire.NativeMemory.New( 48 );
-        this.m_ = (pBuffer!=null)?welbeRo.acquire.HDRKneePoint.CreateInstance(pBuffer,m):null;
+        welbeRo.acquire.HDRKneePoint* pBuffer = takeOverOwnership ? null : ( welbeRo.acquire.HDRKneePoint* )welbeRo.acquire.NativeMemory.New( 48 );
+        this.m_ = takeOverOwnership ? m : (pBuffer!=null)?welbeRo.acquire.HDRKneePoint.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
@@ -711,8 +713,8 @@ public class I2CControl : ComponentCollection, IDisposable
     {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.I2CControl* pBuffer = ( welbeRo.acquire.I2CControl* )welbeRo.acquire.NativeMemory.New( 144 );
-        this.m_ = (pBuffer!=null)?welbeRo.acquire.I2CControl.CreateInstance(pBuffer,m):null;
+        welbeRo.acquire.I2CControl* pBuffer = takeOverOwnership ? null : ( welbeRo.acquire.I2CControl* )welbeRo.acquire.NativeMemory.New( 144 );
+        this.m_ = takeOverOwnership ? m : (pBuffer!=null)?welbeRo.acquire.I2CControl.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
@@ -830,8 +832,8 @@ public class ImageDestination : ComponentCollection, IDisposable
     {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.ImageDestination* pBuffer = ( welbeRo.acquire.ImageDestination* )welbeRo.acquire.NativeMemory.New( 96 );
-        this.m_ = (pBuffer!=null)?welbeRo.acquire.ImageDestination.CreateInstance(pBuffer,m):null;
+        welbeRo.acquire.ImageDestination* pBuffer = takeOverOwnership ? null : ( welbeRo.acquire.ImageDestination* )welbeRo.acquire.NativeMemory.New( 96 );
+        this.m_ = takeOverOwnership ? m : (pBuffer!=null)?welbeRo.acquire.ImageDestination.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
@@ -879,8 +881,8 @@ public class ImageMemoryManager : ComponentCollection, IDisposable
     {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.ImageMemoryManager* pBuffer = ( welbeRo.acquire.ImageMemoryManager* )welbeRo.acquire.NativeMemory.New( 128 );
-        this.m_ = (pBuffer!=null)?welbeRo.acquire.ImageMemoryManager.CreateInstance(pBuffer,m):null;
+        welbeRo.acquire.ImageMemoryManager* pBuffer = takeOverOwnership ? null : ( welbeRo.acquire.ImageMemoryManager* )welbeRo.acquire.NativeMemory.New( 128 );
+        this.m_ = takeOverOwnership ? m : (pBuffer!=null)?welbeRo.acquire.ImageMemoryManager.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
@@ -958,8 +960,8 @@ public class ImageRequestControl : ComponentCollection, IDisposable
     {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.ImageRequestControl* pBuffer = ( welbeRo.acquire.ImageRequestControl* )welbeRo.acquire.NativeMemory.New( 96 );
-        this.m_ = (pBuffer!=null)?welbeRo.acquire.ImageRequestControl.CreateInstance(pBuffer,m):null;
+        welbeRo.acquire.ImageRequestControl* pBuffer = takeOverOwnership ? null : ( welbeRo.acquire.ImageRequestControl* )welbeRo.acquire.NativeMemory.New( 96 );
+        this.m_ = takeOverOwnership ? m : (pBuffer!=null)?welbeRo.acquire.ImageRequestControl.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
@@ -992,7 +994,7 @@ public class ImageRequestControl : ComponentCollection, IDisposable
 }
 namespace obdaLio.acquire {
 /// <summary>
-/// This device information wrapper derives from InfoBase and exposes its copy through
+/// This device information wrapper derives from InfoBase and exposes its native object through
 /// GetNativePointer.
 /// </summary>
 public class Info : InfoBase, IDisposable
@@ -1011,8 +1013,8 @@ public class Info : InfoBase, IDisposable
     {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.Info* pBuffer = ( welbeRo.acquire.Info* )welbeRo.acquire.NativeMemory.New( 144 );
-        this.m_ = (pBuffer!=null)?welbeRo.acquire.Info.CreateInstance(pBuffer,m):null;
+        welbeRo.acquire.Info* pBuffer = takeOverOwnership ? null : ( welbeRo.acquire.Info* )welbeRo.acquire.NativeMemory.New( 144 );
+        this.m_ = takeOverOwnership ? m : (pBuffer!=null)?welbeRo.acquire.Info.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
@@ -1060,8 +1062,8 @@ public class InfoBlueCOUGAR : InfoBlueDevice, IDisposable
     {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.InfoBlueCOUGAR* pBuffer = ( welbeRo.acquire.InfoBlueCOUGAR* )welbeRo.acquire.NativeMemory.New( 336 );
-        this.m_ = (pBuffer!=null)?welbeRo.acquire.InfoBlueCOUGAR.CreateInstance(pBuffer,m):null;
+        welbeRo.acquire.InfoBlueCOUGAR* pBuffer = takeOverOwnership ? null : ( welbeRo.acquire.InfoBlueCOUGAR* )welbeRo.acquire.NativeMemory.New( 336 );
+        this.m_ = takeOverOwnership ? m : (pBuffer!=null)?welbeRo.acquire.InfoBlueCOUGAR.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
@@ -1109,8 +1111,8 @@ public class InfoBlueFOX : InfoBlueDevice, IDisposable
     {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.InfoBlueFOX* pBuffer = ( welbeRo.acquire.InfoBlueFOX* )welbeRo.acquire.NativeMemory.New( 272 );
-        this.m_ = (pBuffer!=null)?welbeRo.acquire.InfoBlueFOX.CreateInstance(pBuffer,m):null;
+        welbeRo.acquire.InfoBlueFOX* pBuffer = takeOverOwnership ? null : ( welbeRo.acquire.InfoBlueFOX* )welbeRo.acquire.NativeMemory.New( 272 );
+        this.m_ = takeOverOwnership ? m : (pBuffer!=null)?welbeRo.acquire.InfoBlueFOX.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
