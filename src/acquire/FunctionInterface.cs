@@ -349,7 +349,7 @@ public unsafe Event( welbeRo.acquire.Event* m )
 public unsafe Event( welbeRo.acquire.Event* m,
                   [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership)
 {		m_disposed=1;m_=null;
-		welbeRo.acquire.Event* pBuffer= takeOverOwnership ? null : (welbeRo.acquire.Event*)welbeRo.acquire.NativeMemory.New( 72 );
+		welbeRo.acquire.Event* pBuffer=takeOverOwnership ? null : (welbeRo.acquire.Event*)welbeRo.acquire.NativeMemory.New( 72 );
 		this.m_ = takeOverOwnership ? m : (pBuffer != null) ? welbeRo.acquire.Event.CreateInstance(pBuffer,m) : null;
 			m_disposed=0;}
 /// <summary>
