@@ -29,7 +29,7 @@ namespace obdaLio
             {
                 // If the copy constructor throws, the raw 16-byte block is freed here before
                 // rethrowing, so nothing leaks.
-                Module.delete( ( void* )copy );
+                Module.delete( copy );
                 throw;
             }
         }
@@ -41,7 +41,7 @@ namespace obdaLio
         {
             if ( m_ != null )
             {
-                Module.delete( ( void* )m_ );
+                Module.delete( m_ );
                 m_ = null;
             }
             if ( disposing )

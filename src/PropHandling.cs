@@ -51,14 +51,13 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.BufferLock* native = this.m_;
             // A wrapper whose native pointer was never set skips the delete call instead of
             // handing null to the native side.
-            if (native != null)
+            if (this.m_ != null)
             {
                 // The 1u flag is passed on every call shown here; it is handed unchanged to the
                 // native deleting routine.
-                Module1.DeleteBufferLock(native, 1u);
+                Module1.DeleteBufferLock(this.m_, 1u);
             }
         }
 
@@ -73,8 +72,7 @@ namespace obdaLio
         /// </summary>
         public virtual unsafe welbeRo.BufferLock* GetNativePointer()
         {
-            welbeRo.BufferLock* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         /// <summary>
         /// This releases the native object now without queuing a finalizer run. Suppression comes
@@ -84,7 +82,6 @@ namespace obdaLio
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -108,10 +105,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.Calibrator* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.@delete(native);
+                Module1.@delete(this.m_);
             }
         }
 
@@ -122,8 +118,7 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.Calibrator* GetNativePointer()
         {
-            welbeRo.Calibrator* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         /// <summary>
         /// This frees native resources immediately, following the same order as the other wrappers:
@@ -133,7 +128,6 @@ namespace obdaLio
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -160,11 +154,10 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.ContourList* native = this.m_;
             // A null pointer means there is nothing to free, so the delete call is skipped.
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.DeleteContourList(native, 1u);
+                Module1.DeleteContourList(this.m_, 1u);
             }
         }
 
@@ -175,14 +168,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.ContourList* GetNativePointer()
         {
-            welbeRo.ContourList* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -208,10 +199,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.Coord* native = this.m_;
             // There is no null check here, unlike the wrappers that use a Delete* routine, so a
             // null pointer goes straight to the native delete.
-            Module1.@delete(native);
+            Module1.@delete(this.m_);
         }
 
         public void Dispose()
@@ -221,14 +211,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.Coord* GetNativePointer()
         {
-            welbeRo.Coord* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -253,10 +241,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.DatamatrixVisualizer* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.@delete(native);
+                Module1.@delete(this.m_);
             }
         }
 
@@ -271,14 +258,12 @@ namespace obdaLio
         /// </summary>
         public override unsafe welbeRo.ObjectOfInterest* GetNativePointer()
         {
-            welbeRo.ObjectOfInterest* pointer = (welbeRo.ObjectOfInterest*)(this.m_);
-            return pointer;
+            return (welbeRo.ObjectOfInterest*)this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -304,8 +289,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.DeviceContext* native = this.m_;
-            Module1.@delete(native);
+            Module1.@delete(this.m_);
         }
 
         public void Dispose()
@@ -315,14 +299,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.DeviceContext* GetNativePointer()
         {
-            welbeRo.DeviceContext* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -343,10 +325,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.EllipseOfInterest* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.@delete(native);
+                Module1.@delete(this.m_);
             }
         }
 
@@ -357,14 +338,12 @@ namespace obdaLio
 
         public override unsafe welbeRo.ObjectOfInterest* GetNativePointer()
         {
-            welbeRo.ObjectOfInterest* pointer = (welbeRo.ObjectOfInterest*)(this.m_);
-            return pointer;
+            return (welbeRo.ObjectOfInterest*)this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -389,10 +368,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.Histogram* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.@delete(native);
+                Module1.@delete(this.m_);
             }
         }
 
@@ -403,14 +381,12 @@ namespace obdaLio
 
         public override unsafe welbeRo.BufferBase* GetNativePointer()
         {
-            welbeRo.BufferBase* pointer = (welbeRo.BufferBase*)(this.m_);
-            return pointer;
+            return (welbeRo.BufferBase*)this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -435,10 +411,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.Image* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.@delete(native);
+                Module1.@delete(this.m_);
             }
         }
 
@@ -449,14 +424,12 @@ namespace obdaLio
 
         public override unsafe welbeRo.BufferBase* GetNativePointer()
         {
-            welbeRo.BufferBase* pointer = (welbeRo.BufferBase*)(this.m_);
-            return pointer;
+            return (welbeRo.BufferBase*)this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -480,10 +453,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.ImageInfo* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.DeleteImageInfo(native, 1u);
+                Module1.DeleteImageInfo(this.m_, 1u);
             }
         }
 
@@ -494,14 +466,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.ImageInfo* GetNativePointer()
         {
-            welbeRo.ImageInfo* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -525,10 +495,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.Kernel* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.@delete(native);
+                Module1.@delete(this.m_);
             }
         }
 
@@ -539,14 +508,12 @@ namespace obdaLio
 
         public override unsafe welbeRo.BufferBase* GetNativePointer()
         {
-            welbeRo.BufferBase* pointer = (welbeRo.BufferBase*)(this.m_);
-            return pointer;
+            return (welbeRo.BufferBase*)this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -570,8 +537,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.Line* native = this.m_;
-            Module1.@delete(native);
+            Module1.@delete(this.m_);
         }
 
         public void Dispose()
@@ -581,14 +547,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.Line* GetNativePointer()
         {
-            welbeRo.Line* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -609,10 +573,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.LineArrayOfInterest* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.@delete(native);
+                Module1.@delete(this.m_);
             }
         }
 
@@ -623,14 +586,12 @@ namespace obdaLio
 
         public override unsafe welbeRo.ObjectOfInterest* GetNativePointer()
         {
-            welbeRo.ObjectOfInterest* pointer = (welbeRo.ObjectOfInterest*)(this.m_);
-            return pointer;
+            return (welbeRo.ObjectOfInterest*)this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -651,8 +612,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.LineDouble* native = this.m_;
-            Module1.@delete(native);
+            Module1.@delete(this.m_);
         }
 
         public void Dispose()
@@ -662,14 +622,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.LineDouble* GetNativePointer()
         {
-            welbeRo.LineDouble* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -690,10 +648,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.LineOfInterest* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.@delete(native);
+                Module1.@delete(this.m_);
             }
         }
 
@@ -704,14 +661,12 @@ namespace obdaLio
 
         public override unsafe welbeRo.ObjectOfInterest* GetNativePointer()
         {
-            welbeRo.ObjectOfInterest* pointer = (welbeRo.ObjectOfInterest*)(this.m_);
-            return pointer;
+            return (welbeRo.ObjectOfInterest*)this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -736,10 +691,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.MatrixDouble* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.DeleteMatrixDouble(native, 1u);
+                Module1.DeleteMatrixDouble(this.m_, 1u);
             }
         }
 
@@ -750,14 +704,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.MatrixDouble* GetNativePointer()
         {
-            welbeRo.MatrixDouble* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -794,10 +746,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            OnProgress.MyOnProgress* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.@delete(native);
+                Module1.@delete(this.m_);
             }
         }
 
@@ -808,8 +759,7 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.OnProgress* GetNativePointer()
         {
-            welbeRo.OnProgress* pointer = (welbeRo.OnProgress*)(this.m_);
-            return pointer;
+            return (welbeRo.OnProgress*)this.m_;
         }
         /// <summary>
         /// This is a progress callback that receives the total and the completed counts. The
@@ -819,14 +769,12 @@ namespace obdaLio
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)]
         public virtual bool onUpdate(int total, int done)
         {
-            bool result = true;
-            return result;
+            return true;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -847,10 +795,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.Palette* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.@delete(native);
+                Module1.@delete(this.m_);
             }
         }
 
@@ -861,14 +808,12 @@ namespace obdaLio
 
         public override unsafe welbeRo.BufferBase* GetNativePointer()
         {
-            welbeRo.BufferBase* pointer = (welbeRo.BufferBase*)(this.m_);
-            return pointer;
+            return (welbeRo.BufferBase*)this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -889,8 +834,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.Point* native = this.m_;
-            Module1.@delete(native);
+            Module1.@delete(this.m_);
         }
 
         public void Dispose()
@@ -900,14 +844,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.Point* GetNativePointer()
         {
-            welbeRo.Point* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -928,8 +870,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.Point3DDouble* native = this.m_;
-            Module1.@delete(native);
+            Module1.@delete(this.m_);
         }
 
         public void Dispose()
@@ -939,14 +880,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.Point3DDouble* GetNativePointer()
         {
-            welbeRo.Point3DDouble* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -967,8 +906,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.PointDouble* native = this.m_;
-            Module1.@delete(native);
+            Module1.@delete(this.m_);
         }
 
         public void Dispose()
@@ -978,14 +916,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.PointDouble* GetNativePointer()
         {
-            welbeRo.PointDouble* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -1006,10 +942,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.PointOfInterest* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.@delete(native);
+                Module1.@delete(this.m_);
             }
         }
 
@@ -1020,14 +955,12 @@ namespace obdaLio
 
         public override unsafe welbeRo.ObjectOfInterest* GetNativePointer()
         {
-            welbeRo.ObjectOfInterest* pointer = (welbeRo.ObjectOfInterest*)(this.m_);
-            return pointer;
+            return (welbeRo.ObjectOfInterest*)this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -1048,10 +981,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.PolygonOfInterest* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.@delete(native);
+                Module1.@delete(this.m_);
             }
         }
 
@@ -1062,14 +994,12 @@ namespace obdaLio
 
         public override unsafe welbeRo.ObjectOfInterest* GetNativePointer()
         {
-            welbeRo.ObjectOfInterest* pointer = (welbeRo.ObjectOfInterest*)(this.m_);
-            return pointer;
+            return (welbeRo.ObjectOfInterest*)this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -1090,10 +1020,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.PolylineOfInterest* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.@delete(native);
+                Module1.@delete(this.m_);
             }
         }
 
@@ -1104,14 +1033,12 @@ namespace obdaLio
 
         public override unsafe welbeRo.ObjectOfInterest* GetNativePointer()
         {
-            welbeRo.ObjectOfInterest* pointer = (welbeRo.ObjectOfInterest*)(this.m_);
-            return pointer;
+            return (welbeRo.ObjectOfInterest*)this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -1132,8 +1059,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.Position* native = this.m_;
-            Module1.@delete(native);
+            Module1.@delete(this.m_);
         }
 
         public void Dispose()
@@ -1143,14 +1069,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.Position* GetNativePointer()
         {
-            welbeRo.Position* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -1171,8 +1095,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.PresetColors* native = this.m_;
-            Module1.@delete(native);
+            Module1.@delete(this.m_);
         }
 
         public void Dispose()
@@ -1182,14 +1105,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.PresetColors* GetNativePointer()
         {
-            welbeRo.PresetColors* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -1210,8 +1131,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.PresetTransformation* native = this.m_;
-            Module1.@delete(native);
+            Module1.@delete(this.m_);
         }
 
         public void Dispose()
@@ -1221,14 +1141,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.PresetTransformation* GetNativePointer()
         {
-            welbeRo.PresetTransformation* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -1249,10 +1167,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.Profile* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.@delete(native);
+                Module1.@delete(this.m_);
             }
         }
 
@@ -1263,14 +1180,12 @@ namespace obdaLio
 
         public override unsafe welbeRo.BufferBase* GetNativePointer()
         {
-            welbeRo.BufferBase* pointer = (welbeRo.BufferBase*)(this.m_);
-            return pointer;
+            return (welbeRo.BufferBase*)this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -1291,8 +1206,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.Rectangle* native = this.m_;
-            Module1.@delete(native);
+            Module1.@delete(this.m_);
         }
 
         public void Dispose()
@@ -1302,14 +1216,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.Rectangle* GetNativePointer()
         {
-            welbeRo.Rectangle* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -1330,8 +1242,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.RGBColor* native = this.m_;
-            Module1.@delete(native);
+            Module1.@delete(this.m_);
         }
 
         public void Dispose()
@@ -1341,14 +1252,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.RGBColor* GetNativePointer()
         {
-            welbeRo.RGBColor* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -1369,8 +1278,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.Shuffle* native = this.m_;
-            Module1.@delete(native);
+            Module1.@delete(this.m_);
         }
 
         public void Dispose()
@@ -1380,14 +1288,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.Shuffle* GetNativePointer()
         {
-            welbeRo.Shuffle* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -1408,8 +1314,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.Size* native = this.m_;
-            Module1.@delete(native);
+            Module1.@delete(this.m_);
         }
 
         public void Dispose()
@@ -1419,14 +1324,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.Size* GetNativePointer()
         {
-            welbeRo.Size* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -1447,10 +1350,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.StructuringElement* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.@delete(native);
+                Module1.@delete(this.m_);
             }
         }
 
@@ -1461,14 +1363,12 @@ namespace obdaLio
 
         public override unsafe welbeRo.BufferBase* GetNativePointer()
         {
-            welbeRo.BufferBase* pointer = (welbeRo.BufferBase*)(this.m_);
-            return pointer;
+            return (welbeRo.BufferBase*)this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -1489,8 +1389,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.Threshold* native = this.m_;
-            Module1.@delete(native);
+            Module1.@delete(this.m_);
         }
 
         public void Dispose()
@@ -1500,14 +1399,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.Threshold* GetNativePointer()
         {
-            welbeRo.Threshold* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -1555,10 +1452,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.Tracer* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.@delete(native);
+                Module1.@delete(this.m_);
             }
         }
 
@@ -1569,14 +1465,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.Tracer* GetNativePointer()
         {
-            welbeRo.Tracer* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -1601,10 +1495,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.TraceResult* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.DeleteTraceResult(native, 1u);
+                Module1.DeleteTraceResult(this.m_, 1u);
             }
         }
 
@@ -1615,14 +1508,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.TraceResult* GetNativePointer()
         {
-            welbeRo.TraceResult* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -1659,10 +1550,9 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            Window.MyWindow* native = this.m_;
-            if (native != null)
+            if (this.m_ != null)
             {
-                Module1.@delete(native);
+                Module1.@delete(this.m_);
             }
         }
 
@@ -1673,8 +1563,7 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.Window* GetNativePointer()
         {
-            welbeRo.Window* pointer = (welbeRo.Window*)(this.m_);
-            return pointer;
+            return (welbeRo.Window*)this.m_;
         }
         /// <summary>
         /// Overridable window event hooks. The default void hooks do nothing, and the default bool
@@ -1695,15 +1584,13 @@ namespace obdaLio
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)]
         public virtual bool onOoiSelect(ObjectOfInterest ooi, [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)] bool selected)
         {
-            bool result = true;
-            return result;
+            return true;
         }
 
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)]
         public virtual bool onOoiStartTrack(ObjectOfInterest ooi, int handle)
         {
-            bool result = true;
-            return result;
+            return true;
         }
 
         public virtual void onOoiStopTrack(ObjectOfInterest ooi)
@@ -1713,8 +1600,7 @@ namespace obdaLio
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)]
         public virtual bool onOoiTrackTo(ObjectOfInterest ooi, int handle, Point point)
         {
-            bool result = true;
-            return result;
+            return true;
         }
 
         public virtual void onOoiTracked(ObjectOfInterest ooi)
@@ -1728,8 +1614,7 @@ namespace obdaLio
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)]
         public virtual bool onBeforeDraw(DeviceContext deviceContext, Rectangle sourceRect, Rectangle destRect)
         {
-            bool result = true;
-            return result;
+            return true;
         }
 
         /// <summary>
@@ -1739,64 +1624,55 @@ namespace obdaLio
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)]
         public virtual bool onMouseButtonDownWindow(MouseButton mouseButton, Point point)
         {
-            bool result = true;
-            return result;
+            return true;
         }
 
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)]
         public virtual bool onMouseButtonUpWindow(MouseButton mouseButton, Point point)
         {
-            bool result = true;
-            return result;
+            return true;
         }
 
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)]
         public virtual bool onMouseDoubleClickWindow(MouseButton mouseButton, Point point)
         {
-            bool result = true;
-            return result;
+            return true;
         }
 
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)]
         public virtual bool onMouseMoveWindow(MouseButton mouseButton, Point point)
         {
-            bool result = true;
-            return result;
+            return true;
         }
 
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)]
         public virtual bool onMouseButtonDown(MouseButton mouseButton, PointDouble point)
         {
-            bool result = true;
-            return result;
+            return true;
         }
 
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)]
         public virtual bool onMouseButtonUp(MouseButton mouseButton, PointDouble point)
         {
-            bool result = true;
-            return result;
+            return true;
         }
 
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)]
         public virtual bool onMouseDoubleClick(MouseButton mouseButton, PointDouble point)
         {
-            bool result = true;
-            return result;
+            return true;
         }
 
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)]
         public virtual bool onMouseMove(MouseButton mouseButton, PointDouble point)
         {
-            bool result = true;
-            return result;
+            return true;
         }
 
         [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.U1)]
         public virtual bool onKeyDown(int character)
         {
-            bool result = true;
-            return result;
+            return true;
         }
 
         public virtual void onScrollPosChange(int scrollPosX, int scrollPosY)
@@ -1811,7 +1687,6 @@ namespace obdaLio
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }
@@ -1832,8 +1707,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            welbeRo.WindowHandle* native = this.m_;
-            Module1.@delete(native);
+            Module1.@delete(this.m_);
         }
 
         public void Dispose()
@@ -1843,14 +1717,12 @@ namespace obdaLio
 
         public virtual unsafe welbeRo.WindowHandle* GetNativePointer()
         {
-            welbeRo.WindowHandle* pointer = this.m_;
-            return pointer;
+            return this.m_;
         }
         public void ForceFinalize()
         {
             System.GC.SuppressFinalize(this);
             this.Dispose(false);
-            return;
         }
     }
 }

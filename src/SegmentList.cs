@@ -46,10 +46,9 @@ namespace obdaLio
 
                 // The native list is deleted whatever the value of disposing, because unmanaged
                 // memory must be freed on every dispose path. A null handle is skipped.
-                global::welbeRo.ocr.SegmentList* pList = pNative_;
-                if (pList != null)
+                if (pNative_ != null)
                 {
-                    NativeMethods.DeleteSegmentList(pList, 1u);
+                    NativeMethods.DeleteSegmentList(pNative_, 1u);
                 }
             }
 

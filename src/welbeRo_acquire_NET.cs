@@ -18,10 +18,9 @@ namespace obdaLio
             public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer() { return (welbeRo.acquire.ComponentCollection*) m_; }
             protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
             {
-                welbeRo.acquire.ConnectorFrameGrabber* p = m_;
-                if (p != null)
+                if (m_ != null)
                 {
-                    Module1.delete((void*) p);
+                    Module1.delete(m_);
                     m_ = null;
                 }
                 if (disposing)
@@ -56,10 +55,9 @@ namespace obdaLio
             public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer() { return (welbeRo.acquire.ComponentCollection*) m_; }
             protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
             {
-                welbeRo.acquire.InfoFrameGrabber* p = m_;
-                if (p != null)
+                if (m_ != null)
                 {
-                    Module1.delete((void*) p);
+                    Module1.delete(m_);
                     m_ = null;
                 }
                 if (disposing)
@@ -93,10 +91,9 @@ namespace obdaLio
                 // The native object is deleted only while the pointer is non-null, and the field
                 // is cleared straight after. Repeated calls to Dispose or Release therefore delete
                 // it once at most.
-                welbeRo.acquire.RequestInfo* p = m_;
-                if (p != null)
+                if (m_ != null)
                 {
-                    Module1.delete((void*) p);
+                    Module1.delete(m_);
                     m_ = null;
                 }
                 // Only the public Dispose path passes true here, so only that path suppresses
@@ -136,10 +133,9 @@ namespace obdaLio
             {
                 // The same rule holds as in RequestInfo. The null check plus clearing the field
                 // make a second Dispose or Release a no-op instead of a second delete.
-                welbeRo.acquire.RequestResult* p = m_;
-                if (p != null)
+                if (m_ != null)
                 {
-                    Module1.delete((void*) p);
+                    Module1.delete(m_);
                     m_ = null;
                 }
                 if (disposing)
@@ -174,10 +170,9 @@ namespace obdaLio
             public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer() { return (welbeRo.acquire.ComponentCollection*) m_; }
             protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
             {
-                welbeRo.acquire.StatisticsBlueCOUGAR* p = m_;
-                if (p != null)
+                if (m_ != null)
                 {
-                    Module1.delete((void*) p);
+                    Module1.delete(m_);
                     m_ = null;
                 }
                 if (disposing)
@@ -204,10 +199,9 @@ namespace obdaLio
             public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer() { return (welbeRo.acquire.ComponentCollection*) m_; }
             protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
             {
-                welbeRo.acquire.StatisticsBlueFOX* p = m_;
-                if (p != null)
+                if (m_ != null)
                 {
-                    Module1.delete((void*) p);
+                    Module1.delete(m_);
                     m_ = null;
                 }
                 if (disposing)
@@ -234,10 +228,9 @@ namespace obdaLio
             public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer() { return (welbeRo.acquire.ComponentCollection*) m_; }
             protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
             {
-                welbeRo.acquire.StatisticsFrameGrabber* p = m_;
-                if (p != null)
+                if (m_ != null)
                 {
-                    Module1.delete((void*) p);
+                    Module1.delete(m_);
                     m_ = null;
                 }
                 if (disposing)
