@@ -17,8 +17,7 @@ namespace welbeRo.measure
 	[StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct MeasureCirclePair
 	{
-		// Fields
-		private long zjm;
+		private long data;
 	}
 
 	[MiscellaneousBits(64)]
@@ -27,8 +26,7 @@ namespace welbeRo.measure
 	[StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct MeasureCircles
 	{
-		// Fields
-		private long zjn;
+		private long data;
 	}
 
 	[MiscellaneousBits(64)]
@@ -37,8 +35,7 @@ namespace welbeRo.measure
 	[StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct MeasureEdgePairs
 	{
-		// Fields
-		private long zjo;
+		private long data;
 	}
 
 	[MiscellaneousBits(64)]
@@ -47,8 +44,7 @@ namespace welbeRo.measure
 	[NativeCppClass]
 	public struct MeasureEdges
 	{
-		// Fields
-		private long zjp;
+		private long data;
 	}
 
 	[NativeCppClass]
@@ -57,8 +53,7 @@ namespace welbeRo.measure
 	[MiscellaneousBits(64)]
 	internal struct MeasureEdgesBase
 	{
-		// Fields
-		private long zof;
+		private long data;
 	}
 }
 
@@ -80,8 +75,7 @@ namespace welbeRo.welbeRo_C
 	[StructLayout(LayoutKind.Sequential, Size = 40)]
 	internal struct ATR_LIST
 	{
-		// Fields
-		private long zng;
+		private long data;
 	}
 
 	[MiscellaneousBits(65)]
@@ -90,8 +84,7 @@ namespace welbeRo.welbeRo_C
 	[StructLayout(LayoutKind.Sequential, Size = 32)]
 	internal struct GMM_ARC
 	{
-		// Fields
-		private long znw;
+		private long data;
 	}
 
 	/// <summary>
@@ -104,8 +97,7 @@ namespace welbeRo.welbeRo_C
 	[NativeCppClass]
 	internal struct GMM_CORNER
 	{
-		// Fields
-		private float zny;
+		private float data;
 	}
 
 	[DebugInfoInPDB]
@@ -114,8 +106,7 @@ namespace welbeRo.welbeRo_C
 	[StructLayout(LayoutKind.Sequential, Size = 64)]
 	internal struct GMM_MATCH
 	{
-		// Fields
-		private long accm;
+		private long data;
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 16)]
@@ -124,7 +115,7 @@ namespace welbeRo.welbeRo_C
 	[NativeCppClass]
 	internal struct IPL_DEVICEINFO
 	{
-		private long accl;
+		private long data;
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 16)]
@@ -133,8 +124,7 @@ namespace welbeRo.welbeRo_C
 	[MiscellaneousBits(65)]
 	internal struct IPL_LINE
 	{
-		// Fields
-		private int acck;
+		private int data;
 	}
 
 	[MiscellaneousBits(65)]
@@ -143,8 +133,7 @@ namespace welbeRo.welbeRo_C
 	[NativeCppClass]
 	internal struct IPL_POINT
 	{
-		// Fields
-		private int zlz;
+		private int data;
 	}
 
 	[MiscellaneousBits(65)]
@@ -153,8 +142,7 @@ namespace welbeRo.welbeRo_C
 	[StructLayout(LayoutKind.Sequential, Size = 24)]
 	internal struct IPL_POINT3D_DOUBLE
 	{
-		// Fields
-		private double zly;
+		private double data;
 	}
 
 	[MiscellaneousBits(65)]
@@ -163,8 +151,7 @@ namespace welbeRo.welbeRo_C
 	[StructLayout(LayoutKind.Sequential, Size = 16)]
 	internal struct IPL_POINT_DOUBLE
 	{
-		// Fields
-		private double zlx;
+		private double data;
 	}
 
 	[MiscellaneousBits(65)]
@@ -173,8 +160,7 @@ namespace welbeRo.welbeRo_C
 	[NativeCppClass]
 	internal struct IPL_PRESET_GEOTRANS
 	{
-		// Fields
-		private double zmt;
+		private double data;
 	}
 
 	[NativeCppClass]
@@ -183,8 +169,7 @@ namespace welbeRo.welbeRo_C
 	[StructLayout(LayoutKind.Sequential, Size = 16)]
 	internal struct IPL_RECT
 	{
-		// Fields
-		private int zma;
+		private int data;
 	}
 
 	[NativeCppClass]
@@ -193,8 +178,7 @@ namespace welbeRo.welbeRo_C
 	[DebugInfoInPDB]
 	internal struct IPL_SHUFFLE
 	{
-		// Fields
-		private int zms;
+		private int data;
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -203,8 +187,7 @@ namespace welbeRo.welbeRo_C
 	[MiscellaneousBits(65)]
 	internal struct IPL_THRESHOLD
 	{
-		// Fields
-		private int zmr;
+		private int data;
 	}
 
 	[MiscellaneousBits(65)]
@@ -213,8 +196,7 @@ namespace welbeRo.welbeRo_C
 	[StructLayout(LayoutKind.Sequential, Size = 24)]
 	internal struct OCR_PATTERN
 	{
-		// Fields
-		private long accn;
+		private long data;
 	}
 
 	[NativeCppClass]
@@ -223,8 +205,7 @@ namespace welbeRo.welbeRo_C
 	[StructLayout(LayoutKind.Sequential, Size = 12)]
 	public struct OCR_RESULT
 	{
-		// Fields
-		private int zjt;
+		private int data;
 	}
 
 	[NativeCppClass]
@@ -233,8 +214,7 @@ namespace welbeRo.welbeRo_C
 	[StructLayout(LayoutKind.Sequential, Size = 16)]
 	internal struct PAT_MODEL_RESULT
 	{
-		// Fields
-		private long acco;
+		private long data;
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 32)]
@@ -243,8 +223,7 @@ namespace welbeRo.welbeRo_C
 	[MiscellaneousBits(65)]
 	internal struct SCC_COORDSYST
 	{
-		// Fields
-		private long znn;
+		private long data;
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 48)]
@@ -253,8 +232,7 @@ namespace welbeRo.welbeRo_C
 	[MiscellaneousBits(65)]
 	internal struct SCC_STATISTICS
 	{
-		// Fields
-		private double zno;
+		private double data;
 	}
 }
 
@@ -272,8 +250,7 @@ namespace welbeRo.ocr
 	[StructLayout(LayoutKind.Sequential, Size = 56)]
 	public struct OcrCharacter
 	{
-		// Fields
-		private long zjq;
+		private long data;
 	}
 
 	[NativeCppClass]
@@ -282,8 +259,7 @@ namespace welbeRo.ocr
 	[DebugInfoInPDB]
 	public struct OcrFontDatabase
 	{
-		// Fields
-		private long zjr;
+		private long data;
 	}
 
 	[MiscellaneousBits(64)]
@@ -292,8 +268,7 @@ namespace welbeRo.ocr
 	[NativeCppClass]
 	public struct OcrResult
 	{
-		// Fields
-		private long zjs;
+		private long data;
 	}
 
 	[MiscellaneousBits(64)]
@@ -302,8 +277,7 @@ namespace welbeRo.ocr
 	[DebugInfoInPDB]
 	public struct SegmentList
 	{
-		// Fields
-		private long zju;
+		private long data;
 	}
 }
 
