@@ -870,12 +870,12 @@ public enum ChecksummingMode
 public enum SearchDirections
   {
   /// <summary>
-  /// Combined directions are ORs of the single-angle bits below; horizontal is 0x0001 | 0x0010 =
+  /// Combined directions are ORs of the single-angle bits below; horizontal is sdDir0 | sdDir180 =
   /// 0x11, the 0 and 180 degree bits.
   /// </summary>
-  sdHorizontal = 0x0001 | 0x0010,
-  sdVertical = 0x0004 | 0x0040,
-  sdOrthogonal = 0x0001 | 0x0004 | 0x0010 | 0x0040,
+  sdHorizontal = sdDir0 | sdDir180,
+  sdVertical = sdDir90 | sdDir270,
+  sdOrthogonal = sdDir0 | sdDir90 | sdDir180 | sdDir270,
   sdDir0 = 0x0001,
   sdDir45 = 0x0002,
   sdDir90 = 0x0004,
@@ -887,7 +887,7 @@ public enum SearchDirections
   /// <summary>
   /// Every one of the eight direction bits set gives 0xFF.
   /// </summary>
-  sdAll = 0x0001 | 0x0002 | 0x0004 | 0x0008 | 0x0010 | 0x0020 | 0x0040 | 0x0080
+  sdAll = sdDir0 | sdDir45 | sdDir90 | sdDir135 | sdDir180 | sdDir225 | sdDir270 | sdDir315
   };
 }
 
