@@ -57,7 +57,7 @@ namespace obdaLio
             {
                 // The 1u flag is passed on every call shown here; it is handed unchanged to the
                 // native deleting routine.
-                Module1.DeleteBufferLock(this.m_, 1u);
+                Module.DeleteBufferLock(this.m_, 1u);
             }
         }
 
@@ -107,7 +107,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.@delete(this.m_);
+                Module.delete(this.m_);
             }
         }
 
@@ -157,7 +157,7 @@ namespace obdaLio
             // A null pointer means there is nothing to free, so the delete call is skipped.
             if (this.m_ != null)
             {
-                Module1.DeleteContourList(this.m_, 1u);
+                Module.DeleteContourList(this.m_, 1u);
             }
         }
 
@@ -201,7 +201,7 @@ namespace obdaLio
             }
             // There is no null check here, unlike the wrappers that use a Delete* routine, so a
             // null pointer goes straight to the native delete.
-            Module1.@delete(this.m_);
+            Module.delete(this.m_);
         }
 
         public void Dispose()
@@ -243,7 +243,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.@delete(this.m_);
+                Module.delete(this.m_);
             }
         }
 
@@ -289,7 +289,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            Module1.@delete(this.m_);
+            Module.delete(this.m_);
         }
 
         public void Dispose()
@@ -327,7 +327,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.@delete(this.m_);
+                Module.delete(this.m_);
             }
         }
 
@@ -370,7 +370,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.@delete(this.m_);
+                Module.delete(this.m_);
             }
         }
 
@@ -413,7 +413,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.@delete(this.m_);
+                Module.delete(this.m_);
             }
         }
 
@@ -455,7 +455,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.DeleteImageInfo(this.m_, 1u);
+                Module.DeleteImageInfo(this.m_, 1u);
             }
         }
 
@@ -497,7 +497,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.@delete(this.m_);
+                Module.delete(this.m_);
             }
         }
 
@@ -537,7 +537,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            Module1.@delete(this.m_);
+            Module.delete(this.m_);
         }
 
         public void Dispose()
@@ -575,7 +575,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.@delete(this.m_);
+                Module.delete(this.m_);
             }
         }
 
@@ -612,7 +612,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            Module1.@delete(this.m_);
+            Module.delete(this.m_);
         }
 
         public void Dispose()
@@ -650,7 +650,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.@delete(this.m_);
+                Module.delete(this.m_);
             }
         }
 
@@ -693,7 +693,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.DeleteMatrixDouble(this.m_, 1u);
+                Module.DeleteMatrixDouble(this.m_, 1u);
             }
         }
 
@@ -748,7 +748,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.@delete(this.m_);
+                Module.delete(this.m_);
             }
         }
 
@@ -797,7 +797,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.@delete(this.m_);
+                Module.delete(this.m_);
             }
         }
 
@@ -834,7 +834,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            Module1.@delete(this.m_);
+            Module.delete(this.m_);
         }
 
         public void Dispose()
@@ -870,7 +870,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            Module1.@delete(this.m_);
+            Module.delete(this.m_);
         }
 
         public void Dispose()
@@ -906,7 +906,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            Module1.@delete(this.m_);
+            Module.delete(this.m_);
         }
 
         public void Dispose()
@@ -944,7 +944,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.@delete(this.m_);
+                Module.delete(this.m_);
             }
         }
 
@@ -983,7 +983,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.@delete(this.m_);
+                Module.delete(this.m_);
             }
         }
 
@@ -1022,7 +1022,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.@delete(this.m_);
+                Module.delete(this.m_);
             }
         }
 
@@ -1059,7 +1059,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            Module1.@delete(this.m_);
+            Module.delete(this.m_);
         }
 
         public void Dispose()
@@ -1095,7 +1095,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            Module1.@delete(this.m_);
+            Module.delete(this.m_);
         }
 
         public void Dispose()
@@ -1131,7 +1131,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            Module1.@delete(this.m_);
+            Module.delete(this.m_);
         }
 
         public void Dispose()
@@ -1169,7 +1169,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.@delete(this.m_);
+                Module.delete(this.m_);
             }
         }
 
@@ -1206,7 +1206,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            Module1.@delete(this.m_);
+            Module.delete(this.m_);
         }
 
         public void Dispose()
@@ -1242,7 +1242,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            Module1.@delete(this.m_);
+            Module.delete(this.m_);
         }
 
         public void Dispose()
@@ -1278,7 +1278,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            Module1.@delete(this.m_);
+            Module.delete(this.m_);
         }
 
         public void Dispose()
@@ -1314,7 +1314,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            Module1.@delete(this.m_);
+            Module.delete(this.m_);
         }
 
         public void Dispose()
@@ -1352,7 +1352,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.@delete(this.m_);
+                Module.delete(this.m_);
             }
         }
 
@@ -1389,7 +1389,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            Module1.@delete(this.m_);
+            Module.delete(this.m_);
         }
 
         public void Dispose()
@@ -1426,12 +1426,12 @@ namespace obdaLio
             this.m_disposed = 1;
             this.m_ = null;
             // Room for the copy is allocated as 72 bytes on the native heap.
-            welbeRo.Tracer* allocated = (welbeRo.Tracer*)(Module1.@new(72uL));
+            welbeRo.Tracer* allocated = (welbeRo.Tracer*)(Module.@new(72uL));
             welbeRo.Tracer* copy;
             // If the allocation returns null, the copy constructor is skipped and m_ stays null.
             if (allocated != null)
             {
-                copy = Module1.CopyConstructTracer(allocated, m);
+                copy = Module.CopyConstructTracer(allocated, m);
             }
             else
             {
@@ -1454,7 +1454,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.@delete(this.m_);
+                Module.delete(this.m_);
             }
         }
 
@@ -1497,7 +1497,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.DeleteTraceResult(this.m_, 1u);
+                Module.DeleteTraceResult(this.m_, 1u);
             }
         }
 
@@ -1552,7 +1552,7 @@ namespace obdaLio
             }
             if (this.m_ != null)
             {
-                Module1.@delete(this.m_);
+                Module.delete(this.m_);
             }
         }
 
@@ -1707,7 +1707,7 @@ namespace obdaLio
             {
                 System.GC.SuppressFinalize(this);
             }
-            Module1.@delete(this.m_);
+            Module.delete(this.m_);
         }
 
         public void Dispose()

@@ -20,7 +20,7 @@ namespace obdaLio
             {
                 if (m_ != null)
                 {
-                    Module1.delete(m_);
+                    Module.delete(m_);
                     m_ = null;
                 }
                 if (disposing)
@@ -57,7 +57,7 @@ namespace obdaLio
             {
                 if (m_ != null)
                 {
-                    Module1.delete(m_);
+                    Module.delete(m_);
                     m_ = null;
                 }
                 if (disposing)
@@ -93,7 +93,7 @@ namespace obdaLio
                 // it once at most.
                 if (m_ != null)
                 {
-                    Module1.delete(m_);
+                    Module.delete(m_);
                     m_ = null;
                 }
                 // Only the public Dispose path passes true here, so only that path suppresses
@@ -135,7 +135,7 @@ namespace obdaLio
                 // make a second Dispose or Release a no-op instead of a second delete.
                 if (m_ != null)
                 {
-                    Module1.delete(m_);
+                    Module.delete(m_);
                     m_ = null;
                 }
                 if (disposing)
@@ -172,7 +172,7 @@ namespace obdaLio
             {
                 if (m_ != null)
                 {
-                    Module1.delete(m_);
+                    Module.delete(m_);
                     m_ = null;
                 }
                 if (disposing)
@@ -201,7 +201,7 @@ namespace obdaLio
             {
                 if (m_ != null)
                 {
-                    Module1.delete(m_);
+                    Module.delete(m_);
                     m_ = null;
                 }
                 if (disposing)
@@ -230,7 +230,7 @@ namespace obdaLio
             {
                 if (m_ != null)
                 {
-                    Module1.delete(m_);
+                    Module.delete(m_);
                     m_ = null;
                 }
                 if (disposing)

@@ -11,7 +11,7 @@ namespace obdaLio.Tests
     {
         internal static unsafe byte* NewBlock(ulong size, byte first)
         {
-            byte* block = (byte*)Module1.@new(size);
+            byte* block = (byte*)Module.@new(size);
             for (ulong i = 0; i < size; i++)
             {
                 block[i] = (byte)(first + i);
@@ -21,7 +21,7 @@ namespace obdaLio.Tests
 
         internal static unsafe void Free(IntPtr block)
         {
-            Module1.@delete((void*)block);
+            Module.delete((void*)block);
         }
 
         /// <summary>

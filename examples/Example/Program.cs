@@ -15,13 +15,13 @@ namespace Example
             obdaLio.Tracer tracer = new obdaLio.Tracer((welbeRo.Tracer*)tracerObject);
             Show("Tracer", tracerObject, (byte*)tracer.GetNativePointer(), 72);
             tracer.Dispose();
-            Module1.@delete(tracerObject);
+            Module.delete(tracerObject);
 
             byte* propertyObject = NewObject(16);
             obdaLio.acquire.PropertyS property = new obdaLio.acquire.PropertyS((welbeRo.acquire.PropertyS*)propertyObject);
             Show("PropertyS", propertyObject, (byte*)property.GetNativePointer(), 16);
             property.Dispose();
-            Module1.@delete(propertyObject);
+            Module.delete(propertyObject);
             Console.WriteLine("Wrappers disposed, host objects freed.");
 
             welbeRo.acquire.Device* camera = welbeRo.acquire.StandInCamera.Open(new Dictionary<string, string[]>
@@ -51,7 +51,7 @@ namespace Example
 
         private static unsafe byte* NewObject(int size)
         {
-            byte* native = (byte*)Module1.@new((ulong)size);
+            byte* native = (byte*)Module.@new((ulong)size);
             for (int i = 0; i < size; i++)
             {
                 native[i] = (byte)i;

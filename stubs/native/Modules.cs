@@ -11,14 +11,6 @@ public static class Module
     public static unsafe welbeRo.acquire.PropertyIBlueLYNXCameraExposeMode* CopyConstructPropertyIBlueLYNXCameraExposeMode(welbeRo.acquire.PropertyIBlueLYNXCameraExposeMode* destination, welbeRo.acquire.PropertyIBlueLYNXCameraExposeMode* source) => (welbeRo.acquire.PropertyIBlueLYNXCameraExposeMode*)NativeBlocks.Copy(destination, source, sizeof(welbeRo.acquire.PropertyIBlueLYNXCameraExposeMode));
     public static unsafe welbeRo.acquire.PropertyIBlueLYNXCameraPixelClock* CopyConstructPropertyIBlueLYNXCameraPixelClock(welbeRo.acquire.PropertyIBlueLYNXCameraPixelClock* destination, welbeRo.acquire.PropertyIBlueLYNXCameraPixelClock* source) => (welbeRo.acquire.PropertyIBlueLYNXCameraPixelClock*)NativeBlocks.Copy(destination, source, sizeof(welbeRo.acquire.PropertyIBlueLYNXCameraPixelClock));
     public static unsafe welbeRo.acquire.Settings* CopyConstructSettings(welbeRo.acquire.Settings* destination, welbeRo.acquire.Settings* source) => (welbeRo.acquire.Settings*)NativeBlocks.Copy(destination, source, sizeof(welbeRo.acquire.Settings));
-    public static unsafe void delete(void* block) => NativeBlocks.Free(block);
-    public static unsafe void* DestroyAutoControlParametersBlueFOX(welbeRo.acquire.AutoControlParametersBlueFOX* native, uint flags) => NativeBlocks.Destroy(native, flags);
-    public static unsafe void* DestroySettings(welbeRo.acquire.Settings* native, uint flags) => NativeBlocks.Destroy(native, flags);
-    public static unsafe void* @new(ulong size) => NativeBlocks.Allocate(size);
-}
-
-public static class Module1
-{
     public static unsafe welbeRo.Tracer* CopyConstructTracer(welbeRo.Tracer* destination, welbeRo.Tracer* source) => (welbeRo.Tracer*)NativeBlocks.Copy(destination, source, sizeof(welbeRo.Tracer));
     public static unsafe void delete(void* block) => NativeBlocks.Free(block);
     public static unsafe void* DeleteBufferLock(welbeRo.BufferLock* native, uint flags) => NativeBlocks.Destroy(native, flags);
@@ -26,6 +18,8 @@ public static class Module1
     public static unsafe void* DeleteImageInfo(welbeRo.ImageInfo* native, uint flags) => NativeBlocks.Destroy(native, flags);
     public static unsafe void* DeleteMatrixDouble(welbeRo.MatrixDouble* native, uint flags) => NativeBlocks.Destroy(native, flags);
     public static unsafe void* DeleteTraceResult(welbeRo.TraceResult* native, uint flags) => NativeBlocks.Destroy(native, flags);
+    public static unsafe void* DestroyAutoControlParametersBlueFOX(welbeRo.acquire.AutoControlParametersBlueFOX* native, uint flags) => NativeBlocks.Destroy(native, flags);
+    public static unsafe void* DestroySettings(welbeRo.acquire.Settings* native, uint flags) => NativeBlocks.Destroy(native, flags);
     public static unsafe void* @new(ulong size) => NativeBlocks.Allocate(size);
 }
 
