@@ -77,20 +77,20 @@ namespace obdaLio
     namespace acquire
     {
         /// <summary>
-        /// Wraps a private native copy of a trigger overlap setting, held through a FrameHandle
-        /// pointer. The caller keeps ownership of the pointer it passes in.
+        /// Wraps a private native copy of a trigger overlap setting. The caller keeps ownership of
+        /// the pointer it passes in.
         /// </summary>
         unsafe public class PropertyIDeviceTriggerOverlap : Property, IDisposable
         {
             bool m_disposed;
-            welbeRo.acquire.FrameHandle* m_;
-            public PropertyIDeviceTriggerOverlap(welbeRo.acquire.FrameHandle* m)
+            welbeRo.acquire.NativeDeviceTriggerOverlap* m_;
+            public PropertyIDeviceTriggerOverlap(welbeRo.acquire.NativeDeviceTriggerOverlap* m)
             {
                 // Marked disposed until the copy below has been attempted.
                 m_disposed = true;
                 m_ = null;
                 // Fixed 16-byte native block, as for every wrapper here.
-                welbeRo.acquire.FrameHandle* e = (welbeRo.acquire.FrameHandle*)NativeModule.Allocate(16ul);
+                welbeRo.acquire.NativeDeviceTriggerOverlap* e = (welbeRo.acquire.NativeDeviceTriggerOverlap*)NativeModule.Allocate(16ul);
                 // A failed allocation leaves m_ null. Otherwise m_ takes the pointer returned by
                 // the copy call.
                 m_ = e != null ? NativeModule.CopyDeviceTriggerOverlap(e, m) : null;

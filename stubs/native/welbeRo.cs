@@ -550,13 +550,6 @@ namespace welbeRo.acquire
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct FrameHandle
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
     public struct FullSettingsBase
     {
         private long data;
@@ -764,6 +757,13 @@ namespace welbeRo.acquire
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 160)]
     public struct MotorFocusControl
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeDeviceTriggerOverlap
     {
         private long data;
     }
