@@ -10,7 +10,7 @@ namespace obdaLio.Tests
         public unsafe void CopyThroughNativeMethodsCopy()
         {
             byte* caller = Native.NewBlock(16, 1);
-            PropertyIBoolean property = new PropertyIBoolean((welbeRo.acquire.ProfileHandle*)caller);
+            PropertyIBoolean property = new PropertyIBoolean((welbeRo.acquire.NativeBoolean*)caller);
             Native.AssertOwnsCopy(caller, 16, property.GetNativePointer(), property, property.ReleaseNativeResources);
         }
 

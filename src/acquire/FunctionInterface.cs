@@ -273,27 +273,27 @@ public class PropertyI64 : Property, IDisposable
     /// </summary>
     public unsafe PropertyI64()
     {
-        m_ = ( welbeRo.acquire.RequestHandle* )welbeRo.acquire.NativeMemory.New( 16 );
+        m_ = ( welbeRo.acquire.PropertyI64* )welbeRo.acquire.NativeMemory.New( 16 );
     }
     /// <summary>
     /// The copy of the handle lives in 16 native bytes, the same size as the enumeration property
     /// wrappers use.
     /// </summary>
-    public unsafe PropertyI64( welbeRo.acquire.RequestHandle* m )
+    public unsafe PropertyI64( welbeRo.acquire.PropertyI64* m )
     {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.RequestHandle* pBuffer = ( welbeRo.acquire.RequestHandle* )welbeRo.acquire.NativeMemory.New( 16 );
-        this.m_ = (pBuffer!=null)?welbeRo.acquire.RequestHandle.CreateInstance(pBuffer,m):null;
+        welbeRo.acquire.PropertyI64* pBuffer = ( welbeRo.acquire.PropertyI64* )welbeRo.acquire.NativeMemory.New( 16 );
+        this.m_ = (pBuffer!=null)?welbeRo.acquire.PropertyI64.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
     
-    public unsafe PropertyI64( welbeRo.acquire.RequestHandle* m, [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership )
+    public unsafe PropertyI64( welbeRo.acquire.PropertyI64* m, [MarshalAs(UnmanagedType.U1)] bool takeOverOwnership )
     {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.RequestHandle* pBuffer = takeOverOwnership ? null : ( welbeRo.acquire.RequestHandle* )welbeRo.acquire.NativeMemory.New( 16 );
-        this.m_ = takeOverOwnership ? m : (pBuffer!=null)?welbeRo.acquire.RequestHandle.CreateInstance(pBuffer,m):null;
+        welbeRo.acquire.PropertyI64* pBuffer = takeOverOwnership ? null : ( welbeRo.acquire.PropertyI64* )welbeRo.acquire.NativeMemory.New( 16 );
+        this.m_ = takeOverOwnership ? m : (pBuffer!=null)?welbeRo.acquire.PropertyI64.CreateInstance(pBuffer,m):null;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
@@ -321,7 +321,7 @@ public class PropertyI64 : Property, IDisposable
     public void Dispose() { Dispose( true ); }
     public void SuppressAndFinalize() { GC.SuppressFinalize( this ); Dispose( false ); }
     int m_disposed;
-    unsafe welbeRo.acquire.RequestHandle* m_;
+    unsafe welbeRo.acquire.PropertyI64* m_;
 };
 }
 namespace obdaLio.acquire {

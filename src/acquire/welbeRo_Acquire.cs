@@ -1,21 +1,21 @@
 namespace obdaLio.acquire {
 public partial class PropertyIBlueLYNXCameraFlashMode : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.CounterHandle* m_;
+    private unsafe welbeRo.acquire.NativeBlueLYNXCameraFlashMode* m_;
     /// <summary>
     /// The constructor gives this wrapper its own 16-byte native copy of the flash-mode setting
     /// pointed to by m, so the wrapper stays usable whatever the caller then does with m.
     /// </summary>
-    public unsafe PropertyIBlueLYNXCameraFlashMode(welbeRo.acquire.CounterHandle* m) {
+    public unsafe PropertyIBlueLYNXCameraFlashMode(welbeRo.acquire.NativeBlueLYNXCameraFlashMode* m) {
         // Flagged as disposed until construction finishes, so an object that is left half-built
         // reads as already released.
         m_disposed = 1;
         // Cleared before allocation so that m_ is null on every path where no copy gets made.
         m_ = null;
-        welbeRo.acquire.CounterHandle* handle;
+        welbeRo.acquire.NativeBlueLYNXCameraFlashMode* handle;
         // This asks the native allocator for 16 bytes, the size every wrapper in this file
         // reserves for its handle copy.
-        welbeRo.acquire.CounterHandle* memory = (welbeRo.acquire.CounterHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeBlueLYNXCameraFlashMode* memory = (welbeRo.acquire.NativeBlueLYNXCameraFlashMode*)NativeMethods.@new(16ul);
         // A null block skips the copy call entirely, so the native copy routine never receives a
         // null destination.
         if (memory != null) {
@@ -68,23 +68,23 @@ public partial class PropertyIBlueLYNXCameraFlashMode : Property, System.IDispos
 }
 public partial class PropertyIBoolean : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.ProfileHandle* m_;
-    /// <summary>
-    /// Same pattern as the other wrappers: the boolean setting at m is copied into a freshly
-    /// allocated 16-byte native block that this object owns.
-    /// </summary>
+    private unsafe welbeRo.acquire.NativeBoolean* m_;
     /// <summary>
     /// An unbound feature with a 16-byte native block of its own, for a binding to fill.
     /// </summary>
     public unsafe PropertyIBoolean() {
-        m_ = (welbeRo.acquire.ProfileHandle*)NativeMethods.@new(16ul);
+        m_ = (welbeRo.acquire.NativeBoolean*)NativeMethods.@new(16ul);
     }
-    public unsafe PropertyIBoolean(welbeRo.acquire.ProfileHandle* m) {
+    /// <summary>
+    /// Same pattern as the other wrappers: the boolean setting at m is copied into a freshly
+    /// allocated 16-byte native block that this object owns.
+    /// </summary>
+    public unsafe PropertyIBoolean(welbeRo.acquire.NativeBoolean* m) {
         // Starting with the disposed flag set covers the window before m_ holds a usable pointer.
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.ProfileHandle* handle;
-        welbeRo.acquire.ProfileHandle* memory = (welbeRo.acquire.ProfileHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeBoolean* handle;
+        welbeRo.acquire.NativeBoolean* memory = (welbeRo.acquire.NativeBoolean*)NativeMethods.@new(16ul);
         // Without this guard, CopyBoolean would be handed a null destination whenever allocation
         // fails.
         if (memory != null) {
@@ -129,16 +129,16 @@ public partial class PropertyIBoolean : Property, System.IDisposable {
 }
 public partial class PropertyICameraAoiMode : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.EventHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraAoiMode* m_;
     /// <summary>
     /// The AOI-mode setting at m is copied into this object's own native block, so the caller keeps
     /// ownership of m.
     /// </summary>
-    public unsafe PropertyICameraAoiMode(welbeRo.acquire.EventHandle* m) {
+    public unsafe PropertyICameraAoiMode(welbeRo.acquire.NativeCameraAoiMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.EventHandle* handle;
-        welbeRo.acquire.EventHandle* memory = (welbeRo.acquire.EventHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraAoiMode* handle;
+        welbeRo.acquire.NativeCameraAoiMode* memory = (welbeRo.acquire.NativeCameraAoiMode*)NativeMethods.@new(16ul);
         // The copy is made only when the 16-byte allocation succeeded. Otherwise m_ stays null.
         if (memory != null) {
             handle = NativeMethods.CopyCameraAoiMode(memory, m);
@@ -173,16 +173,16 @@ public partial class PropertyICameraAoiMode : Property, System.IDisposable {
 }
 public partial class PropertyICameraBinningMode : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.ModuleHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraBinningMode* m_;
     /// <summary>
     /// The binning-mode copy follows the same rule: the wrapper owns the block it allocated, not
     /// the caller's m.
     /// </summary>
-    public unsafe PropertyICameraBinningMode(welbeRo.acquire.ModuleHandle* m) {
+    public unsafe PropertyICameraBinningMode(welbeRo.acquire.NativeCameraBinningMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.ModuleHandle* handle;
-        welbeRo.acquire.ModuleHandle* memory = (welbeRo.acquire.ModuleHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraBinningMode* handle;
+        welbeRo.acquire.NativeCameraBinningMode* memory = (welbeRo.acquire.NativeCameraBinningMode*)NativeMethods.@new(16ul);
         // A null result from the allocator leaves the wrapper constructed but holding no handle.
         if (memory != null) {
             handle = NativeMethods.CopyCameraBinningMode(memory, m);
@@ -217,15 +217,15 @@ public partial class PropertyICameraBinningMode : Property, System.IDisposable {
 }
 public partial class PropertyICameraDataFormat : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.TableHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraDataFormat* m_;
     /// <summary>
     /// The data-format setting is duplicated into a new 16-byte native block.
     /// </summary>
-    public unsafe PropertyICameraDataFormat(welbeRo.acquire.TableHandle* m) {
+    public unsafe PropertyICameraDataFormat(welbeRo.acquire.NativeCameraDataFormat* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.TableHandle* handle;
-        welbeRo.acquire.TableHandle* memory = (welbeRo.acquire.TableHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraDataFormat* handle;
+        welbeRo.acquire.NativeCameraDataFormat* memory = (welbeRo.acquire.NativeCameraDataFormat*)NativeMethods.@new(16ul);
         // The copy is skipped when allocation fails, leaving m_ null.
         if (memory != null) {
             handle = NativeMethods.CopyCameraDataFormat(memory, m);
@@ -260,15 +260,15 @@ public partial class PropertyICameraDataFormat : Property, System.IDisposable {
 }
 public partial class PropertyICameraExposeMode : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.LinkHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraExposeMode* m_;
     /// <summary>
     /// The expose-mode setting is duplicated into native memory that this instance owns.
     /// </summary>
-    public unsafe PropertyICameraExposeMode(welbeRo.acquire.LinkHandle* m) {
+    public unsafe PropertyICameraExposeMode(welbeRo.acquire.NativeCameraExposeMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.LinkHandle* handle;
-        welbeRo.acquire.LinkHandle* memory = (welbeRo.acquire.LinkHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraExposeMode* handle;
+        welbeRo.acquire.NativeCameraExposeMode* memory = (welbeRo.acquire.NativeCameraExposeMode*)NativeMethods.@new(16ul);
         // The copy is skipped on failed allocation, so GetNativePointer then yields null.
         if (memory != null) {
             handle = NativeMethods.CopyCameraExposeMode(memory, m);
@@ -303,15 +303,15 @@ public partial class PropertyICameraExposeMode : Property, System.IDisposable {
 }
 public partial class PropertyICameraExternalSyncEdge : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.NodeHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraExternalSyncEdge* m_;
     /// <summary>
     /// The sync-edge setting at m is copied into a 16-byte native block owned by this wrapper.
     /// </summary>
-    public unsafe PropertyICameraExternalSyncEdge(welbeRo.acquire.NodeHandle* m) {
+    public unsafe PropertyICameraExternalSyncEdge(welbeRo.acquire.NativeCameraExternalSyncEdge* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NodeHandle* handle;
-        welbeRo.acquire.NodeHandle* memory = (welbeRo.acquire.NodeHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraExternalSyncEdge* handle;
+        welbeRo.acquire.NativeCameraExternalSyncEdge* memory = (welbeRo.acquire.NativeCameraExternalSyncEdge*)NativeMethods.@new(16ul);
         if (memory != null) {
             handle = NativeMethods.CopyCameraExternalSyncEdge(memory, m);
         } else {
@@ -345,15 +345,15 @@ public partial class PropertyICameraExternalSyncEdge : Property, System.IDisposa
 }
 public partial class PropertyICameraExternalSyncOutput : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.ObjectHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraExternalSyncOutput* m_;
     /// <summary>
     /// The sync-output setting at m is copied into memory owned by this wrapper.
     /// </summary>
-    public unsafe PropertyICameraExternalSyncOutput(welbeRo.acquire.ObjectHandle* m) {
+    public unsafe PropertyICameraExternalSyncOutput(welbeRo.acquire.NativeCameraExternalSyncOutput* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.ObjectHandle* handle;
-        welbeRo.acquire.ObjectHandle* memory = (welbeRo.acquire.ObjectHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraExternalSyncOutput* handle;
+        welbeRo.acquire.NativeCameraExternalSyncOutput* memory = (welbeRo.acquire.NativeCameraExternalSyncOutput*)NativeMethods.@new(16ul);
         if (memory != null) {
             handle = NativeMethods.CopyCameraExternalSyncOutput(memory, m);
         } else {
@@ -387,15 +387,15 @@ public partial class PropertyICameraExternalSyncOutput : Property, System.IDispo
 }
 public partial class PropertyICameraFlashMode : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.MappingHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraFlashMode* m_;
     /// <summary>
     /// The flash-mode setting at m is duplicated into a new native block.
     /// </summary>
-    public unsafe PropertyICameraFlashMode(welbeRo.acquire.MappingHandle* m) {
+    public unsafe PropertyICameraFlashMode(welbeRo.acquire.NativeCameraFlashMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.MappingHandle* handle;
-        welbeRo.acquire.MappingHandle* memory = (welbeRo.acquire.MappingHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraFlashMode* handle;
+        welbeRo.acquire.NativeCameraFlashMode* memory = (welbeRo.acquire.NativeCameraFlashMode*)NativeMethods.@new(16ul);
         // The copy is guarded by the allocation result, so CopyCameraFlashMode never writes
         // through a null destination.
         if (memory != null) {
@@ -431,15 +431,15 @@ public partial class PropertyICameraFlashMode : Property, System.IDisposable {
 }
 public partial class PropertyICameraFlashType : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.RecordHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraFlashType* m_;
     /// <summary>
     /// The flash-type setting at m is copied into a new native block.
     /// </summary>
-    public unsafe PropertyICameraFlashType(welbeRo.acquire.RecordHandle* m) {
+    public unsafe PropertyICameraFlashType(welbeRo.acquire.NativeCameraFlashType* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.RecordHandle* handle;
-        welbeRo.acquire.RecordHandle* memory = (welbeRo.acquire.RecordHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraFlashType* handle;
+        welbeRo.acquire.NativeCameraFlashType* memory = (welbeRo.acquire.NativeCameraFlashType*)NativeMethods.@new(16ul);
         if (memory != null) {
             handle = NativeMethods.CopyCameraFlashType(memory, m);
         } else {
@@ -473,15 +473,15 @@ public partial class PropertyICameraFlashType : Property, System.IDisposable {
 }
 public partial class PropertyICameraHDRMode : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.SlotHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraHDRMode* m_;
     /// <summary>
     /// The HDR-mode setting at m is copied into a 16-byte block owned by this wrapper.
     /// </summary>
-    public unsafe PropertyICameraHDRMode(welbeRo.acquire.SlotHandle* m) {
+    public unsafe PropertyICameraHDRMode(welbeRo.acquire.NativeCameraHDRMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.SlotHandle* handle;
-        welbeRo.acquire.SlotHandle* memory = (welbeRo.acquire.SlotHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraHDRMode* handle;
+        welbeRo.acquire.NativeCameraHDRMode* memory = (welbeRo.acquire.NativeCameraHDRMode*)NativeMethods.@new(16ul);
         if (memory != null) {
             handle = NativeMethods.CopyCameraHDRMode(memory, m);
         } else {
@@ -515,15 +515,15 @@ public partial class PropertyICameraHDRMode : Property, System.IDisposable {
 }
 public partial class PropertyICameraInterlacedType : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.SegmentHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraInterlacedType* m_;
     /// <summary>
     /// The interlaced-type setting at m is duplicated into native memory owned by this wrapper.
     /// </summary>
-    public unsafe PropertyICameraInterlacedType(welbeRo.acquire.SegmentHandle* m) {
+    public unsafe PropertyICameraInterlacedType(welbeRo.acquire.NativeCameraInterlacedType* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.SegmentHandle* handle;
-        welbeRo.acquire.SegmentHandle* memory = (welbeRo.acquire.SegmentHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraInterlacedType* handle;
+        welbeRo.acquire.NativeCameraInterlacedType* memory = (welbeRo.acquire.NativeCameraInterlacedType*)NativeMethods.@new(16ul);
         if (memory != null) {
             handle = NativeMethods.CopyCameraInterlacedType(memory, m);
         } else {
@@ -557,15 +557,15 @@ public partial class PropertyICameraInterlacedType : Property, System.IDisposabl
 }
 public partial class PropertyICameraLinkDataValidMode : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.PointerHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraLinkDataValidMode* m_;
     /// <summary>
     /// The data-valid-mode setting at m is copied into a new native block.
     /// </summary>
-    public unsafe PropertyICameraLinkDataValidMode(welbeRo.acquire.PointerHandle* m) {
+    public unsafe PropertyICameraLinkDataValidMode(welbeRo.acquire.NativeCameraLinkDataValidMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.PointerHandle* handle;
-        welbeRo.acquire.PointerHandle* memory = (welbeRo.acquire.PointerHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraLinkDataValidMode* handle;
+        welbeRo.acquire.NativeCameraLinkDataValidMode* memory = (welbeRo.acquire.NativeCameraLinkDataValidMode*)NativeMethods.@new(16ul);
         if (memory != null) {
             handle = NativeMethods.CopyCameraLinkDataValidMode(memory, m);
         } else {
@@ -599,15 +599,15 @@ public partial class PropertyICameraLinkDataValidMode : Property, System.IDispos
 }
 public partial class PropertyICameraOutput : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.ReferenceHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraOutput* m_;
     /// <summary>
     /// The output setting at m is copied into this wrapper's own native block.
     /// </summary>
-    public unsafe PropertyICameraOutput(welbeRo.acquire.ReferenceHandle* m) {
+    public unsafe PropertyICameraOutput(welbeRo.acquire.NativeCameraOutput* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.ReferenceHandle* handle;
-        welbeRo.acquire.ReferenceHandle* memory = (welbeRo.acquire.ReferenceHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraOutput* handle;
+        welbeRo.acquire.NativeCameraOutput* memory = (welbeRo.acquire.NativeCameraOutput*)NativeMethods.@new(16ul);
         if (memory != null) {
             handle = NativeMethods.CopyCameraOutput(memory, m);
         } else {
@@ -641,15 +641,15 @@ public partial class PropertyICameraOutput : Property, System.IDisposable {
 }
 public partial class PropertyICameraPixelClock : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.CursorHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraPixelClock* m_;
     /// <summary>
     /// The pixel-clock setting at m is copied into a 16-byte block owned by this wrapper.
     /// </summary>
-    public unsafe PropertyICameraPixelClock(welbeRo.acquire.CursorHandle* m) {
+    public unsafe PropertyICameraPixelClock(welbeRo.acquire.NativeCameraPixelClock* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.CursorHandle* handle;
-        welbeRo.acquire.CursorHandle* memory = (welbeRo.acquire.CursorHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraPixelClock* handle;
+        welbeRo.acquire.NativeCameraPixelClock* memory = (welbeRo.acquire.NativeCameraPixelClock*)NativeMethods.@new(16ul);
         if (memory != null) {
             handle = NativeMethods.CopyCameraPixelClock(memory, m);
         } else {
@@ -683,15 +683,15 @@ public partial class PropertyICameraPixelClock : Property, System.IDisposable {
 }
 public partial class PropertyICameraScanMode : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.TokenHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraScanMode* m_;
     /// <summary>
     /// The scan-mode setting at m is copied into native memory owned by this wrapper.
     /// </summary>
-    public unsafe PropertyICameraScanMode(welbeRo.acquire.TokenHandle* m) {
+    public unsafe PropertyICameraScanMode(welbeRo.acquire.NativeCameraScanMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.TokenHandle* handle;
-        welbeRo.acquire.TokenHandle* memory = (welbeRo.acquire.TokenHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraScanMode* handle;
+        welbeRo.acquire.NativeCameraScanMode* memory = (welbeRo.acquire.NativeCameraScanMode*)NativeMethods.@new(16ul);
         if (memory != null) {
             handle = NativeMethods.CopyCameraScanMode(memory, m);
         } else {
@@ -725,15 +725,15 @@ public partial class PropertyICameraScanMode : Property, System.IDisposable {
 }
 public partial class PropertyICameraSerialPortBaudRate : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.HookHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraSerialPortBaudRate* m_;
     /// <summary>
     /// The baud-rate setting at m is duplicated into a new 16-byte native block.
     /// </summary>
-    public unsafe PropertyICameraSerialPortBaudRate(welbeRo.acquire.HookHandle* m) {
+    public unsafe PropertyICameraSerialPortBaudRate(welbeRo.acquire.NativeCameraSerialPortBaudRate* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.HookHandle* handle;
-        welbeRo.acquire.HookHandle* memory = (welbeRo.acquire.HookHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraSerialPortBaudRate* handle;
+        welbeRo.acquire.NativeCameraSerialPortBaudRate* memory = (welbeRo.acquire.NativeCameraSerialPortBaudRate*)NativeMethods.@new(16ul);
         // A baud-rate wrapper built after a failed allocation holds a null handle rather than
         // throwing.
         if (memory != null) {
@@ -769,15 +769,15 @@ public partial class PropertyICameraSerialPortBaudRate : Property, System.IDispo
 }
 public partial class PropertyICameraShutterMode : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.ShutterModeHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraShutterMode* m_;
     /// <summary>
     /// The shutter-mode setting at m is copied into this wrapper's own native block.
     /// </summary>
-    public unsafe PropertyICameraShutterMode(welbeRo.acquire.ShutterModeHandle* m) {
+    public unsafe PropertyICameraShutterMode(welbeRo.acquire.NativeCameraShutterMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.ShutterModeHandle* handle;
-        welbeRo.acquire.ShutterModeHandle* memory = (welbeRo.acquire.ShutterModeHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraShutterMode* handle;
+        welbeRo.acquire.NativeCameraShutterMode* memory = (welbeRo.acquire.NativeCameraShutterMode*)NativeMethods.@new(16ul);
         if (memory != null) {
             handle = NativeMethods.CopyCameraShutterMode(memory, m);
         } else {
@@ -811,15 +811,15 @@ public partial class PropertyICameraShutterMode : Property, System.IDisposable {
 }
 public partial class PropertyICameraTestMode : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.TestModeHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraTestMode* m_;
     /// <summary>
     /// The test-mode setting at m is copied into a new native block.
     /// </summary>
-    public unsafe PropertyICameraTestMode(welbeRo.acquire.TestModeHandle* m) {
+    public unsafe PropertyICameraTestMode(welbeRo.acquire.NativeCameraTestMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.TestModeHandle* handle;
-        welbeRo.acquire.TestModeHandle* memory = (welbeRo.acquire.TestModeHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraTestMode* handle;
+        welbeRo.acquire.NativeCameraTestMode* memory = (welbeRo.acquire.NativeCameraTestMode*)NativeMethods.@new(16ul);
         if (memory != null) {
             handle = NativeMethods.CopyCameraTestMode(memory, m);
         } else {
@@ -853,15 +853,15 @@ public partial class PropertyICameraTestMode : Property, System.IDisposable {
 }
 public partial class PropertyICameraTapsXGeometry : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.TapsXGeometryHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraTapsXGeometry* m_;
     /// <summary>
     /// The X tap-geometry setting at m is copied into memory owned by this wrapper.
     /// </summary>
-    public unsafe PropertyICameraTapsXGeometry(welbeRo.acquire.TapsXGeometryHandle* m) {
+    public unsafe PropertyICameraTapsXGeometry(welbeRo.acquire.NativeCameraTapsXGeometry* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.TapsXGeometryHandle* handle;
-        welbeRo.acquire.TapsXGeometryHandle* memory = (welbeRo.acquire.TapsXGeometryHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraTapsXGeometry* handle;
+        welbeRo.acquire.NativeCameraTapsXGeometry* memory = (welbeRo.acquire.NativeCameraTapsXGeometry*)NativeMethods.@new(16ul);
         if (memory != null) {
             handle = NativeMethods.CopyCameraTapsXGeometry(memory, m);
         } else {
@@ -895,15 +895,15 @@ public partial class PropertyICameraTapsXGeometry : Property, System.IDisposable
 }
 public partial class PropertyICameraTapsYGeometry : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.TapsYGeometryHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraTapsYGeometry* m_;
     /// <summary>
     /// The Y tap-geometry setting at m is copied into memory owned by this wrapper.
     /// </summary>
-    public unsafe PropertyICameraTapsYGeometry(welbeRo.acquire.TapsYGeometryHandle* m) {
+    public unsafe PropertyICameraTapsYGeometry(welbeRo.acquire.NativeCameraTapsYGeometry* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.TapsYGeometryHandle* handle;
-        welbeRo.acquire.TapsYGeometryHandle* memory = (welbeRo.acquire.TapsYGeometryHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraTapsYGeometry* handle;
+        welbeRo.acquire.NativeCameraTapsYGeometry* memory = (welbeRo.acquire.NativeCameraTapsYGeometry*)NativeMethods.@new(16ul);
         if (memory != null) {
             handle = NativeMethods.CopyCameraTapsYGeometry(memory, m);
         } else {
@@ -937,16 +937,16 @@ public partial class PropertyICameraTapsYGeometry : Property, System.IDisposable
 }
 public partial class PropertyICameraTriggerMode : Property, System.IDisposable {
     private int m_disposed;
-    private unsafe welbeRo.acquire.TriggerModeHandle* m_;
+    private unsafe welbeRo.acquire.NativeCameraTriggerMode* m_;
     /// <summary>
     /// The trigger-mode setting at m is duplicated into a 16-byte native block owned by this
     /// wrapper.
     /// </summary>
-    public unsafe PropertyICameraTriggerMode(welbeRo.acquire.TriggerModeHandle* m) {
+    public unsafe PropertyICameraTriggerMode(welbeRo.acquire.NativeCameraTriggerMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.TriggerModeHandle* handle;
-        welbeRo.acquire.TriggerModeHandle* memory = (welbeRo.acquire.TriggerModeHandle*)NativeMethods.@new(16ul);
+        welbeRo.acquire.NativeCameraTriggerMode* handle;
+        welbeRo.acquire.NativeCameraTriggerMode* memory = (welbeRo.acquire.NativeCameraTriggerMode*)NativeMethods.@new(16ul);
         // The copy runs only on a successful allocation, and m_ stays null otherwise.
         if (memory != null) {
             handle = NativeMethods.CopyCameraTriggerMode(memory, m);

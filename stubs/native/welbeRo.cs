@@ -470,20 +470,6 @@ namespace welbeRo.acquire
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct CounterHandle
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct CursorHandle
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
     public struct Device
     {
         private long data;
@@ -522,13 +508,6 @@ namespace welbeRo.acquire
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     public struct EventData
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct EventHandle
     {
         private long data;
     }
@@ -583,13 +562,6 @@ namespace welbeRo.acquire
     {
         private long data;
         public static unsafe HDRKneePoint* CreateInstance(HDRKneePoint* destination, HDRKneePoint* source) => (HDRKneePoint*)NativeBlocks.Copy(destination, source, sizeof(HDRKneePoint));
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct HookHandle
-    {
-        private long data;
     }
 
     [NativeCppClass]
@@ -713,22 +685,8 @@ namespace welbeRo.acquire
     }
 
     [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct LinkHandle
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 144)]
     public struct LUTParameters
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct MappingHandle
     {
         private long data;
     }
@@ -748,15 +706,162 @@ namespace welbeRo.acquire
     }
 
     [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct ModuleHandle
+    [StructLayout(LayoutKind.Sequential, Size = 160)]
+    public struct MotorFocusControl
     {
         private long data;
     }
 
     [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 160)]
-    public struct MotorFocusControl
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeBlueLYNXCameraFlashMode
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeBoolean
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraAoiMode
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraBinningMode
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraDataFormat
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraExposeMode
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraExternalSyncEdge
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraExternalSyncOutput
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraFlashMode
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraFlashType
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraHDRMode
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraInterlacedType
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraLinkDataValidMode
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraOutput
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraPixelClock
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraScanMode
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraSerialPortBaudRate
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraShutterMode
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraTapsXGeometry
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraTapsYGeometry
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraTestMode
+    {
+        private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct NativeCameraTriggerMode
     {
         private long data;
     }
@@ -1111,20 +1216,6 @@ namespace welbeRo.acquire
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct NodeHandle
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct ObjectHandle
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
     public struct OutputSignalGeneratorBlueDevice
     {
         private long data;
@@ -1139,23 +1230,17 @@ namespace welbeRo.acquire
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct PointerHandle
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct ProfileHandle
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
     public struct PropertyF
     {
         private long data;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    public struct PropertyI64
+    {
+        private long data;
+        public static unsafe PropertyI64* CreateInstance(PropertyI64* destination, PropertyI64* source) => (PropertyI64*)NativeBlocks.Copy(destination, source, sizeof(PropertyI64));
     }
 
     [NativeCppClass]
@@ -1195,31 +1280,9 @@ namespace welbeRo.acquire
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct RecordHandle
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct ReferenceHandle
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
     public struct Request
     {
         private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct RequestHandle
-    {
-        private long data;
-        public static unsafe RequestHandle* CreateInstance(RequestHandle* destination, RequestHandle* source) => (RequestHandle*)NativeBlocks.Copy(destination, source, sizeof(RequestHandle));
     }
 
     [NativeCppClass]
@@ -1251,13 +1314,6 @@ namespace welbeRo.acquire
     }
 
     [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct SegmentHandle
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 252)]
     public struct Settings
     {
@@ -1274,20 +1330,6 @@ namespace welbeRo.acquire
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     public struct SettingsFrameGrabber
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct ShutterModeHandle
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct SlotHandle
     {
         private long data;
     }
@@ -1349,50 +1391,8 @@ namespace welbeRo.acquire
     }
 
     [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct TableHandle
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct TapsXGeometryHandle
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct TapsYGeometryHandle
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct TestModeHandle
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct TokenHandle
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 144)]
     public struct TriggerControl
-    {
-        private long data;
-    }
-
-    [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    public struct TriggerModeHandle
     {
         private long data;
     }
