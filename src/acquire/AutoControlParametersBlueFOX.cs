@@ -27,7 +27,7 @@ namespace obdaLio.acquire
             {
                 // Frees the raw block only when copy construction failed, since no destructor has
                 // run on it.
-                Module.delete( ( void* )copy );
+                Module.delete( copy );
                 throw;
             }
         }
@@ -41,13 +41,9 @@ namespace obdaLio.acquire
             // never destroyed twice.
             if ( m_ != null )
             {
-                welbeRo.acquire.AutoControlParametersBlueFOX* native = m_;
-                if ( native != null )
-                {
-                    // The flag 1 makes the native destroy call also free the memory that was
-                    // allocated in the constructor.
-                    Module.DestroyAutoControlParametersBlueFOX( native, 1u );
-                }
+                // The flag 1 makes the native destroy call also free the memory that was
+                // allocated in the constructor.
+                Module.DestroyAutoControlParametersBlueFOX( m_, 1u );
                 m_ = null;
             }
             if ( disposing )

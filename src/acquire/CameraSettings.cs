@@ -27,7 +27,7 @@ namespace obdaLio.acquire
             {
                 // Rethrows after freeing the block, so a failed copy leaves neither a leak nor a
                 // half-built m_.
-                Module.delete( ( void* )copy );
+                Module.delete( copy );
                 throw;
             }
         }
@@ -43,7 +43,7 @@ namespace obdaLio.acquire
         {
             if ( m_ != null )
             {
-                Module.delete( ( void* )m_ );
+                Module.delete( m_ );
                 m_ = null;
             }
             if ( disposing )

@@ -39,8 +39,7 @@ public class PropertyIVideoStandard : Property, IDisposable
     /// </summary>
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-        welbeRo.acquire.ComponentAccess* pReturn = ( welbeRo.acquire.ComponentAccess* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.ComponentAccess* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
@@ -95,8 +94,7 @@ public class PropertyIVirtualDeviceImageType : Property, IDisposable
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-        welbeRo.acquire.ComponentAccess* pReturn = ( welbeRo.acquire.ComponentAccess* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.ComponentAccess* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
@@ -143,8 +141,7 @@ public class PropertyIVirtualDeviceTestMode : Property, IDisposable
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-        welbeRo.acquire.ComponentAccess* pReturn = ( welbeRo.acquire.ComponentAccess* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.ComponentAccess* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
@@ -191,8 +188,7 @@ public class PropertyIWhiteBalanceCalibrationMode : Property, IDisposable
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-        welbeRo.acquire.ComponentAccess* pReturn = ( welbeRo.acquire.ComponentAccess* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.ComponentAccess* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
@@ -239,8 +235,7 @@ public class PropertyIWhiteBalanceParameter : Property, IDisposable
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-        welbeRo.acquire.ComponentAccess* pReturn = ( welbeRo.acquire.ComponentAccess* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.ComponentAccess* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
@@ -298,8 +293,7 @@ public class PropertyI64 : Property, IDisposable
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-        welbeRo.acquire.ComponentAccess* pReturn = ( welbeRo.acquire.ComponentAccess* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.ComponentAccess* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
@@ -358,8 +352,7 @@ public unsafe Event( welbeRo.acquire.Event* m,
 /// </summary>
 public virtual unsafe welbeRo.acquire.Event* GetNativeHandle()
 {
-	welbeRo.acquire.Event* pReturn = m_;
-	return pReturn;
+	return m_;
 }
 protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 {
@@ -381,10 +374,12 @@ protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposi
 
 	// The object is read before it is destroyed. A null m_ from a failed allocation skips
 	// DestroyInstance entirely.
-	welbeRo.acquire.Event* pObj = m_;
 	// DestroyInstance with 1 tears down the object and frees its NativeMemory.New block, whether
 	// CreateInstance built it here or the caller handed it over.
-	void* pMem = (pObj != null) ? welbeRo.acquire.Event.DestroyInstance(pObj, 1) : null;
+	if (m_ != null)
+	{
+		welbeRo.acquire.Event.DestroyInstance(m_, 1);
+	}
 }
 public void Dispose() { Dispose( true ); }
 /// <summary>
@@ -408,8 +403,7 @@ public class EventData : IDisposable
 {
 public virtual unsafe welbeRo.acquire.EventData* GetNativeHandle()
 {
-	welbeRo.acquire.EventData* pReturn = m_;
-	return pReturn;
+	return m_;
 }
 /// <summary>
 /// The guard and suppression work as in Event, but this class frees its block with
@@ -445,8 +439,7 @@ public class EventSubSystem : IDisposable
 {
 public virtual unsafe welbeRo.acquire.EventSubSystem* GetNativeHandle()
 {
-	welbeRo.acquire.EventSubSystem* pReturn = m_;
-	return pReturn;
+	return m_;
 }
 /// <summary>
 /// The cleanup follows the Event pattern: the first caller wins, the finalizer is suppressed only
@@ -466,8 +459,10 @@ protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposi
 
 	// A null pointer skips destruction, which covers a wrapper whose native copy was never
 	// created.
-	welbeRo.acquire.EventSubSystem* pObj = m_;
-	void* pMem = (pObj != null) ? welbeRo.acquire.EventSubSystem.DestroyInstance(pObj, 1) : null;
+	if (m_ != null)
+	{
+		welbeRo.acquire.EventSubSystem.DestroyInstance(m_, 1);
+	}
 }
 public void Dispose() { Dispose( true ); }
 unsafe ~EventSubSystem() { Dispose( false ); }
@@ -483,8 +478,7 @@ public class EventWaitResults : IDisposable
 {
 public virtual unsafe welbeRo.acquire.EventWaitResults* GetNativeHandle()
 {
-	welbeRo.acquire.EventWaitResults* pReturn = m_;
-	return pReturn;
+	return m_;
 }
 /// <summary>
 /// This frees the block directly with NativeMemory.Delete, as EventData does.
@@ -521,8 +515,7 @@ public partial class FunctionInterface : IDisposable
 /// </summary>
 public virtual unsafe welbeRo.acquire.FunctionInterface* GetNativeHandle()
 {
-	welbeRo.acquire.FunctionInterface* pReturn = m_;
-	return pReturn;
+	return m_;
 }
 protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 {
@@ -586,8 +579,7 @@ public class GainOffsetKneeChannelParameters : ComponentCollection, IDisposable
     /// </summary>
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
-        welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.ComponentCollection* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
@@ -621,8 +613,7 @@ public class HDRControl : ComponentCollection, IDisposable
 {
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
-        welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.ComponentCollection* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
@@ -670,8 +661,7 @@ public class HDRKneePoint : ComponentCollection, IDisposable
     }
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
-        welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.ComponentCollection* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
@@ -719,8 +709,7 @@ public class I2CControl : ComponentCollection, IDisposable
     }
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
-        welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.ComponentCollection* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
@@ -754,8 +743,7 @@ public class ImageBuffer : IDisposable
 {
 public virtual unsafe welbeRo.acquire.ImageBuffer* GetNativeHandle()
 {
-	welbeRo.acquire.ImageBuffer* pReturn = m_;
-	return pReturn;
+	return m_;
 }
 protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 {
@@ -787,8 +775,7 @@ public class ImageBufferDesc : IDisposable
 {
 public virtual unsafe welbeRo.acquire.ImageBufferDesc* GetNativeHandle()
 {
-	welbeRo.acquire.ImageBufferDesc* pReturn = m_;
-	return pReturn;
+	return m_;
 }
 protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 {
@@ -803,8 +790,10 @@ protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposi
 	}
 
 	// The descriptor is destroyed through DestroyInstance, not freed with a raw Delete.
-	welbeRo.acquire.ImageBufferDesc* pObj = m_;
-	void* pMem = (pObj != null) ? welbeRo.acquire.ImageBufferDesc.DestroyInstance(pObj, 1) : null;
+	if (m_ != null)
+	{
+		welbeRo.acquire.ImageBufferDesc.DestroyInstance(m_, 1);
+	}
 }
 public void Dispose() { Dispose( true ); }
 unsafe ~ImageBufferDesc() { Dispose( false ); }
@@ -838,8 +827,7 @@ public class ImageDestination : ComponentCollection, IDisposable
     }
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
-        welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.ComponentCollection* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
@@ -887,8 +875,7 @@ public class ImageMemoryManager : ComponentCollection, IDisposable
     }
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
-        welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.ComponentCollection* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
@@ -918,8 +905,7 @@ public class ImageProcessing : ComponentCollection, IDisposable
 {
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
-        welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.ComponentCollection* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
@@ -966,8 +952,7 @@ public class ImageRequestControl : ComponentCollection, IDisposable
     }
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
-        welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.ComponentCollection* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
@@ -1019,8 +1004,7 @@ public class Info : InfoBase, IDisposable
     }
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
-        welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.ComponentCollection* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
@@ -1068,8 +1052,7 @@ public class InfoBlueCOUGAR : InfoBlueDevice, IDisposable
     }
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
-        welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.ComponentCollection* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
@@ -1117,8 +1100,7 @@ public class InfoBlueFOX : InfoBlueDevice, IDisposable
     }
     public override unsafe welbeRo.acquire.ComponentCollection* GetNativePointer()
     {
-        welbeRo.acquire.ComponentCollection* pReturn = ( welbeRo.acquire.ComponentCollection* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.ComponentCollection* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
@@ -1152,8 +1134,7 @@ public class IOSubSystemBlueCOUGAR : IOSubSystemCommon, IDisposable
     /// </summary>
     public override unsafe welbeRo.acquire.IOSubSystem* GetNativePointer()
     {
-        welbeRo.acquire.IOSubSystem* pReturn = ( welbeRo.acquire.IOSubSystem* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.IOSubSystem* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
@@ -1187,8 +1168,7 @@ public class IOSubSystemBlueFOX : IOSubSystem, IDisposable
     /// </summary>
     public override unsafe welbeRo.acquire.IOSubSystem* GetNativePointer()
     {
-        welbeRo.acquire.IOSubSystem* pReturn = ( welbeRo.acquire.IOSubSystem* )( this.m_ );
-        return pReturn;
+        return ( welbeRo.acquire.IOSubSystem* )( this.m_ );
     }
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {

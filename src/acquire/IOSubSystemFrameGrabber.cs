@@ -13,8 +13,7 @@ namespace obdaLio.acquire
         unsafe welbeRo.acquire.IOSubSystemFrameGrabber* m_;
         public unsafe override welbeRo.acquire.IOSubSystem* GetNativePointer()
         {
-            welbeRo.acquire.IOSubSystem* value = (welbeRo.acquire.IOSubSystem*)m_;
-            return value;
+            return (welbeRo.acquire.IOSubSystem*)m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

@@ -31,7 +31,7 @@ namespace obdaLio.acquire
             catch
             {
                 // Releases the raw allocation if the copy constructor throws.
-                Module.delete( ( void* )copy );
+                Module.delete( copy );
                 throw;
             }
         }
@@ -46,7 +46,7 @@ namespace obdaLio.acquire
         {
             if ( m_ != null )
             {
-                Module.delete( ( void* )m_ );
+                Module.delete( m_ );
                 m_ = null;
             }
             if ( disposing )

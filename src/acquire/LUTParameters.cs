@@ -13,20 +13,18 @@ namespace obdaLio.acquire
             // Stays 1 while building, so a dispose that runs before the copy finishes finds the
             // object already disposed.
             m_disposed = 1;
-            m_ = (welbeRo.acquire.LUTParameters*)null;
-            welbeRo.acquire.LUTParameters* obj;
+            m_ = null;
             welbeRo.acquire.LUTParameters* tmp;
             // Allocates 144 bytes for the native copy; a null result leaves m_ null.
             tmp = (welbeRo.acquire.LUTParameters*)NativeModule.New(144ul);
             if (tmp != null)
             {
-                obj = NativeModule.LUTParametersCopy(tmp, m);
+                m_ = NativeModule.LUTParametersCopy(tmp, m);
             }
             else
             {
-                obj = null;
+                m_ = null;
             }
-            m_ = obj;
             // Cleared only after m_ holds the copy, so disposal can free it from here on.
             Interlocked.Exchange(ref m_disposed, 0);
         }
@@ -35,8 +33,7 @@ namespace obdaLio.acquire
         /// </summary>
         public unsafe override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* value = (welbeRo.acquire.ComponentCollection*)m_;
-            return value;
+            return (welbeRo.acquire.ComponentCollection*)m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

@@ -19,27 +19,24 @@ namespace obdaLio.acquire
         {
             // Marked disposed until construction completes, so a partial object is never freed.
             m_disposed = 1;
-            m_ = (welbeRo.acquire.Method*)null;
-            welbeRo.acquire.Method* obj;
+            m_ = null;
             welbeRo.acquire.Method* tmp;
             // Reserves 16 bytes and copies m into them; on allocation failure m_ stays null.
             tmp = (welbeRo.acquire.Method*)NativeModule.New(16ul);
             if (tmp != null)
             {
-                obj = NativeModule.MethodCopy(tmp, m);
+                m_ = NativeModule.MethodCopy(tmp, m);
             }
             else
             {
-                obj = null;
+                m_ = null;
             }
-            m_ = obj;
             // From here disposal may release the copy.
             Interlocked.Exchange(ref m_disposed, 0);
         }
         public unsafe override welbeRo.acquire.ComponentAccess* GetNativePointer()
         {
-            welbeRo.acquire.ComponentAccess* value = (welbeRo.acquire.ComponentAccess*)m_;
-            return value;
+            return (welbeRo.acquire.ComponentAccess*)m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

@@ -12,28 +12,25 @@ namespace obdaLio.acquire
         {
             // Held at 1 during construction so nothing frees a half-built copy.
             m_disposed = 1;
-            m_ = (welbeRo.acquire.MirrorParameters*)null;
-            welbeRo.acquire.MirrorParameters* obj;
+            m_ = null;
             welbeRo.acquire.MirrorParameters* tmp;
             // 32 bytes are allocated, then the native copy fills them; null allocation leaves m_
             // null.
             tmp = (welbeRo.acquire.MirrorParameters*)NativeModule.New(32ul);
             if (tmp != null)
             {
-                obj = NativeModule.MirrorParametersCopy(tmp, m);
+                m_ = NativeModule.MirrorParametersCopy(tmp, m);
             }
             else
             {
-                obj = null;
+                m_ = null;
             }
-            m_ = obj;
             // Reset to 0 only once m_ is set, enabling disposal.
             Interlocked.Exchange(ref m_disposed, 0);
         }
         public unsafe override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* value = (welbeRo.acquire.ComponentCollection*)m_;
-            return value;
+            return (welbeRo.acquire.ComponentCollection*)m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

@@ -12,27 +12,24 @@ namespace obdaLio.acquire
         {
             // Set to 1 until the copy is stored, blocking early disposal.
             m_disposed = 1;
-            m_ = (welbeRo.acquire.MotorFocusControl*)null;
-            welbeRo.acquire.MotorFocusControl* obj;
+            m_ = null;
             welbeRo.acquire.MotorFocusControl* tmp;
             // 160 bytes hold the native copy; if allocation fails, m_ remains null.
             tmp = (welbeRo.acquire.MotorFocusControl*)NativeModule.New(160ul);
             if (tmp != null)
             {
-                obj = NativeModule.MotorFocusControlCopy(tmp, m);
+                m_ = NativeModule.MotorFocusControlCopy(tmp, m);
             }
             else
             {
-                obj = null;
+                m_ = null;
             }
-            m_ = obj;
             // Disposal becomes possible only after this point.
             Interlocked.Exchange(ref m_disposed, 0);
         }
         public unsafe override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* value = (welbeRo.acquire.ComponentCollection*)m_;
-            return value;
+            return (welbeRo.acquire.ComponentCollection*)m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

@@ -13,8 +13,7 @@ namespace obdaLio.acquire
         unsafe welbeRo.acquire.OutputSignalGeneratorBlueDevice* m_;
         public virtual unsafe welbeRo.acquire.OutputSignalGeneratorBlueDevice* GetNativeHandle()
         {
-            welbeRo.acquire.OutputSignalGeneratorBlueDevice* value = m_;
-            return value;
+            return m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
@@ -27,16 +26,10 @@ namespace obdaLio.acquire
                 // needed.
                 GC.SuppressFinalize(this);
             }
-            welbeRo.acquire.OutputSignalGeneratorBlueDevice* obj = m_;
-            void* blueDevice;
             // A null handle means nothing was allocated, so there is nothing to delete.
-            if (obj != null)
+            if (m_ != null)
             {
-                blueDevice = NativeModule.OutputSignalGeneratorBlueDeviceDelete(obj, 1u);
-            }
-            else
-            {
-                blueDevice = null;
+                NativeModule.OutputSignalGeneratorBlueDeviceDelete(m_, 1u);
             }
         }
         public void Dispose()

@@ -13,8 +13,7 @@ namespace obdaLio.acquire
         unsafe welbeRo.acquire.OutputSignalGeneratorFrameGrabber* m_;
         public virtual unsafe welbeRo.acquire.OutputSignalGeneratorFrameGrabber* GetNativeHandle()
         {
-            welbeRo.acquire.OutputSignalGeneratorFrameGrabber* value = m_;
-            return value;
+            return m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
@@ -26,16 +25,10 @@ namespace obdaLio.acquire
                 // Only on explicit disposal is finalization skipped, since cleanup happens here.
                 GC.SuppressFinalize(this);
             }
-            welbeRo.acquire.OutputSignalGeneratorFrameGrabber* obj = m_;
-            void* blueDevice;
             // Delete is called only for a non-null handle.
-            if (obj != null)
+            if (m_ != null)
             {
-                blueDevice = NativeModule.OutputSignalGeneratorFrameGrabberDelete(obj, 1u);
-            }
-            else
-            {
-                blueDevice = null;
+                NativeModule.OutputSignalGeneratorFrameGrabberDelete(m_, 1u);
             }
         }
         public void Dispose()

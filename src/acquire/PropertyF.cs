@@ -20,8 +20,7 @@ namespace obdaLio.acquire
         }
         public unsafe override welbeRo.acquire.ComponentAccess* GetNativePointer()
         {
-            welbeRo.acquire.ComponentAccess* value = (welbeRo.acquire.ComponentAccess*)m_;
-            return value;
+            return (welbeRo.acquire.ComponentAccess*)m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

@@ -26,7 +26,7 @@ namespace obdaLio.acquire
         {
             if ( m_ != null )
             {
-                Module.delete( ( void* )m_ );
+                Module.delete( m_ );
                 m_ = null;
             }
             if ( disposing )

@@ -34,7 +34,7 @@ namespace obdaLio.acquire
             {
                 // Frees the raw block when copy construction throws, because no destructor applies
                 // to it yet.
-                Module.delete( ( void* )copy );
+                Module.delete( copy );
                 throw;
             }
         }
@@ -50,7 +50,7 @@ namespace obdaLio.acquire
         {
             if ( m_ != null )
             {
-                Module.delete( ( void* )m_ );
+                Module.delete( m_ );
                 m_ = null;
             }
             if ( disposing )

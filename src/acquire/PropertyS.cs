@@ -19,27 +19,24 @@ namespace obdaLio.acquire
         {
             // Kept disposed while building, so a partial object is never freed.
             m_disposed = 1;
-            m_ = (welbeRo.acquire.PropertyS*)null;
-            welbeRo.acquire.PropertyS* obj;
+            m_ = null;
             welbeRo.acquire.PropertyS* tmp;
             // 16 bytes are allocated for the copy of m; allocation failure leaves m_ null.
             tmp = (welbeRo.acquire.PropertyS*)NativeModule.New(16ul);
             if (tmp != null)
             {
-                obj = NativeModule.PropertySCopy(tmp, m);
+                m_ = NativeModule.PropertySCopy(tmp, m);
             }
             else
             {
-                obj = null;
+                m_ = null;
             }
-            m_ = obj;
             // Enables disposal now that the copy is owned.
             Interlocked.Exchange(ref m_disposed, 0);
         }
         public unsafe override welbeRo.acquire.ComponentAccess* GetNativePointer()
         {
-            welbeRo.acquire.ComponentAccess* value = (welbeRo.acquire.ComponentAccess*)m_;
-            return value;
+            return (welbeRo.acquire.ComponentAccess*)m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

@@ -48,8 +48,7 @@ namespace obdaLio.acquire
     /// </summary>
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -113,8 +112,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -168,8 +166,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -223,8 +220,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -277,8 +273,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -333,8 +328,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -388,8 +382,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -443,8 +436,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -498,8 +490,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -553,8 +544,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -608,8 +598,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -663,8 +652,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -717,8 +705,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -771,8 +758,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -826,8 +812,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -881,8 +866,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -936,8 +920,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -991,8 +974,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -1046,8 +1028,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -1101,8 +1082,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -1156,8 +1136,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -1211,8 +1190,7 @@ namespace obdaLio.acquire
 
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer()
     {
-      welbeRo.acquire.ComponentAccess* local = (welbeRo.acquire.ComponentAccess*)this.m_;
-      return local;
+      return (welbeRo.acquire.ComponentAccess*)this.m_;
     }
 
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -12,27 +12,24 @@ namespace obdaLio.acquire
         {
             // Flag at 1 during construction guards against freeing an incomplete copy.
             m_disposed = 1;
-            m_ = (welbeRo.acquire.PulseStartConfiguration*)null;
-            welbeRo.acquire.PulseStartConfiguration* obj;
+            m_ = null;
             welbeRo.acquire.PulseStartConfiguration* tmp;
             // Allocates 104 bytes and copies m into them; with no memory, m_ stays null.
             tmp = (welbeRo.acquire.PulseStartConfiguration*)NativeModule.New(104ul);
             if (tmp != null)
             {
-                obj = NativeModule.PulseStartConfigurationCopy(tmp, m);
+                m_ = NativeModule.PulseStartConfigurationCopy(tmp, m);
             }
             else
             {
-                obj = null;
+                m_ = null;
             }
-            m_ = obj;
             // Cleared last, after m_ holds the copy, so disposal frees only a finished object.
             Interlocked.Exchange(ref m_disposed, 0);
         }
         public unsafe override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* value = (welbeRo.acquire.ComponentCollection*)m_;
-            return value;
+            return (welbeRo.acquire.ComponentCollection*)m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

@@ -13,8 +13,7 @@ namespace obdaLio.acquire
         unsafe welbeRo.acquire.RTCtrProgram* m_;
         public virtual unsafe welbeRo.acquire.RTCtrProgram* GetNativeHandle()
         {
-            welbeRo.acquire.RTCtrProgram* value = m_;
-            return value;
+            return m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
@@ -26,16 +25,10 @@ namespace obdaLio.acquire
                 // Finalization is suppressed only on explicit disposal, since cleanup runs here.
                 GC.SuppressFinalize(this);
             }
-            welbeRo.acquire.RTCtrProgram* obj = m_;
-            void* blueDevice;
             // A null handle has nothing to delete.
-            if (obj != null)
+            if (m_ != null)
             {
-                blueDevice = NativeModule.RTCtrProgramDelete(obj, 1u);
-            }
-            else
-            {
-                blueDevice = null;
+                NativeModule.RTCtrProgramDelete(m_, 1u);
             }
         }
         public void Dispose()

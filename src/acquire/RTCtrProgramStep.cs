@@ -15,27 +15,24 @@ namespace obdaLio.acquire
         {
             // Held at 1 until construction completes so a half-built object is not freed.
             m_disposed = 1;
-            m_ = (welbeRo.acquire.RTCtrProgramStep*)null;
-            welbeRo.acquire.RTCtrProgramStep* obj;
+            m_ = null;
             welbeRo.acquire.RTCtrProgramStep* tmp;
             // 144 bytes receive the copy of m; if allocation fails m_ stays null.
             tmp = (welbeRo.acquire.RTCtrProgramStep*)NativeModule.New(144ul);
             if (tmp != null)
             {
-                obj = NativeModule.RTCtrProgramStepCopy(tmp, m);
+                m_ = NativeModule.RTCtrProgramStepCopy(tmp, m);
             }
             else
             {
-                obj = null;
+                m_ = null;
             }
-            m_ = obj;
             // Disposal is permitted only from here on.
             Interlocked.Exchange(ref m_disposed, 0);
         }
         public virtual unsafe welbeRo.acquire.RTCtrProgramStep* GetNativeHandle()
         {
-            welbeRo.acquire.RTCtrProgramStep* value = m_;
-            return value;
+            return m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
@@ -47,16 +44,10 @@ namespace obdaLio.acquire
                 // Explicit disposal frees the copy now, so the finalizer is not needed.
                 GC.SuppressFinalize(this);
             }
-            welbeRo.acquire.RTCtrProgramStep* obj = m_;
-            void* blueDevice;
             // Skips deletion when construction left m_ null.
-            if (obj != null)
+            if (m_ != null)
             {
-                blueDevice = NativeModule.RTCtrProgramStepDelete(obj, 1u);
-            }
-            else
-            {
-                blueDevice = null;
+                NativeModule.RTCtrProgramStepDelete(m_, 1u);
             }
         }
         public void Dispose()

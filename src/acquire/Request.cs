@@ -13,8 +13,7 @@ namespace obdaLio.acquire
         unsafe welbeRo.acquire.Request* m_;
         public virtual unsafe welbeRo.acquire.Request* GetNativeHandle()
         {
-            welbeRo.acquire.Request* value = m_;
-            return value;
+            return m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

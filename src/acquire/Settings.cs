@@ -27,7 +27,7 @@ namespace obdaLio.acquire
             {
                 // Frees only raw memory, because construction failed before any destructor could
                 // apply.
-                Module.delete( ( void* )copy );
+                Module.delete( copy );
                 throw;
             }
         }
@@ -42,13 +42,9 @@ namespace obdaLio.acquire
         {
             if ( m_ != null )
             {
-                welbeRo.acquire.Settings* native = m_;
-                if ( native != null )
-                {
-                    // The flag 1 runs the destructor and also frees the memory that was allocated
-                    // in the constructor.
-                    Module.DestroySettings( native, 1u );
-                }
+                // The flag 1 runs the destructor and also frees the memory that was allocated
+                // in the constructor.
+                Module.DestroySettings( m_, 1u );
                 m_ = null;
             }
             if ( disposing )

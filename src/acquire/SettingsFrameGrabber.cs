@@ -13,8 +13,7 @@ namespace obdaLio.acquire
         unsafe welbeRo.acquire.SettingsFrameGrabber* m_;
         public unsafe override welbeRo.acquire.FullSettingsBase* GetNativePointer()
         {
-            welbeRo.acquire.FullSettingsBase* value = (welbeRo.acquire.FullSettingsBase*)m_;
-            return value;
+            return (welbeRo.acquire.FullSettingsBase*)m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

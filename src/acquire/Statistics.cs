@@ -12,20 +12,18 @@ namespace obdaLio.acquire
         {
             // Marked disposed during construction so no early dispose frees a partial copy.
             m_disposed = 1;
-            m_ = (welbeRo.acquire.Statistics*)null;
-            welbeRo.acquire.Statistics* obj;
+            m_ = null;
             welbeRo.acquire.Statistics* tmp;
             // 224 bytes are allocated and filled from m; on failure m_ is left null.
             tmp = (welbeRo.acquire.Statistics*)NativeModule.New(224ul);
             if (tmp != null)
             {
-                obj = NativeModule.StatisticsCopy(tmp, m);
+                m_ = NativeModule.StatisticsCopy(tmp, m);
             }
             else
             {
-                obj = null;
+                m_ = null;
             }
-            m_ = obj;
             // Cleared only after m_ is stored.
             Interlocked.Exchange(ref m_disposed, 0);
         }
@@ -34,8 +32,7 @@ namespace obdaLio.acquire
         /// </summary>
         public unsafe override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* value = (welbeRo.acquire.ComponentCollection*)m_;
-            return value;
+            return (welbeRo.acquire.ComponentCollection*)m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

@@ -15,27 +15,24 @@ namespace obdaLio.acquire
         {
             // Stays 1 while the copy is built, guarding against early deletion.
             m_disposed = 1;
-            m_ = (welbeRo.acquire.SyncOutput*)null;
-            welbeRo.acquire.SyncOutput* obj;
+            m_ = null;
             welbeRo.acquire.SyncOutput* tmp;
             // 48 bytes hold the copy of m; failed allocation leaves m_ null.
             tmp = (welbeRo.acquire.SyncOutput*)NativeModule.New(48ul);
             if (tmp != null)
             {
-                obj = NativeModule.SyncOutputCopy(tmp, m);
+                m_ = NativeModule.SyncOutputCopy(tmp, m);
             }
             else
             {
-                obj = null;
+                m_ = null;
             }
-            m_ = obj;
             // Disposal may release the copy from here on.
             Interlocked.Exchange(ref m_disposed, 0);
         }
         public virtual unsafe welbeRo.acquire.SyncOutput* GetNativeHandle()
         {
-            welbeRo.acquire.SyncOutput* value = m_;
-            return value;
+            return m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
@@ -47,16 +44,10 @@ namespace obdaLio.acquire
                 // Explicit disposal does the cleanup now, so finalization is suppressed.
                 GC.SuppressFinalize(this);
             }
-            welbeRo.acquire.SyncOutput* obj = m_;
-            void* blueDevice;
             // A null m_ means construction allocated nothing.
-            if (obj != null)
+            if (m_ != null)
             {
-                blueDevice = NativeModule.SyncOutputDelete(obj, 1u);
-            }
-            else
-            {
-                blueDevice = null;
+                NativeModule.SyncOutputDelete(m_, 1u);
             }
         }
         public void Dispose()

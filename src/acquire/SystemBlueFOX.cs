@@ -12,27 +12,24 @@ namespace obdaLio.acquire
         {
             // Held at 1 during construction so a partial copy is never freed.
             m_disposed = 1;
-            m_ = (welbeRo.acquire.SystemBlueFOX*)null;
-            welbeRo.acquire.SystemBlueFOX* obj;
+            m_ = null;
             welbeRo.acquire.SystemBlueFOX* tmp;
             // Allocates 128 bytes for the copy; on failure m_ stays null.
             tmp = (welbeRo.acquire.SystemBlueFOX*)NativeModule.New(128ul);
             if (tmp != null)
             {
-                obj = NativeModule.SystemBlueFOXCopy(tmp, m);
+                m_ = NativeModule.SystemBlueFOXCopy(tmp, m);
             }
             else
             {
-                obj = null;
+                m_ = null;
             }
-            m_ = obj;
             // Reset only after m_ is assigned, enabling disposal.
             Interlocked.Exchange(ref m_disposed, 0);
         }
         public unsafe override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* value = (welbeRo.acquire.ComponentCollection*)m_;
-            return value;
+            return (welbeRo.acquire.ComponentCollection*)m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

@@ -12,27 +12,24 @@ namespace obdaLio.acquire
         {
             // Kept disposed while building so early disposal skips an unfinished copy.
             m_disposed = 1;
-            m_ = (welbeRo.acquire.SystemSettings*)null;
-            welbeRo.acquire.SystemSettings* obj;
+            m_ = null;
             welbeRo.acquire.SystemSettings* tmp;
             // 64 bytes are reserved and filled from m; allocation failure leaves m_ null.
             tmp = (welbeRo.acquire.SystemSettings*)NativeModule.New(64ul);
             if (tmp != null)
             {
-                obj = NativeModule.SystemSettingsCopy(tmp, m);
+                m_ = NativeModule.SystemSettingsCopy(tmp, m);
             }
             else
             {
-                obj = null;
+                m_ = null;
             }
-            m_ = obj;
             // Cleared after m_ holds the copy.
             Interlocked.Exchange(ref m_disposed, 0);
         }
         public unsafe override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* value = (welbeRo.acquire.ComponentCollection*)m_;
-            return value;
+            return (welbeRo.acquire.ComponentCollection*)m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

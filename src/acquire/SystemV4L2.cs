@@ -12,27 +12,24 @@ namespace obdaLio.acquire
         {
             // Set to 1 until the copy is stored, so an early dispose does nothing.
             m_disposed = 1;
-            m_ = (welbeRo.acquire.SystemV4L2*)null;
-            welbeRo.acquire.SystemV4L2* obj;
+            m_ = null;
             welbeRo.acquire.SystemV4L2* tmp;
             // 160 bytes receive the copy of m; m_ stays null if allocation fails.
             tmp = (welbeRo.acquire.SystemV4L2*)NativeModule.New(160ul);
             if (tmp != null)
             {
-                obj = NativeModule.SystemV4L2Copy(tmp, m);
+                m_ = NativeModule.SystemV4L2Copy(tmp, m);
             }
             else
             {
-                obj = null;
+                m_ = null;
             }
-            m_ = obj;
             // Disposal becomes possible only now.
             Interlocked.Exchange(ref m_disposed, 0);
         }
         public unsafe override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* value = (welbeRo.acquire.ComponentCollection*)m_;
-            return value;
+            return (welbeRo.acquire.ComponentCollection*)m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

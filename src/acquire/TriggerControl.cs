@@ -15,27 +15,24 @@ namespace obdaLio.acquire
         {
             // Held at 1 while the copy is built so a half-made object is not freed.
             m_disposed = 1;
-            m_ = (welbeRo.acquire.TriggerControl*)null;
-            welbeRo.acquire.TriggerControl* obj;
+            m_ = null;
             welbeRo.acquire.TriggerControl* tmp;
             // 144 bytes are allocated for the copy; a null result leaves m_ null.
             tmp = (welbeRo.acquire.TriggerControl*)NativeModule.New(144ul);
             if (tmp != null)
             {
-                obj = NativeModule.TriggerControlCopy(tmp, m);
+                m_ = NativeModule.TriggerControlCopy(tmp, m);
             }
             else
             {
-                obj = null;
+                m_ = null;
             }
-            m_ = obj;
             // Cleared only after m_ is set, so disposal frees a complete object.
             Interlocked.Exchange(ref m_disposed, 0);
         }
         public virtual unsafe welbeRo.acquire.TriggerControl* GetNativeHandle()
         {
-            welbeRo.acquire.TriggerControl* value = m_;
-            return value;
+            return m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
@@ -47,16 +44,10 @@ namespace obdaLio.acquire
                 // Only explicit disposal suppresses finalization, since cleanup follows here.
                 GC.SuppressFinalize(this);
             }
-            welbeRo.acquire.TriggerControl* obj = m_;
-            void* blueDevice;
             // Nothing is deleted when m_ is null.
-            if (obj != null)
+            if (m_ != null)
             {
-                blueDevice = NativeModule.TriggerControlDelete(obj, 1u);
-            }
-            else
-            {
-                blueDevice = null;
+                NativeModule.TriggerControlDelete(m_, 1u);
             }
         }
         public void Dispose()

@@ -15,27 +15,24 @@ namespace obdaLio.acquire
         {
             // Stays 1 during construction, blocking deletion of an unfinished copy.
             m_disposed = 1;
-            m_ = (welbeRo.acquire.UserData*)null;
-            welbeRo.acquire.UserData* obj;
+            m_ = null;
             welbeRo.acquire.UserData* tmp;
             // 80 bytes hold the copy of m; if allocation fails, m_ remains null.
             tmp = (welbeRo.acquire.UserData*)NativeModule.New(80ul);
             if (tmp != null)
             {
-                obj = NativeModule.UserDataCopy(tmp, m);
+                m_ = NativeModule.UserDataCopy(tmp, m);
             }
             else
             {
-                obj = null;
+                m_ = null;
             }
-            m_ = obj;
             // Disposal is enabled once m_ holds the copy.
             Interlocked.Exchange(ref m_disposed, 0);
         }
         public virtual unsafe welbeRo.acquire.UserData* GetNativeHandle()
         {
-            welbeRo.acquire.UserData* value = m_;
-            return value;
+            return m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
@@ -47,16 +44,10 @@ namespace obdaLio.acquire
                 // Explicit disposal frees the object now; the finalizer is unnecessary.
                 GC.SuppressFinalize(this);
             }
-            welbeRo.acquire.UserData* obj = m_;
-            void* blueDevice;
             // Skips deletion for a null handle.
-            if (obj != null)
+            if (m_ != null)
             {
-                blueDevice = NativeModule.UserDataDelete(obj, 1u);
-            }
-            else
-            {
-                blueDevice = null;
+                NativeModule.UserDataDelete(m_, 1u);
             }
         }
         public void Dispose()

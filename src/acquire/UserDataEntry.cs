@@ -15,27 +15,24 @@ namespace obdaLio.acquire
         {
             // Marked disposed until the copy is stored so early disposal frees nothing.
             m_disposed = 1;
-            m_ = (welbeRo.acquire.UserDataEntry*)null;
-            welbeRo.acquire.UserDataEntry* obj;
+            m_ = null;
             welbeRo.acquire.UserDataEntry* tmp;
             // 72 bytes are allocated and filled from m; failure leaves m_ null.
             tmp = (welbeRo.acquire.UserDataEntry*)NativeModule.New(72ul);
             if (tmp != null)
             {
-                obj = NativeModule.UserDataEntryCopy(tmp, m);
+                m_ = NativeModule.UserDataEntryCopy(tmp, m);
             }
             else
             {
-                obj = null;
+                m_ = null;
             }
-            m_ = obj;
             // Disposal may free the copy only after this point.
             Interlocked.Exchange(ref m_disposed, 0);
         }
         public virtual unsafe welbeRo.acquire.UserDataEntry* GetNativeHandle()
         {
-            welbeRo.acquire.UserDataEntry* value = m_;
-            return value;
+            return m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
@@ -47,16 +44,10 @@ namespace obdaLio.acquire
                 // Finalization is suppressed on explicit disposal because cleanup happens here.
                 GC.SuppressFinalize(this);
             }
-            welbeRo.acquire.UserDataEntry* obj = m_;
-            void* blueDevice;
             // A null m_ from a failed allocation has nothing to delete.
-            if (obj != null)
+            if (m_ != null)
             {
-                blueDevice = NativeModule.UserDataEntryDelete(obj, 1u);
-            }
-            else
-            {
-                blueDevice = null;
+                NativeModule.UserDataEntryDelete(m_, 1u);
             }
         }
         public void Dispose()

@@ -12,20 +12,18 @@ namespace obdaLio.acquire
         {
             // Held at 1 during construction so a partial copy is never freed.
             m_disposed = 1;
-            m_ = (welbeRo.acquire.WhiteBalanceSettings*)null;
-            welbeRo.acquire.WhiteBalanceSettings* obj;
+            m_ = null;
             welbeRo.acquire.WhiteBalanceSettings* tmp;
             // 176 bytes receive the copy of m; if allocation fails, m_ stays null.
             tmp = (welbeRo.acquire.WhiteBalanceSettings*)NativeModule.New(176ul);
             if (tmp != null)
             {
-                obj = NativeModule.WhiteBalanceSettingsCopy(tmp, m);
+                m_ = NativeModule.WhiteBalanceSettingsCopy(tmp, m);
             }
             else
             {
-                obj = null;
+                m_ = null;
             }
-            m_ = obj;
             // Reset only after m_ is stored, enabling disposal.
             Interlocked.Exchange(ref m_disposed, 0);
         }
@@ -34,8 +32,7 @@ namespace obdaLio.acquire
         /// </summary>
         public unsafe override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* value = (welbeRo.acquire.ComponentCollection*)m_;
-            return value;
+            return (welbeRo.acquire.ComponentCollection*)m_;
         }
         protected virtual unsafe void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {

@@ -12,22 +12,18 @@ public partial class PropertyIBlueLYNXCameraFlashMode : Property, System.IDispos
         m_disposed = 1;
         // Cleared before allocation so that m_ is null on every path where no copy gets made.
         m_ = null;
-        welbeRo.acquire.NativeBlueLYNXCameraFlashMode* handle;
         // This asks the native allocator for 16 bytes, the size every wrapper in this file
         // reserves for its handle copy.
         welbeRo.acquire.NativeBlueLYNXCameraFlashMode* memory = (welbeRo.acquire.NativeBlueLYNXCameraFlashMode*)NativeMethods.@new(16ul);
         // A null block skips the copy call entirely, so the native copy routine never receives a
         // null destination.
         if (memory != null) {
-            handle = NativeMethods.CopyBlueLYNXCameraFlashMode(memory, m);
+            m_ = NativeMethods.CopyBlueLYNXCameraFlashMode(memory, m);
         } else {
             // When allocation fails, the wrapper still finishes constructing, but it holds a null
             // handle.
-            handle = null;
+            m_ = null;
         }
-        // m_ takes the pointer returned by the copy routine rather than the raw block, so it holds
-        // whatever that routine reports as the initialised handle.
-        m_ = handle;
         // This is cleared only after m_ is set, so a live wrapper never reports itself as not
         // disposed while its handle is still unassigned.
         m_disposed = 0;
@@ -37,8 +33,7 @@ public partial class PropertyIBlueLYNXCameraFlashMode : Property, System.IDispos
     /// works with. The result is null when the allocation in the constructor failed.
     /// </summary>
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -83,16 +78,14 @@ public partial class PropertyIBoolean : Property, System.IDisposable {
         // Starting with the disposed flag set covers the window before m_ holds a usable pointer.
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeBoolean* handle;
         welbeRo.acquire.NativeBoolean* memory = (welbeRo.acquire.NativeBoolean*)NativeMethods.@new(16ul);
         // Without this guard, CopyBoolean would be handed a null destination whenever allocation
         // fails.
         if (memory != null) {
-            handle = NativeMethods.CopyBoolean(memory, m);
+            m_ = NativeMethods.CopyBoolean(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         // Marked live only once m_ has its final value.
         m_disposed = 0;
     }
@@ -101,8 +94,7 @@ public partial class PropertyIBoolean : Property, System.IDisposable {
     /// native allocation fails.
     /// </summary>
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -137,20 +129,17 @@ public partial class PropertyICameraAoiMode : Property, System.IDisposable {
     public unsafe PropertyICameraAoiMode(welbeRo.acquire.NativeCameraAoiMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraAoiMode* handle;
         welbeRo.acquire.NativeCameraAoiMode* memory = (welbeRo.acquire.NativeCameraAoiMode*)NativeMethods.@new(16ul);
         // The copy is made only when the 16-byte allocation succeeded. Otherwise m_ stays null.
         if (memory != null) {
-            handle = NativeMethods.CopyCameraAoiMode(memory, m);
+            m_ = NativeMethods.CopyCameraAoiMode(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -181,20 +170,17 @@ public partial class PropertyICameraBinningMode : Property, System.IDisposable {
     public unsafe PropertyICameraBinningMode(welbeRo.acquire.NativeCameraBinningMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraBinningMode* handle;
         welbeRo.acquire.NativeCameraBinningMode* memory = (welbeRo.acquire.NativeCameraBinningMode*)NativeMethods.@new(16ul);
         // A null result from the allocator leaves the wrapper constructed but holding no handle.
         if (memory != null) {
-            handle = NativeMethods.CopyCameraBinningMode(memory, m);
+            m_ = NativeMethods.CopyCameraBinningMode(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -224,20 +210,17 @@ public partial class PropertyICameraDataFormat : Property, System.IDisposable {
     public unsafe PropertyICameraDataFormat(welbeRo.acquire.NativeCameraDataFormat* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraDataFormat* handle;
         welbeRo.acquire.NativeCameraDataFormat* memory = (welbeRo.acquire.NativeCameraDataFormat*)NativeMethods.@new(16ul);
         // The copy is skipped when allocation fails, leaving m_ null.
         if (memory != null) {
-            handle = NativeMethods.CopyCameraDataFormat(memory, m);
+            m_ = NativeMethods.CopyCameraDataFormat(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -267,20 +250,17 @@ public partial class PropertyICameraExposeMode : Property, System.IDisposable {
     public unsafe PropertyICameraExposeMode(welbeRo.acquire.NativeCameraExposeMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraExposeMode* handle;
         welbeRo.acquire.NativeCameraExposeMode* memory = (welbeRo.acquire.NativeCameraExposeMode*)NativeMethods.@new(16ul);
         // The copy is skipped on failed allocation, so GetNativePointer then yields null.
         if (memory != null) {
-            handle = NativeMethods.CopyCameraExposeMode(memory, m);
+            m_ = NativeMethods.CopyCameraExposeMode(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -310,19 +290,16 @@ public partial class PropertyICameraExternalSyncEdge : Property, System.IDisposa
     public unsafe PropertyICameraExternalSyncEdge(welbeRo.acquire.NativeCameraExternalSyncEdge* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraExternalSyncEdge* handle;
         welbeRo.acquire.NativeCameraExternalSyncEdge* memory = (welbeRo.acquire.NativeCameraExternalSyncEdge*)NativeMethods.@new(16ul);
         if (memory != null) {
-            handle = NativeMethods.CopyCameraExternalSyncEdge(memory, m);
+            m_ = NativeMethods.CopyCameraExternalSyncEdge(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -352,19 +329,16 @@ public partial class PropertyICameraExternalSyncOutput : Property, System.IDispo
     public unsafe PropertyICameraExternalSyncOutput(welbeRo.acquire.NativeCameraExternalSyncOutput* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraExternalSyncOutput* handle;
         welbeRo.acquire.NativeCameraExternalSyncOutput* memory = (welbeRo.acquire.NativeCameraExternalSyncOutput*)NativeMethods.@new(16ul);
         if (memory != null) {
-            handle = NativeMethods.CopyCameraExternalSyncOutput(memory, m);
+            m_ = NativeMethods.CopyCameraExternalSyncOutput(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -394,21 +368,18 @@ public partial class PropertyICameraFlashMode : Property, System.IDisposable {
     public unsafe PropertyICameraFlashMode(welbeRo.acquire.NativeCameraFlashMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraFlashMode* handle;
         welbeRo.acquire.NativeCameraFlashMode* memory = (welbeRo.acquire.NativeCameraFlashMode*)NativeMethods.@new(16ul);
         // The copy is guarded by the allocation result, so CopyCameraFlashMode never writes
         // through a null destination.
         if (memory != null) {
-            handle = NativeMethods.CopyCameraFlashMode(memory, m);
+            m_ = NativeMethods.CopyCameraFlashMode(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -438,19 +409,16 @@ public partial class PropertyICameraFlashType : Property, System.IDisposable {
     public unsafe PropertyICameraFlashType(welbeRo.acquire.NativeCameraFlashType* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraFlashType* handle;
         welbeRo.acquire.NativeCameraFlashType* memory = (welbeRo.acquire.NativeCameraFlashType*)NativeMethods.@new(16ul);
         if (memory != null) {
-            handle = NativeMethods.CopyCameraFlashType(memory, m);
+            m_ = NativeMethods.CopyCameraFlashType(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -480,19 +448,16 @@ public partial class PropertyICameraHDRMode : Property, System.IDisposable {
     public unsafe PropertyICameraHDRMode(welbeRo.acquire.NativeCameraHDRMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraHDRMode* handle;
         welbeRo.acquire.NativeCameraHDRMode* memory = (welbeRo.acquire.NativeCameraHDRMode*)NativeMethods.@new(16ul);
         if (memory != null) {
-            handle = NativeMethods.CopyCameraHDRMode(memory, m);
+            m_ = NativeMethods.CopyCameraHDRMode(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -522,19 +487,16 @@ public partial class PropertyICameraInterlacedType : Property, System.IDisposabl
     public unsafe PropertyICameraInterlacedType(welbeRo.acquire.NativeCameraInterlacedType* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraInterlacedType* handle;
         welbeRo.acquire.NativeCameraInterlacedType* memory = (welbeRo.acquire.NativeCameraInterlacedType*)NativeMethods.@new(16ul);
         if (memory != null) {
-            handle = NativeMethods.CopyCameraInterlacedType(memory, m);
+            m_ = NativeMethods.CopyCameraInterlacedType(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -564,19 +526,16 @@ public partial class PropertyICameraLinkDataValidMode : Property, System.IDispos
     public unsafe PropertyICameraLinkDataValidMode(welbeRo.acquire.NativeCameraLinkDataValidMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraLinkDataValidMode* handle;
         welbeRo.acquire.NativeCameraLinkDataValidMode* memory = (welbeRo.acquire.NativeCameraLinkDataValidMode*)NativeMethods.@new(16ul);
         if (memory != null) {
-            handle = NativeMethods.CopyCameraLinkDataValidMode(memory, m);
+            m_ = NativeMethods.CopyCameraLinkDataValidMode(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -606,19 +565,16 @@ public partial class PropertyICameraOutput : Property, System.IDisposable {
     public unsafe PropertyICameraOutput(welbeRo.acquire.NativeCameraOutput* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraOutput* handle;
         welbeRo.acquire.NativeCameraOutput* memory = (welbeRo.acquire.NativeCameraOutput*)NativeMethods.@new(16ul);
         if (memory != null) {
-            handle = NativeMethods.CopyCameraOutput(memory, m);
+            m_ = NativeMethods.CopyCameraOutput(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -648,19 +604,16 @@ public partial class PropertyICameraPixelClock : Property, System.IDisposable {
     public unsafe PropertyICameraPixelClock(welbeRo.acquire.NativeCameraPixelClock* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraPixelClock* handle;
         welbeRo.acquire.NativeCameraPixelClock* memory = (welbeRo.acquire.NativeCameraPixelClock*)NativeMethods.@new(16ul);
         if (memory != null) {
-            handle = NativeMethods.CopyCameraPixelClock(memory, m);
+            m_ = NativeMethods.CopyCameraPixelClock(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -690,19 +643,16 @@ public partial class PropertyICameraScanMode : Property, System.IDisposable {
     public unsafe PropertyICameraScanMode(welbeRo.acquire.NativeCameraScanMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraScanMode* handle;
         welbeRo.acquire.NativeCameraScanMode* memory = (welbeRo.acquire.NativeCameraScanMode*)NativeMethods.@new(16ul);
         if (memory != null) {
-            handle = NativeMethods.CopyCameraScanMode(memory, m);
+            m_ = NativeMethods.CopyCameraScanMode(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -732,21 +682,18 @@ public partial class PropertyICameraSerialPortBaudRate : Property, System.IDispo
     public unsafe PropertyICameraSerialPortBaudRate(welbeRo.acquire.NativeCameraSerialPortBaudRate* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraSerialPortBaudRate* handle;
         welbeRo.acquire.NativeCameraSerialPortBaudRate* memory = (welbeRo.acquire.NativeCameraSerialPortBaudRate*)NativeMethods.@new(16ul);
         // A baud-rate wrapper built after a failed allocation holds a null handle rather than
         // throwing.
         if (memory != null) {
-            handle = NativeMethods.CopyCameraSerialPortBaudRate(memory, m);
+            m_ = NativeMethods.CopyCameraSerialPortBaudRate(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -776,19 +723,16 @@ public partial class PropertyICameraShutterMode : Property, System.IDisposable {
     public unsafe PropertyICameraShutterMode(welbeRo.acquire.NativeCameraShutterMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraShutterMode* handle;
         welbeRo.acquire.NativeCameraShutterMode* memory = (welbeRo.acquire.NativeCameraShutterMode*)NativeMethods.@new(16ul);
         if (memory != null) {
-            handle = NativeMethods.CopyCameraShutterMode(memory, m);
+            m_ = NativeMethods.CopyCameraShutterMode(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -818,19 +762,16 @@ public partial class PropertyICameraTestMode : Property, System.IDisposable {
     public unsafe PropertyICameraTestMode(welbeRo.acquire.NativeCameraTestMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraTestMode* handle;
         welbeRo.acquire.NativeCameraTestMode* memory = (welbeRo.acquire.NativeCameraTestMode*)NativeMethods.@new(16ul);
         if (memory != null) {
-            handle = NativeMethods.CopyCameraTestMode(memory, m);
+            m_ = NativeMethods.CopyCameraTestMode(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -860,19 +801,16 @@ public partial class PropertyICameraTapsXGeometry : Property, System.IDisposable
     public unsafe PropertyICameraTapsXGeometry(welbeRo.acquire.NativeCameraTapsXGeometry* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraTapsXGeometry* handle;
         welbeRo.acquire.NativeCameraTapsXGeometry* memory = (welbeRo.acquire.NativeCameraTapsXGeometry*)NativeMethods.@new(16ul);
         if (memory != null) {
-            handle = NativeMethods.CopyCameraTapsXGeometry(memory, m);
+            m_ = NativeMethods.CopyCameraTapsXGeometry(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -902,19 +840,16 @@ public partial class PropertyICameraTapsYGeometry : Property, System.IDisposable
     public unsafe PropertyICameraTapsYGeometry(welbeRo.acquire.NativeCameraTapsYGeometry* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraTapsYGeometry* handle;
         welbeRo.acquire.NativeCameraTapsYGeometry* memory = (welbeRo.acquire.NativeCameraTapsYGeometry*)NativeMethods.@new(16ul);
         if (memory != null) {
-            handle = NativeMethods.CopyCameraTapsYGeometry(memory, m);
+            m_ = NativeMethods.CopyCameraTapsYGeometry(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         m_disposed = 0;
     }
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {
@@ -945,15 +880,13 @@ public partial class PropertyICameraTriggerMode : Property, System.IDisposable {
     public unsafe PropertyICameraTriggerMode(welbeRo.acquire.NativeCameraTriggerMode* m) {
         m_disposed = 1;
         m_ = null;
-        welbeRo.acquire.NativeCameraTriggerMode* handle;
         welbeRo.acquire.NativeCameraTriggerMode* memory = (welbeRo.acquire.NativeCameraTriggerMode*)NativeMethods.@new(16ul);
         // The copy runs only on a successful allocation, and m_ stays null otherwise.
         if (memory != null) {
-            handle = NativeMethods.CopyCameraTriggerMode(memory, m);
+            m_ = NativeMethods.CopyCameraTriggerMode(memory, m);
         } else {
-            handle = null;
+            m_ = null;
         }
-        m_ = handle;
         // Live only after m_ is final, matching every other wrapper in this file.
         m_disposed = 0;
     }
@@ -962,8 +895,7 @@ public partial class PropertyICameraTriggerMode : Property, System.IDisposable {
     /// allocation failed.
     /// </summary>
     public override unsafe welbeRo.acquire.ComponentAccess* GetNativePointer() {
-        welbeRo.acquire.ComponentAccess* handle = (welbeRo.acquire.ComponentAccess*)m_;
-        return handle;
+        return (welbeRo.acquire.ComponentAccess*)m_;
     }
     protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
         if (System.Threading.Interlocked.Exchange(ref m_disposed, 1) != 0) {

@@ -183,27 +183,25 @@ namespace obdaLio.acquire
             // below throws, a Dispose on this half-built object sees 1 and releases nothing.
             this.m_disposed = 1;
 
-            welbeRo.acquire.AutoControlParameters* temp0;
             {
                 // This allocates a raw native block of 264 bytes and constructs the copy into it
                 // in place. The size must match the native type's layout, or the copy writes past
                 // the block.
-                welbeRo.acquire.AutoControlParameters* temp1 = (welbeRo.acquire.AutoControlParameters*)NativeMethods.@new(264);
-                if (temp1 != null)
+                welbeRo.acquire.AutoControlParameters* memory = (welbeRo.acquire.AutoControlParameters*)NativeMethods.@new(264);
+                if (memory != null)
                 {
-                    // The copy is placed into temp1. The wrapper owns this copy and never owns the
+                    // The copy is placed into that block. The wrapper owns this copy and never owns the
                     // caller's m, so the caller keeps responsibility for m.
-                    temp0 = NativeMethods.CopyAutoControlParameters(temp1, m);
+                    this.m_ = NativeMethods.CopyAutoControlParameters(memory, m);
                 }
                 else
                 {
                     // A failed allocation leaves m_ null rather than throwing. GetNativePointer
                     // then returns null, so callers must check for it.
-                    temp0 = null;
+                    this.m_ = null;
                 }
             }
 
-            this.m_ = temp0;
             // The instance is only armed for release after m_ holds the copy. This holds even when
             // the copy is null, because the Dispose paths shown null-check or pass the pointer as
             // it is.
@@ -214,9 +212,7 @@ namespace obdaLio.acquire
         {
             // The concrete native pointer is widened to the native base type so that shared
             // base-class code can work with any wrapper. It returns null if the allocation failed.
-            welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
-
-            return temp;
+            return (welbeRo.acquire.ComponentCollection*)this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -228,10 +224,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.AutoControlParameters* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -266,28 +261,24 @@ namespace obdaLio.acquire
             // copy leaves nothing to release.
             this.m_disposed = 1;
 
-            welbeRo.acquire.CameraDescriptionCameraLink* temp0;
             {
-                welbeRo.acquire.CameraDescriptionCameraLink* temp1 = (welbeRo.acquire.CameraDescriptionCameraLink*)NativeMethods.@new(264);
-                if (temp1 != null)
+                welbeRo.acquire.CameraDescriptionCameraLink* memory = (welbeRo.acquire.CameraDescriptionCameraLink*)NativeMethods.@new(264);
+                if (memory != null)
                 {
-                    temp0 = NativeMethods.CopyCameraDescriptionCameraLink(temp1, m);
+                    this.m_ = NativeMethods.CopyCameraDescriptionCameraLink(memory, m);
                 }
                 else
                 {
-                    temp0 = null;
+                    this.m_ = null;
                 }
             }
 
-            this.m_ = temp0;
             this.m_disposed = 0;
         }
 
         unsafe public override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
-
-            return temp;
+            return (welbeRo.acquire.ComponentCollection*)this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -299,10 +290,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.CameraDescriptionCameraLink* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -329,28 +319,24 @@ namespace obdaLio.acquire
             this.m_ = null;
             this.m_disposed = 1;
 
-            welbeRo.acquire.CameraDescriptionDigital* temp0;
             {
-                welbeRo.acquire.CameraDescriptionDigital* temp1 = (welbeRo.acquire.CameraDescriptionDigital*)NativeMethods.@new(264);
-                if (temp1 != null)
+                welbeRo.acquire.CameraDescriptionDigital* memory = (welbeRo.acquire.CameraDescriptionDigital*)NativeMethods.@new(264);
+                if (memory != null)
                 {
-                    temp0 = NativeMethods.CopyCameraDescriptionDigital(temp1, m);
+                    this.m_ = NativeMethods.CopyCameraDescriptionDigital(memory, m);
                 }
                 else
                 {
-                    temp0 = null;
+                    this.m_ = null;
                 }
             }
 
-            this.m_ = temp0;
             this.m_disposed = 0;
         }
 
         unsafe public override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
-
-            return temp;
+            return (welbeRo.acquire.ComponentCollection*)this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -362,10 +348,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.CameraDescriptionDigital* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -392,9 +377,7 @@ namespace obdaLio.acquire
 
         unsafe public virtual welbeRo.acquire.CameraDescriptionManager* GetNativePointer()
         {
-            welbeRo.acquire.CameraDescriptionManager* temp = this.m_;
-
-            return temp;
+            return this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -411,13 +394,12 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.CameraDescriptionManager* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
                     // Passing 1U selects the native destroy path that also frees the storage, not
                     // just the destructor. m_ is left non-null afterwards, and the exchange above
                     // stops a second destroy.
-                    NativeMethods.DestroyCameraDescriptionManager(temp0, 1U);
+                    NativeMethods.DestroyCameraDescriptionManager(this.m_, 1U);
                 }
             }
         }
@@ -449,30 +431,26 @@ namespace obdaLio.acquire
             // copy leaves nothing to release.
             this.m_disposed = 1;
 
-            welbeRo.acquire.CameraDescriptionNonStandard* temp0;
             {
                 // The native block for this type is 360 bytes, larger than the 264 used by the
                 // other description wrappers. Copying into a smaller block would overrun it.
-                welbeRo.acquire.CameraDescriptionNonStandard* temp1 = (welbeRo.acquire.CameraDescriptionNonStandard*)NativeMethods.@new(360);
-                if (temp1 != null)
+                welbeRo.acquire.CameraDescriptionNonStandard* memory = (welbeRo.acquire.CameraDescriptionNonStandard*)NativeMethods.@new(360);
+                if (memory != null)
                 {
-                    temp0 = NativeMethods.CopyCameraDescriptionNonStandard(temp1, m);
+                    this.m_ = NativeMethods.CopyCameraDescriptionNonStandard(memory, m);
                 }
                 else
                 {
-                    temp0 = null;
+                    this.m_ = null;
                 }
             }
 
-            this.m_ = temp0;
             this.m_disposed = 0;
         }
 
         unsafe public override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
-
-            return temp;
+            return (welbeRo.acquire.ComponentCollection*)this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -484,10 +462,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.CameraDescriptionNonStandard* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -514,30 +491,26 @@ namespace obdaLio.acquire
             this.m_ = null;
             this.m_disposed = 1;
 
-            welbeRo.acquire.CameraDescriptionSDI* temp0;
             {
                 // The block here is 200 bytes. This size must stay in step with the native
                 // CameraDescriptionSDI layout.
-                welbeRo.acquire.CameraDescriptionSDI* temp1 = (welbeRo.acquire.CameraDescriptionSDI*)NativeMethods.@new(200);
-                if (temp1 != null)
+                welbeRo.acquire.CameraDescriptionSDI* memory = (welbeRo.acquire.CameraDescriptionSDI*)NativeMethods.@new(200);
+                if (memory != null)
                 {
-                    temp0 = NativeMethods.CopyCameraDescriptionSDI(temp1, m);
+                    this.m_ = NativeMethods.CopyCameraDescriptionSDI(memory, m);
                 }
                 else
                 {
-                    temp0 = null;
+                    this.m_ = null;
                 }
             }
 
-            this.m_ = temp0;
             this.m_disposed = 0;
         }
 
         unsafe public override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
-
-            return temp;
+            return (welbeRo.acquire.ComponentCollection*)this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -549,10 +522,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.CameraDescriptionSDI* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -579,30 +551,26 @@ namespace obdaLio.acquire
             this.m_ = null;
             this.m_disposed = 1;
 
-            welbeRo.acquire.CameraDescriptionStandard* temp0;
             {
                 // The block here is 200 bytes. This size must stay in step with the native
                 // CameraDescriptionStandard layout.
-                welbeRo.acquire.CameraDescriptionStandard* temp1 = (welbeRo.acquire.CameraDescriptionStandard*)NativeMethods.@new(200);
-                if (temp1 != null)
+                welbeRo.acquire.CameraDescriptionStandard* memory = (welbeRo.acquire.CameraDescriptionStandard*)NativeMethods.@new(200);
+                if (memory != null)
                 {
-                    temp0 = NativeMethods.CopyCameraDescriptionStandard(temp1, m);
+                    this.m_ = NativeMethods.CopyCameraDescriptionStandard(memory, m);
                 }
                 else
                 {
-                    temp0 = null;
+                    this.m_ = null;
                 }
             }
 
-            this.m_ = temp0;
             this.m_disposed = 0;
         }
 
         unsafe public override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
-
-            return temp;
+            return (welbeRo.acquire.ComponentCollection*)this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -614,10 +582,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.CameraDescriptionStandard* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -641,9 +608,7 @@ namespace obdaLio.acquire
 
         unsafe public override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
-
-            return temp;
+            return (welbeRo.acquire.ComponentCollection*)this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -655,10 +620,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.CameraSettingsBlueCOUGAR* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -682,9 +646,7 @@ namespace obdaLio.acquire
 
         unsafe public override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
-
-            return temp;
+            return (welbeRo.acquire.ComponentCollection*)this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -696,10 +658,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.CameraSettingsBlueFOX* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -728,30 +689,26 @@ namespace obdaLio.acquire
             // copy leaves nothing to release.
             this.m_disposed = 1;
 
-            welbeRo.acquire.CameraSettingsBlueLYNX* temp0;
             {
                 // The block here is 712 bytes, the largest allocation in this file. The copy
                 // constructs into it in place.
-                welbeRo.acquire.CameraSettingsBlueLYNX* temp1 = (welbeRo.acquire.CameraSettingsBlueLYNX*)NativeMethods.@new(712);
-                if (temp1 != null)
+                welbeRo.acquire.CameraSettingsBlueLYNX* memory = (welbeRo.acquire.CameraSettingsBlueLYNX*)NativeMethods.@new(712);
+                if (memory != null)
                 {
-                    temp0 = NativeMethods.CopyCameraSettingsBlueLYNX(temp1, m);
+                    this.m_ = NativeMethods.CopyCameraSettingsBlueLYNX(memory, m);
                 }
                 else
                 {
-                    temp0 = null;
+                    this.m_ = null;
                 }
             }
 
-            this.m_ = temp0;
             this.m_disposed = 0;
         }
 
         unsafe public override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
-
-            return temp;
+            return (welbeRo.acquire.ComponentCollection*)this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -763,10 +720,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.CameraSettingsBlueLYNX* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -790,9 +746,7 @@ namespace obdaLio.acquire
 
         unsafe public override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
-
-            return temp;
+            return (welbeRo.acquire.ComponentCollection*)this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -804,10 +758,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.CameraSettingsFrameGrabber* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -834,30 +787,26 @@ namespace obdaLio.acquire
             this.m_ = null;
             this.m_disposed = 1;
 
-            welbeRo.acquire.CameraSettingsV4L2Device* temp0;
             {
                 // The block here is 496 bytes and must match the native layout before the copy
                 // runs.
-                welbeRo.acquire.CameraSettingsV4L2Device* temp1 = (welbeRo.acquire.CameraSettingsV4L2Device*)NativeMethods.@new(496);
-                if (temp1 != null)
+                welbeRo.acquire.CameraSettingsV4L2Device* memory = (welbeRo.acquire.CameraSettingsV4L2Device*)NativeMethods.@new(496);
+                if (memory != null)
                 {
-                    temp0 = NativeMethods.CopyCameraSettingsV4L2Device(temp1, m);
+                    this.m_ = NativeMethods.CopyCameraSettingsV4L2Device(memory, m);
                 }
                 else
                 {
-                    temp0 = null;
+                    this.m_ = null;
                 }
             }
 
-            this.m_ = temp0;
             this.m_disposed = 0;
         }
 
         unsafe public override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
-
-            return temp;
+            return (welbeRo.acquire.ComponentCollection*)this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -869,10 +818,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.CameraSettingsV4L2Device* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -899,30 +847,26 @@ namespace obdaLio.acquire
             this.m_ = null;
             this.m_disposed = 1;
 
-            welbeRo.acquire.CameraSettingsVirtualDevice* temp0;
             {
                 // The block here is 256 bytes and must match the native layout before the copy
                 // runs.
-                welbeRo.acquire.CameraSettingsVirtualDevice* temp1 = (welbeRo.acquire.CameraSettingsVirtualDevice*)NativeMethods.@new(256);
-                if (temp1 != null)
+                welbeRo.acquire.CameraSettingsVirtualDevice* memory = (welbeRo.acquire.CameraSettingsVirtualDevice*)NativeMethods.@new(256);
+                if (memory != null)
                 {
-                    temp0 = NativeMethods.CopyCameraSettingsVirtualDevice(temp1, m);
+                    this.m_ = NativeMethods.CopyCameraSettingsVirtualDevice(memory, m);
                 }
                 else
                 {
-                    temp0 = null;
+                    this.m_ = null;
                 }
             }
 
-            this.m_ = temp0;
             this.m_disposed = 0;
         }
 
         unsafe public override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
-
-            return temp;
+            return (welbeRo.acquire.ComponentCollection*)this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -934,10 +878,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.CameraSettingsVirtualDevice* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -964,9 +907,7 @@ namespace obdaLio.acquire
 
         unsafe public virtual welbeRo.acquire.ChannelData* GetNativePointer()
         {
-            welbeRo.acquire.ChannelData* temp = this.m_;
-
-            return temp;
+            return this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -981,7 +922,7 @@ namespace obdaLio.acquire
 
                 // The native block is released with delete and no null check. This relies on the
                 // native delete accepting null when m_ was never set.
-                NativeMethods.delete((void*)this.m_);
+                NativeMethods.delete(this.m_);
             }
         }
 
@@ -1004,9 +945,7 @@ namespace obdaLio.acquire
 
         unsafe public virtual welbeRo.acquire.ComponentCallback* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCallback* temp = this.m_;
-
-            return temp;
+            return this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -1018,10 +957,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.ComponentCallback* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -1050,30 +988,26 @@ namespace obdaLio.acquire
             // copy leaves nothing to release.
             this.m_disposed = 1;
 
-            welbeRo.acquire.ComponentIterator* temp0;
             {
                 // The block here is 16 bytes. The iterator copy is built into it, so a smaller
                 // block would be overwritten.
-                welbeRo.acquire.ComponentIterator* temp1 = (welbeRo.acquire.ComponentIterator*)NativeMethods.@new(16);
-                if (temp1 != null)
+                welbeRo.acquire.ComponentIterator* memory = (welbeRo.acquire.ComponentIterator*)NativeMethods.@new(16);
+                if (memory != null)
                 {
-                    temp0 = NativeMethods.CopyComponentIterator(temp1, m);
+                    this.m_ = NativeMethods.CopyComponentIterator(memory, m);
                 }
                 else
                 {
-                    temp0 = null;
+                    this.m_ = null;
                 }
             }
 
-            this.m_ = temp0;
             this.m_disposed = 0;
         }
 
         unsafe public override welbeRo.acquire.ComponentAccess* GetNativePointer()
         {
-            welbeRo.acquire.ComponentAccess* temp = (welbeRo.acquire.ComponentAccess*)this.m_;
-
-            return temp;
+            return (welbeRo.acquire.ComponentAccess*)this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -1085,10 +1019,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.ComponentIterator* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -1115,29 +1048,25 @@ namespace obdaLio.acquire
             this.m_ = null;
             this.m_disposed = 1;
 
-            welbeRo.acquire.ComponentList* temp0;
             {
                 // The block here is 16 bytes. The list copy is built into it.
-                welbeRo.acquire.ComponentList* temp1 = (welbeRo.acquire.ComponentList*)NativeMethods.@new(16);
-                if (temp1 != null)
+                welbeRo.acquire.ComponentList* memory = (welbeRo.acquire.ComponentList*)NativeMethods.@new(16);
+                if (memory != null)
                 {
-                    temp0 = NativeMethods.CopyComponentList(temp1, m);
+                    this.m_ = NativeMethods.CopyComponentList(memory, m);
                 }
                 else
                 {
-                    temp0 = null;
+                    this.m_ = null;
                 }
             }
 
-            this.m_ = temp0;
             this.m_disposed = 0;
         }
 
         unsafe public override welbeRo.acquire.ComponentAccess* GetNativePointer()
         {
-            welbeRo.acquire.ComponentAccess* temp = (welbeRo.acquire.ComponentAccess*)this.m_;
-
-            return temp;
+            return (welbeRo.acquire.ComponentAccess*)this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -1149,10 +1078,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.ComponentList* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -1179,29 +1107,25 @@ namespace obdaLio.acquire
             this.m_ = null;
             this.m_disposed = 1;
 
-            welbeRo.acquire.ComponentLocator* temp0;
             {
                 // The block here is 24 bytes. The locator copy is built into it.
-                welbeRo.acquire.ComponentLocator* temp1 = (welbeRo.acquire.ComponentLocator*)NativeMethods.@new(24);
-                if (temp1 != null)
+                welbeRo.acquire.ComponentLocator* memory = (welbeRo.acquire.ComponentLocator*)NativeMethods.@new(24);
+                if (memory != null)
                 {
-                    temp0 = NativeMethods.CopyComponentLocator(temp1, m);
+                    this.m_ = NativeMethods.CopyComponentLocator(memory, m);
                 }
                 else
                 {
-                    temp0 = null;
+                    this.m_ = null;
                 }
             }
 
-            this.m_ = temp0;
             this.m_disposed = 0;
         }
 
         unsafe public override welbeRo.acquire.ComponentAccess* GetNativePointer()
         {
-            welbeRo.acquire.ComponentAccess* temp = (welbeRo.acquire.ComponentAccess*)this.m_;
-
-            return temp;
+            return (welbeRo.acquire.ComponentAccess*)this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -1213,10 +1137,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.ComponentLocator* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -1243,29 +1166,25 @@ namespace obdaLio.acquire
             this.m_ = null;
             this.m_disposed = 1;
 
-            welbeRo.acquire.Connector* temp0;
             {
                 // The block here is 64 bytes. The connector copy is built into it.
-                welbeRo.acquire.Connector* temp1 = (welbeRo.acquire.Connector*)NativeMethods.@new(64);
-                if (temp1 != null)
+                welbeRo.acquire.Connector* memory = (welbeRo.acquire.Connector*)NativeMethods.@new(64);
+                if (memory != null)
                 {
-                    temp0 = NativeMethods.CopyConnector(temp1, m);
+                    this.m_ = NativeMethods.CopyConnector(memory, m);
                 }
                 else
                 {
-                    temp0 = null;
+                    this.m_ = null;
                 }
             }
 
-            this.m_ = temp0;
             this.m_disposed = 0;
         }
 
         unsafe public override welbeRo.acquire.ComponentCollection* GetNativePointer()
         {
-            welbeRo.acquire.ComponentCollection* temp = (welbeRo.acquire.ComponentCollection*)this.m_;
-
-            return temp;
+            return (welbeRo.acquire.ComponentCollection*)this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -1277,10 +1196,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.Connector* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -1310,28 +1228,24 @@ namespace obdaLio.acquire
             this.m_ = null;
             this.m_disposed = 1;
 
-            welbeRo.acquire.Device* temp0;
             {
-                welbeRo.acquire.Device* temp1 = (welbeRo.acquire.Device*)NativeMethods.@new(16);
-                if (temp1 != null)
+                welbeRo.acquire.Device* memory = (welbeRo.acquire.Device*)NativeMethods.@new(16);
+                if (memory != null)
                 {
-                    temp0 = NativeMethods.CopyDevice(temp1, m);
+                    this.m_ = NativeMethods.CopyDevice(memory, m);
                 }
                 else
                 {
-                    temp0 = null;
+                    this.m_ = null;
                 }
             }
 
-            this.m_ = temp0;
             this.m_disposed = 0;
         }
 
         unsafe public virtual welbeRo.acquire.Device* GetNativePointer()
         {
-            welbeRo.acquire.Device* temp = this.m_;
-
-            return temp;
+            return this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -1345,12 +1259,11 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.Device* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
                     // Passing 1U selects the destroy path that also frees the storage. The null
                     // check skips a Device whose native pointer was never set.
-                    NativeMethods.DestroyDevice(temp0, 1U);
+                    NativeMethods.DestroyDevice(this.m_, 1U);
                 }
             }
         }
@@ -1377,21 +1290,19 @@ namespace obdaLio.acquire
             this.m_ = null;
             this.m_disposed = 1;
 
-            welbeRo.acquire.DeviceComponentLocator* temp0;
             {
                 // The block here is 24 bytes. The device locator copy is built into it.
-                welbeRo.acquire.DeviceComponentLocator* temp1 = (welbeRo.acquire.DeviceComponentLocator*)NativeMethods.@new(24);
-                if (temp1 != null)
+                welbeRo.acquire.DeviceComponentLocator* memory = (welbeRo.acquire.DeviceComponentLocator*)NativeMethods.@new(24);
+                if (memory != null)
                 {
-                    temp0 = NativeMethods.CopyDeviceComponentLocator(temp1, m);
+                    this.m_ = NativeMethods.CopyDeviceComponentLocator(memory, m);
                 }
                 else
                 {
-                    temp0 = null;
+                    this.m_ = null;
                 }
             }
 
-            this.m_ = temp0;
             this.m_disposed = 0;
         }
 
@@ -1404,8 +1315,8 @@ namespace obdaLio.acquire
             this.m_ = null;
             this.m_disposed = 1;
 
-            welbeRo.acquire.DeviceComponentLocator* temp1 = (welbeRo.acquire.DeviceComponentLocator*)NativeMethods.@new(24);
-            this.m_ = (temp1 != null) ? NativeMethods.ConstructDeviceComponentLocator(temp1, pDev.GetNativePointer(), listType, listName) : null;
+            welbeRo.acquire.DeviceComponentLocator* memory = (welbeRo.acquire.DeviceComponentLocator*)NativeMethods.@new(24);
+            this.m_ = (memory != null) ? NativeMethods.ConstructDeviceComponentLocator(memory, pDev.GetNativePointer(), listType, listName) : null;
             this.m_disposed = 0;
         }
 
@@ -1420,9 +1331,7 @@ namespace obdaLio.acquire
 
         unsafe public override welbeRo.acquire.ComponentAccess* GetNativePointer()
         {
-            welbeRo.acquire.ComponentAccess* temp = (welbeRo.acquire.ComponentAccess*)this.m_;
-
-            return temp;
+            return (welbeRo.acquire.ComponentAccess*)this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -1434,10 +1343,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.DeviceComponentLocator* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -1461,9 +1369,7 @@ namespace obdaLio.acquire
 
         unsafe public virtual welbeRo.acquire.DeviceManager* GetNativePointer()
         {
-            welbeRo.acquire.DeviceManager* temp = this.m_;
-
-            return temp;
+            return this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -1475,10 +1381,9 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.DeviceManager* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
-                    NativeMethods.delete(temp0);
+                    NativeMethods.delete(this.m_);
                 }
             }
         }
@@ -1505,9 +1410,7 @@ namespace obdaLio.acquire
 
         unsafe public virtual welbeRo.acquire.DigitalInput* GetNativePointer()
         {
-            welbeRo.acquire.DigitalInput* temp = this.m_;
-
-            return temp;
+            return this.m_;
         }
 
         unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
@@ -1520,12 +1423,11 @@ namespace obdaLio.acquire
                     GC.SuppressFinalize(this);
                 }
 
-                welbeRo.acquire.DigitalInput* temp0 = this.m_;
-                if (temp0 != null)
+                if (this.m_ != null)
                 {
                     // This destroys and frees the native digital input once, guarded by the
                     // exchange above. A null pointer is skipped.
-                    NativeMethods.DestroyDigitalInput(temp0, 1U);
+                    NativeMethods.DestroyDigitalInput(this.m_, 1U);
                 }
             }
         }
