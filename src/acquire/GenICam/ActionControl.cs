@@ -67,32 +67,28 @@ namespace obdaLio.acquire.GenICam
 		{
 			get
 			{ 
-				var instance = this.pActionDeviceKey_;
-				return instance;
+				return this.pActionDeviceKey_;
 			}
 		}
 		public PropertyI64 ActionSelector
 		{
 			get
 			{ 
-				var instance = this.pActionSelector_;
-				return instance;
+				return this.pActionSelector_;
 			}
 		}
 		public PropertyI64 ActionGroupMask
 		{
 			get
 			{ 
-				var instance = this.pActionGroupMask_;
-				return instance;
+				return this.pActionGroupMask_;
 			}
 		}
 		public PropertyI64 ActionGroupKey
 		{
 			get
 			{ 
-				var instance = this.pActionGroupKey_;
-				return instance;
+				return this.pActionGroupKey_;
 			}
 		}
 	}

@@ -267,8 +267,7 @@ namespace obdaLio.acquire.GenICam
          // returned objects are disposed as well.
          get
          {
-            PropertyI64 sys = pGainSelector_;
-            return ( sys );
+            return pGainSelector_;
          }
       }
 
@@ -281,8 +280,7 @@ namespace obdaLio.acquire.GenICam
          // Each one is bound on its own by init.
          get
          {
-            PropertyF sys = pGain_;
-            return ( sys );
+            return pGain_;
          }
       }
 
@@ -295,8 +293,7 @@ namespace obdaLio.acquire.GenICam
          // GainAbs.
          get
          {
-            PropertyI64 sys = pGainRaw_;
-            return ( sys );
+            return pGainRaw_;
          }
       }
 
@@ -307,8 +304,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyF sys = pGainAbs_;
-            return ( sys );
+            return pGainAbs_;
          }
       }
 
@@ -321,8 +317,7 @@ namespace obdaLio.acquire.GenICam
          // modes.
          get
          {
-            PropertyI64 sys = pGainAuto_;
-            return ( sys );
+            return pGainAuto_;
          }
       }
 
@@ -333,8 +328,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pGainAutoBalance_;
-            return ( sys );
+            return pGainAutoBalance_;
          }
       }
 
@@ -347,8 +341,7 @@ namespace obdaLio.acquire.GenICam
          // selector currently holds. Set the selector first.
          get
          {
-            PropertyI64 sys = pBlackLevelSelector_;
-            return ( sys );
+            return pBlackLevelSelector_;
          }
       }
 
@@ -359,8 +352,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyF sys = pBlackLevel_;
-            return ( sys );
+            return pBlackLevel_;
          }
       }
 
@@ -371,8 +363,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pBlackLevelRaw_;
-            return ( sys );
+            return pBlackLevelRaw_;
          }
       }
 
@@ -383,8 +374,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyF sys = pBlackLevelAbs_;
-            return ( sys );
+            return pBlackLevelAbs_;
          }
       }
 
@@ -395,8 +385,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pBlackLevelAuto_;
-            return ( sys );
+            return pBlackLevelAuto_;
          }
       }
 
@@ -407,8 +396,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pBlackLevelAutoBalance_;
-            return ( sys );
+            return pBlackLevelAutoBalance_;
          }
       }
 
@@ -421,8 +409,7 @@ namespace obdaLio.acquire.GenICam
          // writing the values below.
          get
          {
-            PropertyI64 sys = pWhiteClipSelector_;
-            return ( sys );
+            return pWhiteClipSelector_;
          }
       }
 
@@ -433,8 +420,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyF sys = pWhiteClip_;
-            return ( sys );
+            return pWhiteClip_;
          }
       }
 
@@ -445,8 +431,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pWhiteClipRaw_;
-            return ( sys );
+            return pWhiteClipRaw_;
          }
       }
 
@@ -457,8 +442,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyF sys = pWhiteClipAbs_;
-            return ( sys );
+            return pWhiteClipAbs_;
          }
       }
 
@@ -471,8 +455,7 @@ namespace obdaLio.acquire.GenICam
          // before reading or writing them.
          get
          {
-            PropertyI64 sys = pBalanceRatioSelector_;
-            return ( sys );
+            return pBalanceRatioSelector_;
          }
       }
 
@@ -483,8 +466,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyF sys = pBalanceRatio_;
-            return ( sys );
+            return pBalanceRatio_;
          }
       }
 
@@ -495,8 +477,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyF sys = pBalanceRatioAbs_;
-            return ( sys );
+            return pBalanceRatioAbs_;
          }
       }
 
@@ -507,8 +488,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pBalanceWhiteAuto_;
-            return ( sys );
+            return pBalanceWhiteAuto_;
          }
       }
 
@@ -519,8 +499,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyF sys = pGamma_;
-            return ( sys );
+            return pGamma_;
          }
       }
 
@@ -531,8 +510,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pmvGainAutoDelayImages_;
-            return ( sys );
+            return pmvGainAutoDelayImages_;
          }
       }
 
@@ -545,8 +523,7 @@ namespace obdaLio.acquire.GenICam
          // check that the lower limit stays below the upper one.
          get
          {
-            PropertyF sys = pmvGainAutoUpperLimit_;
-            return ( sys );
+            return pmvGainAutoUpperLimit_;
          }
       }
 
@@ -557,8 +534,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyF sys = pmvGainAutoLowerLimit_;
-            return ( sys );
+            return pmvGainAutoLowerLimit_;
          }
       }
 
@@ -569,8 +545,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pmvGainAutoSpeed_;
-            return ( sys );
+            return pmvGainAutoSpeed_;
          }
       }
 
@@ -581,8 +556,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pmvGainAutoAverageGrey_;
-            return ( sys );
+            return pmvGainAutoAverageGrey_;
          }
       }
 
@@ -594,8 +568,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pmvGainAutoHighlightAOI_;
-            return ( sys );
+            return pmvGainAutoHighlightAOI_;
          }
       }
 
@@ -609,8 +582,7 @@ namespace obdaLio.acquire.GenICam
          // this mode. With mode 0 they may reach outside the sensor.
          get
          {
-            PropertyI64 sys = pmvGainAutoAOIMode_;
-            return ( sys );
+            return pmvGainAutoAOIMode_;
          }
       }
 
@@ -621,8 +593,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pmvGainAutoOffsetX_;
-            return ( sys );
+            return pmvGainAutoOffsetX_;
          }
       }
 
@@ -633,8 +604,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pmvGainAutoOffsetY_;
-            return ( sys );
+            return pmvGainAutoOffsetY_;
          }
       }
 
@@ -645,8 +615,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pmvGainAutoWidth_;
-            return ( sys );
+            return pmvGainAutoWidth_;
          }
       }
 
@@ -657,8 +626,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pmvGainAutoHeight_;
-            return ( sys );
+            return pmvGainAutoHeight_;
          }
       }
 
@@ -672,8 +640,7 @@ namespace obdaLio.acquire.GenICam
          // mvGainAutoAOIMode governs the gain AOI.
          get
          {
-            PropertyI64 sys = pmvBalanceWhiteAutoAOIMode_;
-            return ( sys );
+            return pmvBalanceWhiteAutoAOIMode_;
          }
       }
 
@@ -684,8 +651,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pmvBalanceWhiteAutoOffsetX_;
-            return ( sys );
+            return pmvBalanceWhiteAutoOffsetX_;
          }
       }
 
@@ -696,8 +662,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pmvBalanceWhiteAutoOffsetY_;
-            return ( sys );
+            return pmvBalanceWhiteAutoOffsetY_;
          }
       }
 
@@ -708,8 +673,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pmvBalanceWhiteAutoWidth_;
-            return ( sys );
+            return pmvBalanceWhiteAutoWidth_;
          }
       }
 
@@ -720,8 +684,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pmvBalanceWhiteAutoHeight_;
-            return ( sys );
+            return pmvBalanceWhiteAutoHeight_;
          }
       }
 
@@ -734,8 +697,7 @@ namespace obdaLio.acquire.GenICam
          // device, not from this class.
          get
          {
-            PropertyI64 sys = pmvVCAL_;
-            return ( sys );
+            return pmvVCAL_;
          }
       }
 
@@ -746,8 +708,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pmvVBLACK_;
-            return ( sys );
+            return pmvVBLACK_;
          }
       }
 
@@ -758,8 +719,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pmvVOFFSET_;
-            return ( sys );
+            return pmvVOFFSET_;
          }
       }
 
@@ -770,8 +730,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pmvLowLight_;
-            return ( sys );
+            return pmvLowLight_;
          }
       }
    }

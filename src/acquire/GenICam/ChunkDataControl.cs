@@ -176,224 +176,196 @@ namespace obdaLio.acquire.GenICam
 		{
 			get
 			{ 
-				var instance = this.pChunkModeActive_;
-				return instance;
+				return this.pChunkModeActive_;
 			}
 		}
 		public PropertyI64 ChunkSelector
 		{
 			get
 			{ 
-				var instance = this.pChunkSelector_;
-				return instance;
+				return this.pChunkSelector_;
 			}
 		}
 		public PropertyIBoolean ChunkEnable
 		{
 			get
 			{ 
-				var instance = this.pChunkEnable_;
-				return instance;
+				return this.pChunkEnable_;
 			}
 		}
 		public PropertyS ChunkImage
 		{
 			get
 			{ 
-				var instance = this.pChunkImage_;
-				return instance;
+				return this.pChunkImage_;
 			}
 		}
 		public PropertyI64 ChunkOffsetX
 		{
 			get
 			{ 
-				var instance = this.pChunkOffsetX_;
-				return instance;
+				return this.pChunkOffsetX_;
 			}
 		}
 		public PropertyI64 ChunkOffsetY
 		{
 			get
 			{ 
-				var instance = this.pChunkOffsetY_;
-				return instance;
+				return this.pChunkOffsetY_;
 			}
 		}
 		public PropertyI64 ChunkWidth
 		{
 			get
 			{ 
-				var instance = this.pChunkWidth_;
-				return instance;
+				return this.pChunkWidth_;
 			}
 		}
 		public PropertyI64 ChunkHeight
 		{
 			get
 			{ 
-				var instance = this.pChunkHeight_;
-				return instance;
+				return this.pChunkHeight_;
 			}
 		}
 		public PropertyI64 ChunkPixelFormat
 		{
 			get
 			{ 
-				var instance = this.pChunkPixelFormat_;
-				return instance;
+				return this.pChunkPixelFormat_;
 			}
 		}
 		public PropertyI64 ChunkPixelDynamicRangeMin
 		{
 			get
 			{ 
-				var instance = this.pChunkPixelDynamicRangeMin_;
-				return instance;
+				return this.pChunkPixelDynamicRangeMin_;
 			}
 		}
 		public PropertyI64 ChunkPixelDynamicRangeMax
 		{
 			get
 			{ 
-				var instance = this.pChunkPixelDynamicRangeMax_;
-				return instance;
+				return this.pChunkPixelDynamicRangeMax_;
 			}
 		}
 		public PropertyI64 ChunkDynamicRangeMin
 		{
 			get
 			{ 
-				var instance = this.pChunkDynamicRangeMin_;
-				return instance;
+				return this.pChunkDynamicRangeMin_;
 			}
 		}
 		public PropertyI64 ChunkDynamicRangeMax
 		{
 			get
 			{ 
-				var instance = this.pChunkDynamicRangeMax_;
-				return instance;
+				return this.pChunkDynamicRangeMax_;
 			}
 		}
 		public PropertyI64 ChunkTimestamp
 		{
 			get
 			{ 
-				var instance = this.pChunkTimestamp_;
-				return instance;
+				return this.pChunkTimestamp_;
 			}
 		}
 		public PropertyI64 ChunkLineStatusAll
 		{
 			get
 			{ 
-				var instance = this.pChunkLineStatusAll_;
-				return instance;
+				return this.pChunkLineStatusAll_;
 			}
 		}
 		public PropertyI64 ChunkCounterSelector
 		{
 			get
 			{ 
-				var instance = this.pChunkCounterSelector_;
-				return instance;
+				return this.pChunkCounterSelector_;
 			}
 		}
 		public PropertyI64 ChunkCounterValue
 		{
 			get
 			{ 
-				var instance = this.pChunkCounterValue_;
-				return instance;
+				return this.pChunkCounterValue_;
 			}
 		}
 		public PropertyI64 ChunkCounter
 		{
 			get
 			{ 
-				var instance = this.pChunkCounter_;
-				return instance;
+				return this.pChunkCounter_;
 			}
 		}
 		public PropertyI64 ChunkTimerSelector
 		{
 			get
 			{ 
-				var instance = this.pChunkTimerSelector_;
-				return instance;
+				return this.pChunkTimerSelector_;
 			}
 		}
 		public PropertyF ChunkTimerValue
 		{
 			get
 			{ 
-				var instance = this.pChunkTimerValue_;
-				return instance;
+				return this.pChunkTimerValue_;
 			}
 		}
 		public PropertyF ChunkTimer
 		{
 			get
 			{ 
-				var instance = this.pChunkTimer_;
-				return instance;
+				return this.pChunkTimer_;
 			}
 		}
 		public PropertyF ChunkExposureTime
 		{
 			get
 			{ 
-				var instance = this.pChunkExposureTime_;
-				return instance;
+				return this.pChunkExposureTime_;
 			}
 		}
 		public PropertyI64 ChunkGainSelector
 		{
 			get
 			{ 
-				var instance = this.pChunkGainSelector_;
-				return instance;
+				return this.pChunkGainSelector_;
 			}
 		}
 		public PropertyF ChunkGain
 		{
 			get
 			{ 
-				var instance = this.pChunkGain_;
-				return instance;
+				return this.pChunkGain_;
 			}
 		}
 		public PropertyI64 ChunkBlackLevelSelector
 		{
 			get
 			{ 
-				var instance = this.pChunkBlackLevelSelector_;
-				return instance;
+				return this.pChunkBlackLevelSelector_;
 			}
 		}
 		public PropertyF ChunkBlackLevel
 		{
 			get
 			{ 
-				var instance = this.pChunkBlackLevel_;
-				return instance;
+				return this.pChunkBlackLevel_;
 			}
 		}
 		public PropertyI64 ChunkLinePitch
 		{
 			get
 			{ 
-				var instance = this.pChunkLinePitch_;
-				return instance;
+				return this.pChunkLinePitch_;
 			}
 		}
 		public PropertyI64 ChunkFrameID
 		{
 			get
 			{ 
-				var instance = this.pChunkFrameID_;
-				return instance;
+				return this.pChunkFrameID_;
 			}
 		}
 	}

@@ -67,32 +67,28 @@ namespace obdaLio.acquire.GenICam
 		{
 			get
 			{ 
-				var instance = this.pColorTransformationSelector_;
-				return instance;
+				return this.pColorTransformationSelector_;
 			}
 		}
 		public PropertyIBoolean ColorTransformationEnable
 		{
 			get
 			{ 
-				var instance = this.pColorTransformationEnable_;
-				return instance;
+				return this.pColorTransformationEnable_;
 			}
 		}
 		public PropertyI64 ColorTransformationValueSelector
 		{
 			get
 			{ 
-				var instance = this.pColorTransformationValueSelector_;
-				return instance;
+				return this.pColorTransformationValueSelector_;
 			}
 		}
 		public PropertyF ColorTransformationValue
 		{
 			get
 			{ 
-				var instance = this.pColorTransformationValue_;
-				return instance;
+				return this.pColorTransformationValue_;
 			}
 		}
 	}

@@ -107,88 +107,77 @@ namespace obdaLio.acquire.GenICam
 		{
 			get
 			{ 
-				var instance = this.pDeviceID_;
-				return instance;
+				return this.pDeviceID_;
 			}
 		}
 		public PropertyS DeviceVendorName
 		{
 			get
 			{ 
-				var instance = this.pDeviceVendorName_;
-				return instance;
+				return this.pDeviceVendorName_;
 			}
 		}
 		public PropertyS DeviceModelName
 		{
 			get
 			{ 
-				var instance = this.pDeviceModelName_;
-				return instance;
+				return this.pDeviceModelName_;
 			}
 		}
 		public PropertyI64 DeviceType
 		{
 			get
 			{ 
-				var instance = this.pDeviceType_;
-				return instance;
+				return this.pDeviceType_;
 			}
 		}
 		public PropertyI64 GevDeviceIPAddress
 		{
 			get
 			{ 
-				var instance = this.pGevDeviceIPAddress_;
-				return instance;
+				return this.pGevDeviceIPAddress_;
 			}
 		}
 		public PropertyI64 GevDeviceSubnetMask
 		{
 			get
 			{ 
-				var instance = this.pGevDeviceSubnetMask_;
-				return instance;
+				return this.pGevDeviceSubnetMask_;
 			}
 		}
 		public PropertyI64 GevDeviceMACAddress
 		{
 			get
 			{ 
-				var instance = this.pGevDeviceMACAddress_;
-				return instance;
+				return this.pGevDeviceMACAddress_;
 			}
 		}
 		public PropertyI64 GevDeviceGateway
 		{
 			get
 			{ 
-				var instance = this.pGevDeviceGateway_;
-				return instance;
+				return this.pGevDeviceGateway_;
 			}
 		}
 		public PropertyI64 DeviceEndianessMechanism
 		{
 			get
 			{ 
-				var instance = this.pDeviceEndianessMechanism_;
-				return instance;
+				return this.pDeviceEndianessMechanism_;
 			}
 		}
 		public PropertyI64 StreamSelector
 		{
 			get
 			{ 
-				var instance = this.pStreamSelector_;
-				return instance;
+				return this.pStreamSelector_;
 			}
 		}
 		public PropertyS StreamID
 		{
 			get
 			{ 
-				var instance = this.pStreamID_;
-				return instance;
+				return this.pStreamID_;
 			}
 		}
 	}

@@ -94,16 +94,14 @@ namespace obdaLio.acquire.GenICam
 		{
 			get
 			{ 
-				var instance = this.pFileSelector_;
-				return instance;
+				return this.pFileSelector_;
 			}
 		}
 		public PropertyI64 FileOperationSelector
 		{
 			get
 			{ 
-				var instance = this.pFileOperationSelector_;
-				return instance;
+				return this.pFileOperationSelector_;
 			}
 		}
 		/// <summary>
@@ -114,64 +112,56 @@ namespace obdaLio.acquire.GenICam
 		{
 			get
 			{ 
-				var instance = this.pFileOperationExecute_;
-				return instance;
+				return this.pFileOperationExecute_;
 			}
 		}
 		public PropertyI64 FileOpenMode
 		{
 			get
 			{ 
-				var instance = this.pFileOpenMode_;
-				return instance;
+				return this.pFileOpenMode_;
 			}
 		}
 		public PropertyS FileAccessBuffer
 		{
 			get
 			{ 
-				var instance = this.pFileAccessBuffer_;
-				return instance;
+				return this.pFileAccessBuffer_;
 			}
 		}
 		public PropertyI64 FileAccessOffset
 		{
 			get
 			{ 
-				var instance = this.pFileAccessOffset_;
-				return instance;
+				return this.pFileAccessOffset_;
 			}
 		}
 		public PropertyI64 FileAccessLength
 		{
 			get
 			{ 
-				var instance = this.pFileAccessLength_;
-				return instance;
+				return this.pFileAccessLength_;
 			}
 		}
 		public PropertyI64 FileOperationStatus
 		{
 			get
 			{ 
-				var instance = this.pFileOperationStatus_;
-				return instance;
+				return this.pFileOperationStatus_;
 			}
 		}
 		public PropertyI64 FileOperationResult
 		{
 			get
 			{ 
-				var instance = this.pFileOperationResult_;
-				return instance;
+				return this.pFileOperationResult_;
 			}
 		}
 		public PropertyI64 FileSize
 		{
 			get
 			{ 
-				var instance = this.pFileSize_;
-				return instance;
+				return this.pFileSize_;
 			}
 		}
 	}

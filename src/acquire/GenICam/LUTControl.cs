@@ -81,8 +81,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pLUTSelector_;
-            return ( sys );
+            return pLUTSelector_;
          }
       }
 
@@ -93,8 +92,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyIBoolean sys = pLUTEnable_;
-            return ( sys );
+            return pLUTEnable_;
          }
       }
 
@@ -107,8 +105,7 @@ namespace obdaLio.acquire.GenICam
          // LUTSelector. Set both before accessing LUTValue.
          get
          {
-            PropertyI64 sys = pLUTIndex_;
-            return ( sys );
+            return pLUTIndex_;
          }
       }
 
@@ -119,8 +116,7 @@ namespace obdaLio.acquire.GenICam
       {
          get
          {
-            PropertyI64 sys = pLUTValue_;
-            return ( sys );
+            return pLUTValue_;
          }
       }
 
@@ -133,8 +129,7 @@ namespace obdaLio.acquire.GenICam
          // integer access through LUTValue.
          get
          {
-            PropertyS sys = pLUTValueAll_;
-            return ( sys );
+            return pLUTValueAll_;
          }
       }
    }

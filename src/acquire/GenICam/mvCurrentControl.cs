@@ -59,16 +59,14 @@ namespace obdaLio.acquire.GenICam
 		{
 			get
 			{ 
-				var instance = this.pmvCurrentSelector_;
-				return instance;
+				return this.pmvCurrentSelector_;
 			}
 		}
 		public PropertyI64 mvCurrent
 		{
 			get
 			{ 
-				var instance = this.pmvCurrent_;
-				return instance;
+				return this.pmvCurrent_;
 			}
 		}
 	}

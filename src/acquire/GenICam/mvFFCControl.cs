@@ -64,24 +64,21 @@ namespace obdaLio.acquire.GenICam
 		{
 			get
 			{ 
-				var instance = this.pmvFFCEnable_;
-				return instance;
+				return this.pmvFFCEnable_;
 			}
 		}
 		public PropertyI64 mvFFCCalibrationImageCount
 		{
 			get
 			{ 
-				var instance = this.pmvFFCCalibrationImageCount_;
-				return instance;
+				return this.pmvFFCCalibrationImageCount_;
 			}
 		}
 		public Method mvFFCCalibrate
 		{
 			get
 			{ 
-				var instance = this.pmvFFCCalibrate_;
-				return instance;
+				return this.pmvFFCCalibrate_;
 			}
 		}
 	}

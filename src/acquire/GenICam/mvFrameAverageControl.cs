@@ -58,16 +58,14 @@ namespace obdaLio.acquire.GenICam
 		{
 			get
 			{ 
-				var instance = this.pmvFrameAverageEnable_;
-				return instance;
+				return this.pmvFrameAverageEnable_;
 			}
 		}
 		public PropertyI64 mvFrameAverageSlope
 		{
 			get
 			{ 
-				var instance = this.pmvFrameAverageSlope_;
-				return instance;
+				return this.pmvFrameAverageSlope_;
 			}
 		}
 	}

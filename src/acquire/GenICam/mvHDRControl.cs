@@ -80,56 +80,49 @@ namespace obdaLio.acquire.GenICam
 		{
 			get
 			{ 
-				var instance = this.pmvHDREnable_;
-				return instance;
+				return this.pmvHDREnable_;
 			}
 		}
 		public PropertyI64 mvHDRPreset
 		{
 			get
 			{ 
-				var instance = this.pmvHDRPreset_;
-				return instance;
+				return this.pmvHDRPreset_;
 			}
 		}
 		public PropertyI64 mvHDRSelector
 		{
 			get
 			{ 
-				var instance = this.pmvHDRSelector_;
-				return instance;
+				return this.pmvHDRSelector_;
 			}
 		}
 		public PropertyI64 mvHDRVoltage1
 		{
 			get
 			{ 
-				var instance = this.pmvHDRVoltage1_;
-				return instance;
+				return this.pmvHDRVoltage1_;
 			}
 		}
 		public PropertyI64 mvHDRVoltage2
 		{
 			get
 			{ 
-				var instance = this.pmvHDRVoltage2_;
-				return instance;
+				return this.pmvHDRVoltage2_;
 			}
 		}
 		public PropertyI64 mvHDRExposure1
 		{
 			get
 			{ 
-				var instance = this.pmvHDRExposure1_;
-				return instance;
+				return this.pmvHDRExposure1_;
 			}
 		}
 		public PropertyI64 mvHDRExposure2
 		{
 			get
 			{ 
-				var instance = this.pmvHDRExposure2_;
-				return instance;
+				return this.pmvHDRExposure2_;
 			}
 		}
 	}

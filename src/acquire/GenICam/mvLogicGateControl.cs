@@ -86,64 +86,56 @@ namespace obdaLio.acquire.GenICam
 		{
 			get
 			{ 
-				var instance = this.pmvLogicGateANDSelector_;
-				return instance;
+				return this.pmvLogicGateANDSelector_;
 			}
 		}
 		public PropertyI64 mvLogicGateANDSource1
 		{
 			get
 			{ 
-				var instance = this.pmvLogicGateANDSource1_;
-				return instance;
+				return this.pmvLogicGateANDSource1_;
 			}
 		}
 		public PropertyI64 mvLogicGateANDSource2
 		{
 			get
 			{ 
-				var instance = this.pmvLogicGateANDSource2_;
-				return instance;
+				return this.pmvLogicGateANDSource2_;
 			}
 		}
 		public PropertyI64 mvLogicGateORSelector
 		{
 			get
 			{ 
-				var instance = this.pmvLogicGateORSelector_;
-				return instance;
+				return this.pmvLogicGateORSelector_;
 			}
 		}
 		public PropertyI64 mvLogicGateORSource1
 		{
 			get
 			{ 
-				var instance = this.pmvLogicGateORSource1_;
-				return instance;
+				return this.pmvLogicGateORSource1_;
 			}
 		}
 		public PropertyI64 mvLogicGateORSource2
 		{
 			get
 			{ 
-				var instance = this.pmvLogicGateORSource2_;
-				return instance;
+				return this.pmvLogicGateORSource2_;
 			}
 		}
 		public PropertyI64 mvLogicGateORSource3
 		{
 			get
 			{ 
-				var instance = this.pmvLogicGateORSource3_;
-				return instance;
+				return this.pmvLogicGateORSource3_;
 			}
 		}
 		public PropertyI64 mvLogicGateORSource4
 		{
 			get
 			{ 
-				var instance = this.pmvLogicGateORSource4_;
-				return instance;
+				return this.pmvLogicGateORSource4_;
 			}
 		}
 	}
